@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+using Barcode.QRCode.Core;
+using Barcode.QRCode.BarcodeProperties;
+using Barcode.QRCode;
+using System.Drawing.Design;
+using IDAutomation.QRCode;
+using IDAutomation.Maxicode;
+using IDAutomation.PDF417;
+using IDAutomation.Aztec;
+using IDAutomation.DataMatrix;
+using Databar = IDAutomation.Databar;
+using MICR = IDAutomation.MICRControl;
+using System.Drawing.Design;
+using System.Drawing.Drawing2D;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using HDP = Pddbarcode.PDF417Lib;
+using Barcode_Software.Classes;
+using System.Data.SqlClient;
+
+namespace Barcode_Software
+{
+    partial class Form1 : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Values are the Win32 GetDeviceCaps index constants and must keep these exact numbers.
+        /// DESKTOPVERTRES (117) really is below DESKTOPHORZRES (118) in that API.
+        /// </summary>
+        public enum DeviceCap
+        {
+            HORZRES = 8,
+            VERTRES = 10,
+            PHYSICALWIDTH = 110,
+            PHYSICALHEIGHT = 111,
+            DESKTOPHORZRES = 118,
+            DESKTOPVERTRES = 117,
+            LOGPIXELSX = 88,
+            LOGPIXELSY = 90,
+        }
+    }
+}
