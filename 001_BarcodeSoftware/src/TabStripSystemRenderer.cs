@@ -15,7 +15,7 @@ namespace Barcode_Software
             TabStrip tabStrip = e.ToolStrip as TabStrip;
             Tab tab = e.Item as Tab;
             Rectangle r = new Rectangle(Point.Empty, e.Item.Size);
-            if (tab != null && tabStrip != null)
+            if (tab != null && tabStrip != null && TabRenderer.IsSupported)
             {
                 System.Windows.Forms.VisualStyles.TabItemState state =
                     System.Windows.Forms.VisualStyles.TabItemState.Normal;
@@ -28,6 +28,24 @@ namespace Barcode_Software
 
                 // TabRenderer needs visual styles to be enabled; without them this call throws.
                 TabRenderer.DrawTabItem(e.Graphics, r, state);
+            }
+            else if (tab != null && tabStrip != null)
+            {
+                // Without visual styles (e.g. Mono) the tab is drawn flat: the checked tab in its
+                // page's colour and open at the bottom, a highlighted tab lighter than that, the
+                // others two pixels lower and a little darker.
+                Color page = tab.TabStripPage != null ? tab.TabStripPage.BaseColor : SystemColors.Control;
+                Rectangle body = tab.Checked ? new Rectangle(0, 0, r.Width - 1, r.Height) : new Rectangle(0, 2, r.Width - 1, r.Height - 3);
+                Color fill = tab.Checked ? page
+                    : tab.Selected ? Color.FromArgb((page.R + 255) / 2, (page.G + 255) / 2, (page.B + 255) / 2)
+                    : Color.FromArgb(page.R * 9 / 10, page.G * 9 / 10, page.B * 9 / 10);
+                using (SolidBrush brush = new SolidBrush(fill))
+                {
+                    e.Graphics.FillRectangle(brush, body);
+                }
+                e.Graphics.DrawLines(SystemPens.ControlDark, new Point[] {
+                    new Point(body.Left, body.Bottom), new Point(body.Left, body.Top),
+                    new Point(body.Right, body.Top), new Point(body.Right, body.Bottom) });
             }
             else
             {
