@@ -438,7 +438,7 @@ namespace LinearBarCode
                     num2 = u_float - (p_float * moduleGap);
                 }
                 StringFormat stringFormat = StringFormat.GenericTypographic;
-                stringFormat.Alignment = StringAlignment.Center;
+                stringFormat.Alignment = valueAlignment;
                 stringFormat.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
                 RectangleF layoutRectangle = new RectangleF(leftMargin, num2 + offsetY, a_size.Width, guardExtension);
                 if (barcodeType == 18)
@@ -466,21 +466,21 @@ namespace LinearBarCode
                 {
                     num2 = u_float;
                 }
-                points[0].X = layout.c_float() + leftMargin;
+                points[0].X = layout.GetSlot3() + leftMargin;
                 points[0].Y = num2 + offsetY;
                 graphics1.DrawString(text1.Substring(0, 1), a_font, brush, points[0]);
-                float ind1 = layout.a_float() - layout.d_float();
-                RectangleF layoutRectangle = new RectangleF(layout.d_float() + leftMargin, num2 + offsetY, ind1, guardExtension);
+                float ind1 = layout.GetSlot1() - layout.GetSlot4();
+                RectangleF layoutRectangle = new RectangleF(layout.GetSlot4() + leftMargin, num2 + offsetY, ind1, guardExtension);
                 graphics1.DrawString(text1.Substring(1, 5), a_font, brush, layoutRectangle, stringFormat);
-                ind1 = layout.b_float() - layout.e_float();
-                layoutRectangle = new RectangleF(layout.e_float() + leftMargin, num2 + offsetY, ind1, guardExtension);
+                ind1 = layout.GetSlot2() - layout.GetSlot5();
+                layoutRectangle = new RectangleF(layout.GetSlot5() + leftMargin, num2 + offsetY, ind1, guardExtension);
                 graphics1.DrawString(text1.Substring(6, 5), a_font, brush, layoutRectangle, stringFormat);
-                points[0].X = layout.f_float() + leftMargin;
+                points[0].X = layout.GetExtra1() + leftMargin;
                 points[0].Y = num2 + offsetY;
                 graphics1.DrawString(text1.Substring(11, 1), a_font, brush, points[0]);
                 if (h_bool || i_bool)
                 {
-                    points[0].X = layout.g_float() + leftMargin;
+                    points[0].X = layout.GetExtra2() + leftMargin;
                     points[0].Y = u_float + offsetY;
                     graphics1.DrawString(c_string, a_font, brush, points[0]);
                 }
@@ -498,18 +498,18 @@ namespace LinearBarCode
                 {
                     num2 = u_float;
                 }
-                points[0].X = layout.c_float() + leftMargin;
+                points[0].X = layout.GetSlot3() + leftMargin;
                 points[0].Y = num2 + offsetY;
                 graphics1.DrawString(text1.Substring(0, 1), a_font, brush, points[0]);
-                float ind1 = layout.a_float() - layout.d_float();
-                RectangleF layoutRectangle = new RectangleF(layout.d_float() + leftMargin, num2 + offsetY, ind1, guardExtension);
+                float ind1 = layout.GetSlot1() - layout.GetSlot4();
+                RectangleF layoutRectangle = new RectangleF(layout.GetSlot4() + leftMargin, num2 + offsetY, ind1, guardExtension);
                 graphics1.DrawString(text1.Substring(1, 6), a_font, brush, layoutRectangle, stringFormat);
-                points[0].X = layout.e_float() + leftMargin;
+                points[0].X = layout.GetSlot5() + leftMargin;
                 points[0].Y = num2 + offsetY;
                 graphics1.DrawString(text1.Substring(7, 1), a_font, brush, points[0]);
                 if (h_bool || i_bool)
                 {
-                    points[0].X = layout.g_float() + leftMargin;
+                    points[0].X = layout.GetExtra2() + leftMargin;
                     points[0].Y = u_float + offsetY;
                     graphics1.DrawString(c_string, a_font, brush, points[0]);
                 }
@@ -527,15 +527,15 @@ namespace LinearBarCode
                 {
                     num2 = u_float;
                 }
-                float ind1 = layout.a_float() - layout.d_float();
-                RectangleF layoutRectangle = new RectangleF(layout.d_float() + leftMargin, num2 + offsetY, ind1, guardExtension);
+                float ind1 = layout.GetSlot1() - layout.GetSlot4();
+                RectangleF layoutRectangle = new RectangleF(layout.GetSlot4() + leftMargin, num2 + offsetY, ind1, guardExtension);
                 graphics1.DrawString(text1.Substring(0, 4), a_font, brush, layoutRectangle, stringFormat);
-                ind1 = layout.b_float() - layout.e_float();
-                layoutRectangle = new RectangleF(layout.e_float() + leftMargin, num2 + offsetY, ind1, guardExtension);
+                ind1 = layout.GetSlot2() - layout.GetSlot5();
+                layoutRectangle = new RectangleF(layout.GetSlot5() + leftMargin, num2 + offsetY, ind1, guardExtension);
                 graphics1.DrawString(text1.Substring(4, 4), a_font, brush, layoutRectangle, stringFormat);
                 if (h_bool || i_bool)
                 {
-                    points[0].X = layout.g_float() + leftMargin;
+                    points[0].X = layout.GetExtra2() + leftMargin;
                     points[0].Y = u_float + offsetY;
                     graphics1.DrawString(c_string, a_font, brush, points[0]);
                 }
@@ -553,18 +553,18 @@ namespace LinearBarCode
                 {
                     num2 = u_float;
                 }
-                points[0].X = layout.c_float() + leftMargin;
+                points[0].X = layout.GetSlot3() + leftMargin;
                 points[0].Y = num2 + offsetY;
                 graphics1.DrawString(text1.Substring(0, 1), a_font, brush, points[0]);
-                float ind1 = layout.a_float() - layout.d_float();
-                RectangleF layoutRectangle = new RectangleF(layout.d_float() + leftMargin, num2 + offsetY, ind1, guardExtension);
+                float ind1 = layout.GetSlot1() - layout.GetSlot4();
+                RectangleF layoutRectangle = new RectangleF(layout.GetSlot4() + leftMargin, num2 + offsetY, ind1, guardExtension);
                 graphics1.DrawString(text1.Substring(1, 6), a_font, brush, layoutRectangle, stringFormat);
-                ind1 = layout.b_float() - layout.e_float();
-                layoutRectangle = new RectangleF(layout.e_float() + leftMargin, num2 + offsetY, ind1, guardExtension);
+                ind1 = layout.GetSlot2() - layout.GetSlot5();
+                layoutRectangle = new RectangleF(layout.GetSlot5() + leftMargin, num2 + offsetY, ind1, guardExtension);
                 graphics1.DrawString(text1.Substring(7, 6), a_font, brush, layoutRectangle, stringFormat);
                 if (h_bool || i_bool)
                 {
-                    points[0].X = layout.g_float() + leftMargin;
+                    points[0].X = layout.GetExtra2() + leftMargin;
                     points[0].Y = u_float + offsetY;
                     graphics1.DrawString(c_string, a_font, brush, points[0]);
                 }
@@ -751,7 +751,7 @@ namespace LinearBarCode
                 if ((textArray1.Length != 1) ||
                    ((textArray1[0].Length != 20) && (textArray1[0].Length != 0x19) && (textArray1[0].Length != 0x1d) && (textArray1[0].Length != 0x1f)))
                 {
-                    errorReporter.a_str1("Incorrectly formed DataToEncode parameter");
+                    errorReporter.SetText("Incorrectly formed DataToEncode parameter");
                     return;
                 }
                 builder3.Append(textArray1[0].Substring(0, 20));
@@ -764,14 +764,14 @@ namespace LinearBarCode
             }
             if (builder3.Length != 20)
             {
-                errorReporter.a_str1("Incorrectly formatted tracking number");
+                errorReporter.SetText("Incorrectly formatted tracking number");
                 return;
             }
             for (int i = 0; i < builder2.Length; i++)
             {
                 if (!char.IsNumber(builder2.ToString(), i))
                 {
-                    errorReporter.a_str1("Incorrectly formatted Routing number");
+                    errorReporter.SetText("Incorrectly formatted Routing number");
                     return;
                 }
             }
@@ -779,7 +779,7 @@ namespace LinearBarCode
             {
                 if (!char.IsNumber(builder3.ToString(), i))
                 {
-                    errorReporter.a_str1("Incorrectly formatted tracking number");
+                    errorReporter.SetText("Incorrectly formatted tracking number");
                     return;
                 }
             }
@@ -787,7 +787,7 @@ namespace LinearBarCode
             // multiplier of 5 instead of 10.
             if (char.GetNumericValue(builder3.ToString(), 1) > 4)
             {
-                errorReporter.a_str1("Incorrectly formatted Barcode Identifier");
+                errorReporter.SetText("Incorrectly formatted Barcode Identifier");
                 return;
             }
             // An empty routing number leaves this at 0. Each allowed length maps to its own range,
@@ -810,7 +810,7 @@ namespace LinearBarCode
             }
             else if (builder2.Length > 0)
             {
-                errorReporter.a_str1("Incorrectly formed DataToEncode parameter");
+                errorReporter.SetText("Incorrectly formed DataToEncode parameter");
                 return;
             }
             // The routing value is stored big-endian in the low five bytes (bytes 8 to 12). Bytes
@@ -836,12 +836,12 @@ namespace LinearBarCode
             num4 = ComputeCrc(a_bytearray);
             if (!this.TryLoadTable(5, g_intarray))
             {
-                errorReporter.a_str1("Table 5 of 13 retrieve error");
+                errorReporter.SetText("Table 5 of 13 retrieve error");
                 return;
             }
             if (!this.TryLoadTable(2, h_intarray))
             {
-                errorReporter.a_str1("Table 2 of 13 retrieve error");
+                errorReporter.SetText("Table 2 of 13 retrieve error");
                 return;
             }
             // Every codeword except the two ends is taken modulo firstOffset + secondOffset (1287
@@ -858,17 +858,17 @@ namespace LinearBarCode
             // significant remainder.
             if (!this.EncodeAllCodewords(13, 10))
             {
-                errorReporter.a_str1("Codeword conversion failed");
+                errorReporter.SetText("Codeword conversion failed");
                 return;
             }
             if (a_carray[0].b >= 659)
             {
-                errorReporter.a_str1("Codeword conversion failed1");
+                errorReporter.SetText("Codeword conversion failed1");
                 return;
             }
             if (a_carray[9].b >= 0x27c)
             {
-                errorReporter.a_str1("Codeword conversion failed2");
+                errorReporter.SetText("Codeword conversion failed2");
                 return;
             }
             // After the range checks, the last codeword is doubled, giving an even value below
@@ -889,7 +889,7 @@ namespace LinearBarCode
                 // read past its end.
                 if (a_carray[i].b >= (firstOffset + secondOffset))
                 {
-                    errorReporter.a_str1("Character Range Error");
+                    errorReporter.SetText("Character Range Error");
                     return;
                 }
                 if (a_carray[i].b < firstOffset)
@@ -1028,7 +1028,7 @@ namespace LinearBarCode
                 num2 = 0f;
                 num3 = 0f;
                 num = 0f;
-                layout.c_float1(t_float);
+                layout.SetSlot3(t_float);
                 num = MeasureTextWidth(graphics1, font1, text1.ToString().Substring(0, 1));
                 // Field positions are built left to right from the first character's width plus
                 // fixed module counts. When q_float is positive, each step also grows by q_float
@@ -1038,34 +1038,34 @@ namespace LinearBarCode
                 {
                     num2 += (float)((1.5 * moduleGap) * q_float);
                 }
-                layout.d_float1(num2);
+                layout.SetSlot4(num2);
                 num2 += 42f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (21f * moduleGap) * q_float;
                 }
-                layout.a_float1(num2);
+                layout.SetSlot1(num2);
                 num2 += 5f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (2.5f * moduleGap) * q_float;
                 }
-                layout.e_float1(num2);
+                layout.SetSlot5(num2);
                 num2 += 42f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (21f * moduleGap) * q_float;
                 }
-                layout.b_float1(num2);
+                layout.SetSlot2(num2);
                 num2 += 4f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (3f * moduleGap) * q_float;
                 }
-                layout.f_float1(num2);
+                layout.SetExtra1(num2);
                 if (h_bool || i_bool)
                 {
-                    num2 = layout.f_float() + spacingGap;
+                    num2 = layout.GetExtra1() + spacingGap;
                     if (h_bool)
                     {
                         num3 = num2 + (19f * moduleGap);
@@ -1085,7 +1085,7 @@ namespace LinearBarCode
                     num = MeasureTextWidth(graphics1, font1, c_string);
                     // The supplemental text is centred between num2 and num3: its left edge is
                     // num2 plus half of the space left after subtracting its width.
-                    layout.g_float1((((num3 - num2) - num) / 2f) + num2);
+                    layout.SetExtra2((((num3 - num2) - num) / 2f) + num2);
                 }
             }
             else if (barcodeType == 12)
@@ -1093,29 +1093,29 @@ namespace LinearBarCode
                 num2 = 0f;
                 num3 = 0f;
                 num = 0f;
-                layout.c_float1(t_float);
+                layout.SetSlot3(t_float);
                 num = MeasureTextWidth(graphics1, font1, text1.ToString().Substring(0, 1));
                 num2 = (t_float + num) + (4f * moduleGap);
                 if (q_float > 0f)
                 {
                     num2 += (2f * moduleGap) * q_float;
                 }
-                layout.d_float1(num2);
+                layout.SetSlot4(num2);
                 num2 += 43f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (22.5f * moduleGap) * q_float;
                 }
-                layout.a_float1(num2);
+                layout.SetSlot1(num2);
                 num2 += 6f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (1.5f * moduleGap) * q_float;
                 }
-                layout.e_float1(num2);
+                layout.SetSlot5(num2);
                 if (h_bool || i_bool)
                 {
-                    num2 = layout.e_float() + spacingGap;
+                    num2 = layout.GetSlot5() + spacingGap;
                     if (h_bool)
                     {
                         num3 = num2 + (19f * moduleGap);
@@ -1133,7 +1133,7 @@ namespace LinearBarCode
                         }
                     }
                     num = MeasureTextWidth(graphics1, font1, c_string);
-                    layout.g_float1((((num3 - num2) - num) / 2f) + num2);
+                    layout.SetExtra2((((num3 - num2) - num) / 2f) + num2);
                 }
             }
             else if (barcodeType == 11)
@@ -1146,28 +1146,28 @@ namespace LinearBarCode
                 {
                     num2 += (float)((1.5 * moduleGap) * q_float);
                 }
-                layout.d_float1(num2);
+                layout.SetSlot4(num2);
                 num2 += 28f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (14f * moduleGap) * q_float;
                 }
-                layout.a_float1(num2);
+                layout.SetSlot1(num2);
                 num2 += 5f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (2.5f * moduleGap) * q_float;
                 }
-                layout.e_float1(num2);
+                layout.SetSlot5(num2);
                 num2 += 28f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (14f * moduleGap) * q_float;
                 }
-                layout.b_float1(num2);
+                layout.SetSlot2(num2);
                 if (h_bool || i_bool)
                 {
-                    num2 = (layout.b_float() + (3f * moduleGap)) + spacingGap;
+                    num2 = (layout.GetSlot2() + (3f * moduleGap)) + spacingGap;
                     if (h_bool)
                     {
                         num3 = num2 + (20f * moduleGap);
@@ -1185,7 +1185,7 @@ namespace LinearBarCode
                         }
                     }
                     num = MeasureTextWidth(graphics1, font1, c_string);
-                    layout.g_float1((((num3 - num2) - num) / 2f) + num2);
+                    layout.SetExtra2((((num3 - num2) - num) / 2f) + num2);
                 }
             }
             else if (barcodeType == 10)
@@ -1193,37 +1193,37 @@ namespace LinearBarCode
                 num2 = 0f;
                 num3 = 0f;
                 num = 0f;
-                layout.c_float1(t_float);
+                layout.SetSlot3(t_float);
                 num = MeasureTextWidth(graphics1, font1, text1.ToString().Substring(0, 1));
                 num2 = (t_float + num) + (4f * moduleGap);
                 if (q_float > 0f)
                 {
                     num2 += (2f * moduleGap) * q_float;
                 }
-                layout.d_float1(num2);
+                layout.SetSlot4(num2);
                 num2 += 42f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (21f * moduleGap) * q_float;
                 }
-                layout.a_float1(num2);
+                layout.SetSlot1(num2);
                 num2 += 5f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (2.5f * moduleGap) * q_float;
                 }
-                layout.e_float1(num2);
+                layout.SetSlot5(num2);
                 num2 += 42f * moduleGap;
                 if (q_float > 0f)
                 {
                     num2 += (21f * moduleGap) * q_float;
                 }
-                layout.b_float1(num2);
+                layout.SetSlot2(num2);
                 // Type 10 has no trailing single character, so its position is fixed at 0.
-                layout.f_float1(0f);
+                layout.SetExtra1(0f);
                 if (h_bool || i_bool)
                 {
-                    num2 = (layout.b_float() + (3f * moduleGap)) + spacingGap;
+                    num2 = (layout.GetSlot2() + (3f * moduleGap)) + spacingGap;
                     if (h_bool)
                     {
                         num3 = num2 + (20f * moduleGap);
@@ -1241,7 +1241,7 @@ namespace LinearBarCode
                         }
                     }
                     num = MeasureTextWidth(graphics1, font1, c_string);
-                    layout.g_float1((((num3 - num2) - num) / 2f) + num2);
+                    layout.SetExtra2((((num3 - num2) - num) / 2f) + num2);
                 }
             }
         }

@@ -292,8 +292,8 @@ namespace LinearBarCode
                         {
                             case 'A':
 
-                                //change the ASCII Code
-                                codeText.Append((char)(chars[index - 1] + 96));
+                                // Set A holds the control characters themselves.
+                                codeText.Append(chars[index - 1]);
                                 break;
 
                             case 'B':
@@ -302,10 +302,7 @@ namespace LinearBarCode
                                 // values, switching out of B and back.
                                 codeText.Append((char)(201));
                                 codeText.Append((char)(chars[index - 1] + 96));
-                                codeText.Append((char)(codeText[index] + 96));
                                 codeText.Append((char)(200));
-
-                                index++;
                                 break;
 
                             case 'C':
@@ -928,7 +925,7 @@ namespace LinearBarCode
 
         /// <summary>
         /// Renders the whole symbol: background, bars, human-readable text, optional frame and
-        /// centered text. On empty encoded output it draws the error text instead. Flags changed
+        /// centered text. On empty encoded output or an encoding error it draws the error text instead. Flags changed
         /// here are restored at the end.
         /// </summary>
         private void DrawBarcode(Graphics graphics, float dpi, bool drawFrame, bool fillBackground)
@@ -945,7 +942,7 @@ namespace LinearBarCode
             layout = default(SlotValues);
             layout.ClearAll();
             errorReporter = default(TextState);
-            errorReporter.c_sub();
+            errorReporter.Clear();
             #endregion
 
             a_string_builder = new StringBuilder();
@@ -1009,7 +1006,7 @@ namespace LinearBarCode
             // guardExtension.
             CreateScaledFont(graphics, dpi, symbolText.ToString());
 
-            if (symbolText.ToString() != "")
+            if (symbolText.ToString() != "" && errorReporter.GetText() == "")
             {
                 ComputeLayoutSize(graphics, symbolText, first, second);
 
@@ -1093,7 +1090,7 @@ namespace LinearBarCode
             }
             else
             {
-                DrawPlainText(graphics, errorReporter.a_str());
+                DrawPlainText(graphics, errorReporter.GetText());
             }
             #endregion
 

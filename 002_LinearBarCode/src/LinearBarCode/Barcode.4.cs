@@ -269,7 +269,7 @@ namespace LinearBarCode
 			{
 				// When errorReporter has a message, no digit is measured and the text margins
 				// become zero. Substring(1, 1) needs builder1 to be at least two characters long.
-				if (!(this.errorReporter.a_str() != ""))
+				if (!(this.errorReporter.GetText() != ""))
 				{
 					digitWidth = this.MeasureTextWidth(graphics1, this.a_font, builder1.ToString().Substring(1, 1));
 				}
@@ -304,7 +304,7 @@ namespace LinearBarCode
 					int charIndex = 0;
 					colorPattern = "";
 					string digitWidths = "";
-					if (this.errorReporter.a_str() != "")
+					if (this.errorReporter.GetText() != "")
 					{
 						digitWidth = 0f;
 					}
@@ -684,7 +684,7 @@ namespace LinearBarCode
 			}
 			case 10:
 			{
-				if (!(this.errorReporter.a_str() != ""))
+				if (!(this.errorReporter.GetText() != ""))
 				{
 					digitWidth = this.MeasureTextWidth(graphics1, this.a_font, builder1.ToString().Substring(1, 1));
 				}
@@ -1244,7 +1244,7 @@ namespace LinearBarCode
 			}
 			case 12:
 			{
-				if (!(this.errorReporter.a_str() != ""))
+				if (!(this.errorReporter.GetText() != ""))
 				{
 					digitWidth = this.MeasureTextWidth(graphics1, this.a_font, builder1.ToString().Substring(1, 1));
 				}

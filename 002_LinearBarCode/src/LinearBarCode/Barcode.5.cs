@@ -697,7 +697,7 @@ namespace LinearBarCode
 			}
 			else if (barcodeType == 6)
 			{
-				DrawEan8(graphics1, builder1);
+				DrawUpcA(graphics1, builder1);
 			}
 			else if (barcodeType == 12)
 			{
@@ -713,7 +713,7 @@ namespace LinearBarCode
 			}
 			else if (barcodeType == 17)
 			{
-				DrawCode128(graphics1, builder2, builder3, builder1);
+				DrawTelepen(graphics1, builder2, builder3, builder1);
 			}
 			else if (barcodeType == 18)
 			{
@@ -885,7 +885,7 @@ namespace LinearBarCode
 		/// </summary>
 		/// <param name="graphics1">The Graphics object.</param>
 		/// <param name="builder1">The StringBuilder object.</param>
-		private void DrawEan8(System.Drawing.Graphics graphics1, System.Text.StringBuilder builder1)
+		private void DrawUpcA(System.Drawing.Graphics graphics1, System.Text.StringBuilder builder1)
 		{
 			string text1 = "";
 			string text2 = "";
@@ -953,7 +953,7 @@ namespace LinearBarCode
 					i_bool = false;
 					h_bool = false;
 					c_string = "";
-					errorReporter.a_str1("UPCA barcodes can contain only numeric characters");
+					errorReporter.SetText("UPCA barcodes can contain only numeric characters");
 					return;
 				}
 			}
@@ -966,7 +966,7 @@ namespace LinearBarCode
 				i_bool = false;
 				h_bool = false;
 				c_string = "";
-				errorReporter.a_str1("The UPCA data is incorrect.");
+				errorReporter.SetText("The UPCA data is incorrect.");
 			}
 			else
 			{
@@ -1008,7 +1008,7 @@ namespace LinearBarCode
 					h_bool = false;
 					i_bool = false;
 					c_string = "";
-					errorReporter.a_str1("The UPCA data is incorrect");
+					errorReporter.SetText("The UPCA data is incorrect");
 					return;
 				}
 				else if (a_string.Length == 16)
@@ -1042,7 +1042,7 @@ namespace LinearBarCode
 		/// <param name="builder1">The first StringBuilder object.</param>
 		/// <param name="builder3">The second StringBuilder object.</param>
 		/// <param name="builder2">The third StringBuilder object.</param>
-		private void DrawCode128(
+		private void DrawTelepen(
 				System.Drawing.Graphics graphics1, System.Text.StringBuilder builder1, System.Text.StringBuilder builder3, 
 				System.Text.StringBuilder builder2)
 		{
@@ -1052,7 +1052,8 @@ namespace LinearBarCode
 			// The start pattern's width string alternates bar, space, bar, and so on. The pattern
 			// string must be at least as long as the widths.
 			this.DrawSpacingPattern(graphics1, "bwbwbwbwbwbw", builder1.ToString(), false);
-			A_cap = A_cap + moduleGap;
+			// A pattern of odd length ends with a bar; its closing narrow space is added here.
+			if (builder1.Length % 2 == 1) A_cap = A_cap + moduleGap;
 			char[] chars = builder2.ToString().ToCharArray();
 
 			// Loop to draw the barcode encoded characters
@@ -1082,9 +1083,9 @@ namespace LinearBarCode
 						}
 					}
 					this.DrawSpacingPattern(graphics1, text1, text2, false);
-					// moduleGap is added after every character, as well as after the start
-					// pattern.
-					A_cap = A_cap + moduleGap;
+					// Every character is 16 modules: a pattern that ends with a bar gets its closing
+					// narrow space here, one that ends with a space is already complete.
+					if (text2.Length % 2 == 1) A_cap = A_cap + moduleGap;
 				}
 			}
 			this.DrawSpacingPattern(graphics1, "bwbwbwbwbwb", builder3.ToString(), false);

@@ -144,7 +144,7 @@ namespace Barcode_Software.barcode_Designing.Class_Folder
                 try
                 {
                     BinaryFormatter bf = new BinaryFormatter();
-                    List<Class2> dt = (List<Class2>)bf.Deserialize(fs);
+                    List<LabelControlSettings> dt = (List<LabelControlSettings>)bf.Deserialize(fs);
 
                     Myfile_name = File_name;
 
@@ -154,7 +154,7 @@ namespace Barcode_Software.barcode_Designing.Class_Folder
                     Side_1.Name = "side1";
                     for (int i = 0; i <= (dtcount - 1); i++)
                     {
-                        Class2 MyClass = new Class2();
+                        LabelControlSettings MyClass = new LabelControlSettings();
                         MyClass = dt[i];
                         count = count + 1;
                         if (Program.ITS_ONLY_QR_MODE)//Force Setting
@@ -607,11 +607,6 @@ namespace Barcode_Software.barcode_Designing.Class_Folder
                                 countingItemCreation = countingItemCreation + 1;
                                 NewPictureBox.Text = NewPictureBox.Name + "-" + countingItemCreation;
 
-                                NewPictureBox.AQR_Category = MyClass._aqr_category;
-                                NewPictureBox.AQR_Final_VALUE = MyClass._aqr_final_value;
-                                NewPictureBox.AQR_Single_VALUE = MyClass._aqr_single_value;
-                                NewPictureBox.AQR_Cat_IMAGE = MyClass._aqr_cat_image;
-                                NewPictureBox.AQR_Display_VALUE = MyClass._aqr_display_value;
                                 NewPictureBox.ExcelBinding_ColumnIndex = MyClass.ExcelBinding_ColumnIndex;
 
                                 NewPictureBox.Location = MyClass.location;

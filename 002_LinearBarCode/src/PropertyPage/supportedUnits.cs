@@ -1,0 +1,12 @@
+namespace PropertyPage
+{
+    /// <summary>
+    /// The units UnitConverter converts points to and from.
+    /// </summary>
+    public enum supportedUnits
+    {
+        inch,
+        cm,
+        display
+    }
+}
