@@ -14,6 +14,7 @@ using IDAutomation.Windows.Forms.PDF417Barcode;
 using IDAutomation.Windows.Forms.DataMatrixBarcode;
 using IDAutomation.Windows.Forms.AztecBarcode;
 using IDAutomation.Windows.Forms.DataBarBarcode;
+using IDAutomation.Windows.Forms.MICRControl;
 using EMF_Recorder;
 using Barcode_Software.Forms;
 

@@ -5,6 +5,7 @@ namespace Barcode_Software
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
+    using IDAutomation.Windows.Forms.MICRControl;
 
     public partial class Form1
     {

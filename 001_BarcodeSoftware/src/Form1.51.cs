@@ -10,7 +10,6 @@ using ClosedXML.Excel;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
-using IDAutomation.Windows.Forms.Maxicode;
 using IDAutomation.Windows.Forms.PDF417;
 using IDAutomation.Windows.Forms.Aztec;
 using IDAutomation.Windows.Forms.DataMatrix;
@@ -31,68 +30,26 @@ namespace Barcode_Software
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        public bool USE_QR_LOGO ;
 
 
 
 
-        public static Form1 mainobj;
-        bool load_form = false;
-        public bool Log_File_Loading_In_Progress;
-        public Control SelectedControl;
-
-        bool RHS_Prop_Load_Flag;
-
-        public bool new_card_flag;
-        public bool barcode_prop_set_flag;
 
 
-        internal System.Windows.Forms.ComboBox comboBox_2d_font_DES;
-        internal System.Windows.Forms.RadioButton radioButton_2d__DES;
-        internal System.Windows.Forms.RadioButton radioButton_LINEAR_DES;
-        private System.Windows.Forms.TextBox textBox_hdr_val_DES;
-        internal System.Windows.Forms.TextBox textBox_ftr_val_DES;
-        internal System.Windows.Forms.TextBox textBox_2d_DES;
 
-        internal System.Windows.Forms.TextBox textBox_linear_DES;
-        private System.Windows.Forms.CheckBox checkBox_hide_hdr_DES;
-        private System.Windows.Forms.CheckBox checkBox_hide_footer_DES;
-        internal System.Windows.Forms.NumericUpDown numericUpDown_hdr_Mar_DES;
-        internal System.Windows.Forms.NumericUpDown numericUpDown_ftr_mar_DES;
+
+
         /// <summary>
         /// Hide/show and alignment controls below are read by the draw methods on every redraw, so
         /// their state at draw time decides the output.
         /// </summary>
-        internal System.Windows.Forms.NumericUpDown numericUpDown_left_rite_mar_DES;
-        public System.Windows.Forms.NumericUpDown numericUpDown_top_btm_mar_DES;
-        private System.Windows.Forms.RadioButton radioButton_transp_background_DES;
-        private System.Windows.Forms.ComboBox comboBox_micr_intensity_DES;
-        internal System.Windows.Forms.NumericUpDown numericUpDown_micr_spacing_DES;
-        internal System.Windows.Forms.ComboBox comboBox_QR_enc_mode_DES;
-        internal System.Windows.Forms.ComboBox comboBox_QR_Ver_DES;
-        internal System.Windows.Forms.ComboBox comboBox_QR_Ec_lvl_DES;
-        internal System.Windows.Forms.CheckBox checkBox_Tilde_DES;
-        internal System.Windows.Forms.NumericUpDown datametrix_2d_X_Dim_DES;
-        private System.Windows.Forms.ComboBox comboBox_FTR_Align_DES;
-        private System.Windows.Forms.ComboBox comboBox_HDR_Align_DES;
-        internal System.Windows.Forms.ComboBox comboBox_rotate_DES;
 
-        internal System.Windows.Forms.NumericUpDown qrcode_2d_X_Dim_DES;
-        internal System.Windows.Forms.NumericUpDown pdf417_2d_X_Dim_DES;
-        internal System.Windows.Forms.NumericUpDown databar_2d_X_Dim_DES;
-        internal System.Windows.Forms.NumericUpDown aztech_2d_X_Dim_DES;
-        private System.Windows.Forms.ComboBox comboBox_barcode_unit_des;
-        internal Button button_barcode_clr_DES;
-        internal Button button_footer_clr_DES;
-        internal Button button_hdr_clr_DES;
-        internal Button button_barcode_background_clr_DES;
 
         public MICRControl micr_Des;
         public QRCodeBarcode QR_CODE_DES;
 
 
         Font des_bar_hdr_font, des_bar_ftr_font;
-        public PickBox sel_rect_obj;
 
         /// <summary>
         /// Factor that turns a value in the chosen display unit into centimetres; every margin,

@@ -478,7 +478,7 @@ namespace Barcode_Software
                             idauto2.CheckCharacterInText = CheckBox2.Checked;
                             // The top caption is cleared only when its checkbox is ticked and the
                             // build is not DEMO. In DEMO mode the caption text is always kept.
-                            if (checkBox3.Checked == true && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                            if (checkBox3.Checked == true && !Program.It_Is_DEMO_OK)
                             {
                                 idauto2.CaptionAbove = "";
                             }

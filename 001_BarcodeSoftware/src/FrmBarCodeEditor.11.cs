@@ -96,7 +96,7 @@ namespace Barcode_Software
                 aztech.MessageAppend = aztec_messageappend.Text;
                 // The top caption is cleared only when the hide box is checked and the app is not
                 // in "DEMO" mode. In demo mode the header text always shows.
-                if (aztec_hide_barcodeheader.Checked && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                if (aztec_hide_barcodeheader.Checked && !Program.It_Is_DEMO_OK)
                 {
                     aztech.CaptionAbove = "";
                 }
@@ -249,7 +249,7 @@ namespace Barcode_Software
                 set_data_mtrx.DataToEncode = datametrix_value.Text;
                 // The header is hidden only outside "DEMO" mode. The footer hide box below applies
                 // in every mode.
-                if (datametrix_header_hide.Checked && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                if (datametrix_header_hide.Checked && !Program.It_Is_DEMO_OK)
                 {
                     set_data_mtrx.CaptionAbove = "";
                 }
@@ -488,12 +488,12 @@ namespace Barcode_Software
                         }
                     case 29:
                         {
-                            set_data_mtrx.PreferredFormat = DataMatrixBarcode.PreferredFormats.Sq_48;
+                            set_data_mtrx.PreferredFormat = DataMatrixBarcode.PreferredFormats.Sq_52;
                             break;
                         }
                     case 30:
                         {
-                            set_data_mtrx.PreferredFormat = DataMatrixBarcode.PreferredFormats.Sq_52;
+                            set_data_mtrx.PreferredFormat = DataMatrixBarcode.PreferredFormats.Sq_64;
                             break;
                         }
                     case 31:
@@ -562,7 +562,7 @@ namespace Barcode_Software
                 set_pdf_417.DataToEncode = pdf_value.Text;
                 // The header is hidden only outside "DEMO" mode. The footer hide box applies
                 // regardless of mode.
-                if (pdf_hide_header.Checked && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                if (pdf_hide_header.Checked && !Program.It_Is_DEMO_OK)
                 {
                     set_pdf_417.CaptionAbove = "";
                 }

@@ -76,13 +76,6 @@ namespace Barcode_Software
         private System.Windows.Forms.TextBox tbText;
         internal System.Windows.Forms.TextBox TextBox9;
         internal System.Windows.Forms.TextBox TextBox8;
-        private System.Drawing.Color databarcolback;
-        private System.Drawing.Color databarcolfor;
-        private System.Drawing.Color databarcolval;
-        private System.Drawing.Color databarcolcaptiontop;
-        private System.Drawing.Color databarcolcaptionbottom;
-        IDAutomation.Windows.Forms.Databar_Barcode.Databar Databar2;
-        decimal unit_convertor;
 
         private IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode Set_QR_CODE_Settings(IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode set_qr_code)
         {
@@ -96,7 +89,7 @@ namespace Barcode_Software
                 // The top caption is cleared only when its hide box is ticked and the edition is
                 // not the demo. In the demo edition the header text is always applied, so the
                 // caption stays visible.
-                if (qr_hide_header.Checked && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                if (qr_hide_header.Checked && !Program.It_Is_DEMO_OK)
                 {
                     set_qr_code.CaptionAbove = "";
                 }
@@ -481,7 +474,7 @@ namespace Barcode_Software
                 {
                     abc.IsComposite = false;
                 }
-                if (databar_hide_barcode_header.Checked && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                if (databar_hide_barcode_header.Checked && !Program.It_Is_DEMO_OK)
                 {
                     abc.CaptionAbove = "";
                 }
@@ -704,7 +697,7 @@ namespace Barcode_Software
                 set_linear.CheckCharacterInText = CheckBox2.Checked;
                 // As with the other symbols, the top caption is hidden only outside the demo
                 // edition. The bottom caption follows its box alone.
-                if (checkBox3.Checked && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                if (checkBox3.Checked && !Program.It_Is_DEMO_OK)
                 {
                     set_linear.CaptionAbove = "";
                 }

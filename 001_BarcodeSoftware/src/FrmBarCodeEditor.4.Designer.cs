@@ -425,9 +425,9 @@ namespace Barcode_Software
             this.qr_ec_lavel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.qr_ec_lavel.FormattingEnabled = true;
             this.qr_ec_lavel.Items.AddRange(new object[] {
-            "M",
             "H",
             "L",
+            "M",
             "Q"});
             this.qr_ec_lavel.Location = new System.Drawing.Point(152, 227);
             this.qr_ec_lavel.Name = "qr_ec_lavel";
@@ -511,8 +511,8 @@ namespace Barcode_Software
             this.qr_Encoding_modes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.qr_Encoding_modes.FormattingEnabled = true;
             this.qr_Encoding_modes.Items.AddRange(new object[] {
-            "Byte",
             "Alphanumeric",
+            "Byte",
             "Numeric"});
             this.qr_Encoding_modes.Location = new System.Drawing.Point(152, 175);
             this.qr_Encoding_modes.Name = "qr_Encoding_modes";
