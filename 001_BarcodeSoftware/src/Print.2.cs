@@ -10,36 +10,16 @@ using System.IO;
 
 namespace Barcode_Software
 {
-    public partial class Print : Form
+    public partial class Print : PrintFormBase
     {
         PrintDocument PD = new PrintDocument();
         PrintDialog PDlg = new PrintDialog();
         PageSetupDialog PageDlg = new PageSetupDialog();
 
-        List<Control> mylist = new List<Control>();
-        PointF p1 = new PointF(0, 0);
-
-        PointF p2 = new PointF(5, 5);
-
         string G_orintation_page = "Portrait";
-        bool page_load = true;
-
-        public DataTable MainTable
-        {
-            get { return _finalTable; }
-            set { _finalTable = value; }
-        }
-        public ShapeControl.ShapeControl panel2
-        {
-            get { return _panel2; }
-            set { _panel2 = value; }
-        }
 
 
-        GraphicsPath _outline = new GraphicsPath();
-        int fileCounterDataSet = 1;
-        string allowPrint = "YES";
-        PageSettings currentSetting = new PageSettings();
+
         public Print()
         {
             InitializeComponent();
@@ -196,17 +176,6 @@ namespace Barcode_Software
             }
             return TempValue;
         }
-        bool go = true;
-        bool changevale = true;
-
-        float S_Y = 1;
-        bool ff = true;
-        string printerName = "";
-        bool loadPage = true;
-        string profilename = "";
-        string profilePrinter = "";
-        public string fileNameCustomSave = "Custom1";
-        float unit_convertor = 1.0f;
 
 
 

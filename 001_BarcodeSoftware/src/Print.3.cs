@@ -12,7 +12,7 @@ namespace Barcode_Software
     using System.Runtime;
     using System.Windows.Forms;
 
-    public partial class Print : System.Windows.Forms.Form
+    public partial class Print : PrintFormBase
     {
         /// <summary>
         /// Prints one sheet per call. Manual mode flows labels left to right and wraps to new rows
@@ -74,7 +74,7 @@ namespace Barcode_Software
                                 {
                                     if (ctrl is LabelTransparent)
                                     {
-                                        global::LabelTransparent label = (LabelTransparent)ctrl;
+                                        LabelTransparent label = (LabelTransparent)ctrl;
 
                                         if (label.Datasource == 1)
                                         {
@@ -250,9 +250,9 @@ namespace Barcode_Software
                                                     if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                     {
                                                         // The header caption is filled from data only when
-                                                        // It_Is_DEMO_OK is not "DEMO". The footer has no
+                                                        // this is not the demo build. The footer has no
                                                         // such check.
-                                                        if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                        if (!Program.It_Is_DEMO_OK)
                                                         {
                                                             // The hide flag wins over the data: the caption is
                                                             // cleared even though a column is mapped to it.
@@ -313,7 +313,7 @@ namespace Barcode_Software
                                                     //for caption header
                                                     if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                     {
-                                                        if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                        if (!Program.It_Is_DEMO_OK)
                                                         {
                                                             if (db.AztecHidebarcodeheader == true)
                                                             {
@@ -374,7 +374,7 @@ namespace Barcode_Software
                                                     //for caption header
                                                     if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                     {
-                                                        if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                        if (!Program.It_Is_DEMO_OK)
                                                         {
                                                             if (db.Databar_Hideheader == true)
                                                             {
@@ -416,7 +416,7 @@ namespace Barcode_Software
                                                     //for caption header
                                                     if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                     {
-                                                        if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                        if (!Program.It_Is_DEMO_OK)
                                                         {
                                                             if (db.Datamatrix_Hidebarcodeheader == true)
                                                             {
@@ -471,7 +471,7 @@ namespace Barcode_Software
                                                     //for caption header
                                                     if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                     {
-                                                        if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                        if (!Program.It_Is_DEMO_OK)
                                                         {
                                                             if (db.PDF417_Hideheader == true)
                                                             {
@@ -513,7 +513,7 @@ namespace Barcode_Software
                                                     //for caption header
                                                     if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                     {
-                                                        if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                        if (!Program.It_Is_DEMO_OK)
                                                         {
                                                             if (db.QRCode_Hidebarcodeheader == true)
                                                             {
@@ -767,7 +767,7 @@ namespace Barcode_Software
 
                                             if (ctrl is LabelTransparent)
                                             {
-                                                global::LabelTransparent label = (LabelTransparent)ctrl;
+                                                LabelTransparent label = (LabelTransparent)ctrl;
                                                 if (label.Datasource == 1)
                                                 {
                                                     this.comboBox2.SelectedIndex = -1;
@@ -906,8 +906,8 @@ namespace Barcode_Software
                                                             if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                             {
                                                                 // As in manual mode, the header caption follows the
-                                                                // data only when It_Is_DEMO_OK is not "DEMO".
-                                                                if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                                // data only when this is not the demo build.
+                                                                if (!Program.It_Is_DEMO_OK)
                                                                 {
                                                                     if (db.Hidebarcodeheader == true)
                                                                     {
@@ -958,7 +958,7 @@ namespace Barcode_Software
                                                             //for caption header
                                                             if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                             {
-                                                                if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                                if (!Program.It_Is_DEMO_OK)
                                                                 {
                                                                     if (db.AztecHidebarcodeheader == true)
                                                                     {
@@ -1016,7 +1016,7 @@ namespace Barcode_Software
                                                             //for caption header
                                                             if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                             {
-                                                                if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                                if (!Program.It_Is_DEMO_OK)
                                                                 {
                                                                     if (db.Databar_Hideheader == true)
                                                                     {
@@ -1058,7 +1058,7 @@ namespace Barcode_Software
                                                             //for caption header
                                                             if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                             {
-                                                                if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                                if (!Program.It_Is_DEMO_OK)
                                                                 {
                                                                     if (db.Datamatrix_Hidebarcodeheader == true)
                                                                     {
@@ -1111,7 +1111,7 @@ namespace Barcode_Software
                                                             //for caption header
                                                             if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                             {
-                                                                if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                                if (!Program.It_Is_DEMO_OK)
                                                                 {
                                                                     if (db.PDF417_Hideheader == true)
                                                                     {
@@ -1153,7 +1153,7 @@ namespace Barcode_Software
                                                             //for caption header
                                                             if (db.Datasheet2 != null && db.Use_Datasheet2 == true)
                                                             {
-                                                                if (Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                                if (!Program.It_Is_DEMO_OK)
                                                                 {
                                                                     if (db.QRCode_Hidebarcodeheader == true)
                                                                     {

@@ -8,7 +8,8 @@ using System.Drawing.Printing;
 
 namespace Barcode_Software
 {
-    public partial class Print : System.Windows.Forms.Form
+    // The older Print form's label painting; through PrintFormBase it paints the labels of Print2 as well.
+    public partial class PrintFormBase : System.Windows.Forms.Form
     {
         /// <summary>
         /// Draws one panel to the print Graphics in panel coordinates offset by x and y, with
@@ -16,7 +17,7 @@ namespace Barcode_Software
         /// then the border. Any exception is shown in a message box, and the rest of the panel is
         /// not drawn.
         /// </summary>
-        private void PanelPrint(Graphics pe, ShapeControl.ShapeControl panel2)
+        protected void PanelPrint(Graphics pe, ShapeControl.ShapeControl panel2)
         {
             try
             {

@@ -12,7 +12,8 @@ using System.Drawing.Text;
 using System.Drawing.Drawing2D;
 namespace Barcode_Software
 {
-    public partial class Print : Form
+    // The older Print form's painting of the label elements; Print2 overrides it with its own ControlPrint.
+    public partial class PrintFormBase : System.Windows.Forms.Form
     {
         /// <summary>
         /// Draws every child control of panel2 onto the surface e, one after another in tab order,
@@ -21,7 +22,7 @@ namespace Barcode_Software
         /// rest still print. The outer catch ends the whole pass quietly if something fails outside
         /// those branches.
         /// </summary>
-        private void ControlPrint(ShapeControl.ShapeControl panel2, Graphics e)
+        protected virtual void ControlPrint(ShapeControl.ShapeControl panel2, Graphics e)
         {
             try
             {
@@ -345,13 +346,13 @@ namespace Barcode_Software
                     
                     {
                      
-                    if (ctr is Barcode_Software.CustomControls.CustomControl)
+                    if (ctr is Barcode_Software.CustomControls.Drawing_Shape_Control)
                     {
                         #region Drawing customshape
                         try
                         {
 
-                            Barcode_Software.CustomControls.CustomControl cc = (Barcode_Software.CustomControls.CustomControl)ctr;
+                            Barcode_Software.CustomControls.Drawing_Shape_Control cc = (Barcode_Software.CustomControls.Drawing_Shape_Control)ctr;
                             // The shape's opacity percentage becomes an alpha from 0 to 255 in the
                             // same way as for text.
                             opec2 = ((decimal)cc.TranspancyOpacity) / 100;
@@ -372,7 +373,7 @@ namespace Barcode_Software
                             g.ScaleTransform(S_X, S_Y);
                             g.SmoothingMode = SmoothingMode.HighQuality;
                             g.TranslateTransform(rectf5.Location.X + (rectf5.Width / 2), rectf5.Location.Y + (rectf5.Height / 2));
-                            g.RotateTransform(cc.RotateAngle + flip180Image);
+                            g.RotateTransform(cc.RotationAngle + flip180Image);
                             g.TranslateTransform(-(rectf5.Location.X + (rectf5.Width / 2)), -(rectf5.Location.Y + (rectf5.Height / 2)));
 
                             pth = new System.Drawing.Drawing2D.GraphicsPath();

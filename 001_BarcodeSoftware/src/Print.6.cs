@@ -10,7 +10,7 @@ namespace Barcode_Software
     using System.Runtime.Serialization.Formatters.Binary;
     using System.Windows.Forms;
 
-    public partial class Print : Form
+    public partial class Print : PrintFormBase
     {
         /// <summary>
         /// This is the method that is responsible for opening print setup window.
@@ -672,8 +672,8 @@ namespace Barcode_Software
 	                                {
 	                                    // deserialize from formatted binary...
 	                                    BinaryFormatter formatter = new BinaryFormatter();
-	                                    List<Class2> binlist = (List<Class2>)formatter.Deserialize(readStream);
-	                                    foreach (Class2 c2 in binlist)
+	                                    List<LabelControlSettings> binlist = (List<LabelControlSettings>)formatter.Deserialize(readStream);
+	                                    foreach (LabelControlSettings c2 in binlist)
 	                                    {
 	                                        currentSetting = null;
 	                                        currentSetting = c2.PageSetup;
@@ -726,8 +726,8 @@ namespace Barcode_Software
 	                                                            }
 	                                                            FileStream writeStream = new FileStream(FormatName, FileMode.OpenOrCreate, FileAccess.Write);
 	                                                            BinaryFormatter formatter = new BinaryFormatter();
-	                                                            List<Class2> list = new List<Class2>();
-	                                                                list.Add(new Class2(this.currentSetting, profilename, this.currentSetting.PrinterSettings.PrinterName));
+	                                                            List<LabelControlSettings> list = new List<LabelControlSettings>();
+	                                                                list.Add(new LabelControlSettings(this.currentSetting, profilename, this.currentSetting.PrinterSettings.PrinterName));
 	                                                                formatter.Serialize(writeStream, list);
 	                                                                writeStream.Close();
 	                                                                writeStream.Dispose();

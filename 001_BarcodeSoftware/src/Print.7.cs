@@ -16,7 +16,7 @@ using ShapeControl2.ShapeClass;
 
 namespace Barcode_Software
 {
-public partial class Print:Form
+public partial class Print:PrintFormBase
 {
 
 private void SetDefaultValue()
@@ -583,8 +583,8 @@ try
 
     System.IO.Stream stream = new FileStream(newp, FileMode.OpenOrCreate, FileAccess.Write);
     BinaryFormatter Bform = new BinaryFormatter();
-    List<Class2> Bsave = new List<Class2>();
-    Bsave.Add(new Class2(currentSetting, profilename, currentSetting.PrinterSettings.PrinterName));
+    List<LabelControlSettings> Bsave = new List<LabelControlSettings>();
+    Bsave.Add(new LabelControlSettings(currentSetting, profilename, currentSetting.PrinterSettings.PrinterName));
     Bform.Serialize(stream, Bsave);
     stream.Close();
     stream.Dispose();
@@ -808,8 +808,8 @@ try
 
     System.IO.Stream stream = new FileStream(p, FileMode.OpenOrCreate, FileAccess.Write);
     BinaryFormatter Bform = new BinaryFormatter();
-    List<Class2> Bsave = new List<Class2>();
-    Bsave.Add(new Class2(currentSetting, profilename, currentSetting.PrinterSettings.PrinterName));
+    List<LabelControlSettings> Bsave = new List<LabelControlSettings>();
+    Bsave.Add(new LabelControlSettings(currentSetting, profilename, currentSetting.PrinterSettings.PrinterName));
     Bform.Serialize(stream, Bsave);
     stream.Close();
     stream.Dispose();
@@ -847,9 +847,9 @@ try
 
 BinaryFormatter Bform = new BinaryFormatter();
 
-List<Class2> rdbvalue = (List<Class2>)Bform.Deserialize(stream1);
+List<LabelControlSettings> rdbvalue = (List<LabelControlSettings>)Bform.Deserialize(stream1);
 
-foreach (Class2 s in rdbvalue)
+foreach (LabelControlSettings s in rdbvalue)
 {
     currentSetting = null;
     currentSetting = s.PageSetup;
@@ -1089,8 +1089,8 @@ try
 
     System.IO.Stream stream2 = new FileStream(p, FileMode.OpenOrCreate, FileAccess.Write);
     BinaryFormatter Bform = new BinaryFormatter();
-    List<Class2> Bsave = new List<Class2>();
-    Bsave.Add(new Class2(currentSetting, profilename, currentSetting.PrinterSettings.PrinterName));
+    List<LabelControlSettings> Bsave = new List<LabelControlSettings>();
+    Bsave.Add(new LabelControlSettings(currentSetting, profilename, currentSetting.PrinterSettings.PrinterName));
     Bform.Serialize(stream2, Bsave);
     stream2.Close();
     stream2.Dispose();
@@ -1117,9 +1117,9 @@ try
 
     BinaryFormatter Bform = new BinaryFormatter();
 
-    List<Class2> rdbvalue = (List<Class2>)Bform.Deserialize(stream3);
+    List<LabelControlSettings> rdbvalue = (List<LabelControlSettings>)Bform.Deserialize(stream3);
 
-    foreach (Class2 s in rdbvalue)
+    foreach (LabelControlSettings s in rdbvalue)
     {
         currentSetting = null;
         currentSetting = s.PageSetup;
@@ -1161,9 +1161,9 @@ try
 
     BinaryFormatter Bform = new BinaryFormatter();
 
-    List<Class2> rdbvalue = (List<Class2>)Bform.Deserialize(stream);
+    List<LabelControlSettings> rdbvalue = (List<LabelControlSettings>)Bform.Deserialize(stream);
 
-    foreach (Class2 s in rdbvalue)
+    foreach (LabelControlSettings s in rdbvalue)
     {
         currentSetting = null;
         currentSetting = s.PageSetup;

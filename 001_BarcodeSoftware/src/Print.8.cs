@@ -26,7 +26,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Barcode_Software
 {
-    public partial class Print : Form
+    public partial class Print : PrintFormBase
     {
 
         #region  Printing or Thumbanil
@@ -366,7 +366,7 @@ namespace Barcode_Software
                                                         string strValue = Get_Value_From_Datasource(k, xbar1.Datasheet);
                                                         xbar1.Linear_Barcode.DataToEncode = strValue;
                                                     }
-                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && !Program.It_Is_DEMO_OK)
                                                     {
                                                         if (xbar1.Hidebarcodeheader == true)
                                                         {
@@ -410,7 +410,7 @@ namespace Barcode_Software
                                                         string strValue = Get_Value_From_Datasource(k, xbar1.Datasheet);
                                                         xbar1.AztecBarcode.DataToEncode = strValue;
                                                     }
-                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && !Program.It_Is_DEMO_OK)
                                                     {
                                                         if (xbar1.AztecHidebarcodeheader == true)
                                                         {
@@ -459,7 +459,7 @@ namespace Barcode_Software
                                                         string strValue = Get_Value_From_Datasource(k, xbar1.Datasheet);
                                                         xbar1.Databar.DataToEncode = strValue;
                                                     }
-                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && !Program.It_Is_DEMO_OK)
                                                     {
                                                         if (xbar1.Databar_Hideheader == true)
                                                         {
@@ -492,7 +492,7 @@ namespace Barcode_Software
                                                         string strValue = Get_Value_From_Datasource(k, xbar1.Datasheet);
                                                         xbar1.DataMatrixBarcode.DataToEncode = strValue;
                                                     }
-                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && !Program.It_Is_DEMO_OK)
                                                     {
                                                         if (xbar1.Datamatrix_Hidebarcodeheader == true)
                                                         {
@@ -532,7 +532,7 @@ namespace Barcode_Software
                                                         string strValue = Get_Value_From_Datasource(k, xbar1.Datasheet);
                                                         xbar1.PDF417.DataToEncode = strValue;
                                                     }
-                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && !Program.It_Is_DEMO_OK)
                                                     {
                                                         if (xbar1.PDF417_Hideheader == true)
                                                         {
@@ -564,7 +564,7 @@ namespace Barcode_Software
                                                         string strValue = Get_Value_From_Datasource(k, xbar1.Datasheet);
                                                         xbar1.QRCODE1.DataToEncode = strValue;
                                                     }
-                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && Form1.mainobj.It_Is_DEMO_OK != "DEMO")
+                                                    if (xbar1.Datasheet2 != null && xbar1.Use_Datasheet2 && !Program.It_Is_DEMO_OK)
                                                     {
                                                         if (xbar1.QRCode_Hidebarcodeheader == true)
                                                         {
@@ -1165,16 +1165,16 @@ namespace Barcode_Software
                 {
                     if (cmb_labelProduct.Text == "Custom" && cmb_productNumber.SelectedIndex > -1)
                     {
-                        // A custom label is stored as a binary list of Class2 in a .drp file named
+                        // A custom label is stored as a binary list of LabelControlSettings in a .drp file named
                         // after the product.
                         string NEW_DOC = Form1.mainobj.App_data_Path + "\\CustomProductLabel\\" + cmb_productNumber.SelectedItem.ToString() + ".drp";
                         using (FileStream fs = new FileStream(NEW_DOC, FileMode.Open, FileAccess.Read))
                         {
                             BinaryFormatter bf = new BinaryFormatter();
                             bf.Binder = new CustomLabelBinder();
-                            List<Class2> ms = (List<Class2>)bf.Deserialize(fs);
+                            List<LabelControlSettings> ms = (List<LabelControlSettings>)bf.Deserialize(fs);
 
-                            foreach (Class2 sc in ms)
+                            foreach (LabelControlSettings sc in ms)
                             {
                                 // Handlers are muted while each field is set, so the single redraw
                                 // below uses the complete values. If the file holds several
@@ -1208,20 +1208,20 @@ namespace Barcode_Software
         {
             /// <summary>
             /// Returning null lets the formatter resolve the type the normal way. That only happens
-            /// for this assembly's own types or for a List of Class2; any other type stops the load
+            /// for this assembly's own types or for a List of LabelControlSettings; any other type stops the load
             /// with a SerializationException.
             /// </summary>
             public override Type BindToType(string assemblyName, string typeName)
             {
-                string ownAssembly = typeof(Class2).Assembly.GetName().Name;
+                string ownAssembly = typeof(LabelControlSettings).Assembly.GetName().Name;
                 // Only the simple name before the first comma is compared, so version and culture
                 // details in the assembly name are ignored.
                 string requestedAssembly = assemblyName == null ? "" : assemblyName.Split(',')[0].Trim();
                 if (requestedAssembly == ownAssembly)
                     return null;
                 // A generic list's type name embeds its element type in double brackets, so this
-                // prefix matches only a List of Class2.
-                if (typeName != null && typeName.StartsWith("System.Collections.Generic.List`1[[" + typeof(Class2).FullName + ","))
+                // prefix matches only a List of LabelControlSettings.
+                if (typeName != null && typeName.StartsWith("System.Collections.Generic.List`1[[" + typeof(LabelControlSettings).FullName + ","))
                     return null;
                 throw new SerializationException("Unexpected type in custom label file: " + typeName);
             }

@@ -15,7 +15,7 @@ namespace Barcode_Software
     /// <summary>
     /// The Printing Form class.
     /// </summary>
-    public partial class Print : System.Windows.Forms.Form
+    public partial class Print : PrintFormBase
     {
         /// <summary>
         /// Handles the Click event of the btn_save_custom control.
@@ -60,11 +60,11 @@ namespace Barcode_Software
                         // file was deleted just above.
                         Stream SaveFileStream = new FileStream(path, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write);
                         System.Runtime.Serialization.Formatters.Binary.BinaryFormatter serializer = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                        List<Class_Folder.Class2> save = new List<Class_Folder.Class2>();
+                        List<Class_Folder.LabelControlSettings> save = new List<Class_Folder.LabelControlSettings>();
                         // The two zero arguments are the between-label spacing, matching the
                         // predefined-template call, where the gaps go through the horizontal and
                         // vertical margin fields.
-                        save.Add(new Class_Folder.Class2((float)(float)txt_PaperWidth.Value, (float)(float)txt_PaperHeight.Value, (float)(float)txt_TopM.Value, (float)(float)txt_LeftM.Value, 0, 0, (float)(float)txt_rows.Value, (float)(float)txt_columns.Value, txt_Orientation.Text, txt_Paper.Text, (float)(float)txt_labelW.Value, (float)(float)txt_labelH.Value, (float)(float)txt_HorizontalM.Value, (float)(float)txt_VerticalM.Value, fileNameCustomSave));
+                        save.Add(new Class_Folder.LabelControlSettings((float)(float)txt_PaperWidth.Value, (float)(float)txt_PaperHeight.Value, (float)(float)txt_TopM.Value, (float)(float)txt_LeftM.Value, 0, 0, (float)(float)txt_rows.Value, (float)(float)txt_columns.Value, txt_Orientation.Text, txt_Paper.Text, (float)(float)txt_labelW.Value, (float)(float)txt_labelH.Value, (float)(float)txt_HorizontalM.Value, (float)(float)txt_VerticalM.Value, fileNameCustomSave, "P", "Custom", fileNameCustomSave));
                         serializer.Serialize(SaveFileStream, save);
                         SaveFileStream.Close();
                         SaveFileStream.Dispose();

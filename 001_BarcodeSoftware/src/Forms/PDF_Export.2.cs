@@ -6,7 +6,7 @@ using System.Drawing.Drawing2D;
 using Barcode_Software.CustomControls;
 namespace Barcode_Software.Forms
 {
-    public partial class PDF_Export : Form
+    public partial class PDF_Export : PrintFormBase
     {
         /// <summary>
         /// Draws every child control of the design panel onto the given Graphics, element by
@@ -88,7 +88,7 @@ namespace Barcode_Software.Forms
                                 // Translate, rotate, translate back: this rotates about the centre
                                 // of the target rectangle, not about the page origin.
                                 g.TranslateTransform(rectF.Location.X + (rectF.Width / 2), rectF.Location.Y + (rectF.Height / 2));
-                                g.RotateTransform(selected_shapes.RotationAngle + flip180Image);
+                                g.RotateTransform((float)selected_shapes.RotationAngle + flip180Image);
                                 g.TranslateTransform(-(rectF.Location.X + (rectF.Width / 2)), -(rectF.Location.Y + (rectF.Height / 2)));
                                 // The shadow offsets are percentages of the element size. For
                                 // example, XOffset 5 on a width of 200 gives 10 units; YOffset is
@@ -652,7 +652,7 @@ namespace Barcode_Software.Forms
                                 g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
                                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                                 g.TranslateTransform(rectF.Location.X + (rectF.Width / 2), rectF.Location.Y + (rectF.Height / 2));
-                                g.RotateTransform(progname.RotationAngle + flip180Image);
+                                g.RotateTransform((float)progname.RotationAngle + flip180Image);
                                 g.TranslateTransform(-(rectF.Location.X + (rectF.Width / 2)), -(rectF.Location.Y + (rectF.Height / 2)));
                                 StringFormat drawFormat = new StringFormat();
                                 drawFormat.Alignment = progname.Aligment;

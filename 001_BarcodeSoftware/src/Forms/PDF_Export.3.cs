@@ -24,7 +24,7 @@ using Barcode_Software.Forms;
 
 namespace Barcode_Software.Forms
 {
-    public partial class PDF_Export : Form
+    public partial class PDF_Export : PrintFormBase
     {
         /// <summary>
         /// Renders one barcode element onto the export surface in page units scaled by

@@ -18,7 +18,7 @@ using System.Linq;
 
 namespace Barcode_Software.Forms
 {
-    public partial class PDF_Export : System.Windows.Forms.Form
+    public partial class PDF_Export : PrintFormBase
     {
         #region Function
 
@@ -903,76 +903,7 @@ namespace Barcode_Software.Forms
                 {
                     Form1.mainobj.pass_print_image = null;
 
-                    if (panel2.Image != null)
-                    {
-                        myBitmap_BG = (Bitmap)panel2.Image.Clone();
-                        if (panel2.Brightness != 0)
-                        {
-                            myBitmap_BG = CursorTest.AdjustBrightness(myBitmap_BG, panel2.Brightness);
-                        }
-                        if (panel2.Contrast != 0)
-                        {
-                            myBitmap_BG = CursorTest.SetContrast(myBitmap_BG, panel2.Contrast);
-                        }
-                        if (panel2.Hue != 0)
-                        {
-                            myBitmap_BG = CursorTest.UpdateImage(myBitmap_BG, panel2.Hue);
-                        }
-                        if (panel2.GrayScale != false)
-                        {
-                            myBitmap_BG = CursorTest.ApplyGreyscale(myBitmap_BG);
-                        }
-                        if (panel2.InvertColor != false)
-                        {
-                            myBitmap_BG = CursorTest.ApplyInvert(myBitmap_BG);
-                        }
-                        if (panel2.Count != 100)
-                        {
-                            myBitmap_BG = (Bitmap)CursorTest.ChangeOpacity(myBitmap_BG, panel2.Count);
-                        }
-                        if (panel2.FlipImageHorizontal != false)
-                        {
-                            myBitmap_BG.RotateFlip(RotateFlipType.RotateNoneFlipX);
-                        }
-                        if (panel2.FlipImageVertical != false)
-                        {
-                            // Rotating 180 degrees and flipping on X is the same as a vertical
-                            // flip.
-                            myBitmap_BG.RotateFlip(RotateFlipType.Rotate180FlipX);
-                        }
-
-                        Tile_bg_img_brush = new TextureBrush(myBitmap_BG);
-
-                        if (panel2.BackgroundImageLayout == ImageLayout.Tile)
-                        {
-                            Tile_bg_img_brush.WrapMode = WrapMode.Tile;
-                        }
-                        if (panel2.BackgroundImageLayout == ImageLayout.Center)
-                        {
-                            Tile_bg_img_brush.WrapMode = WrapMode.TileFlipX;
-                        }
-                        if (panel2.BackgroundImageLayout == ImageLayout.None)
-                        {
-                            Tile_bg_img_brush.WrapMode = WrapMode.TileFlipXY;
-                        }
-                        if (panel2.BackgroundImageLayout == ImageLayout.Zoom)
-                        {
-                            Tile_bg_img_brush.WrapMode = WrapMode.TileFlipY;
-                        }
-
-
-                    }
-
-                    if (panel2.UseWatermark && panel2.UseWatermark_IMG && panel2.watermarkAligment_Img == 1)
-                    {
-
-
-                        if (Form1.mainobj.water_mark_imge != null)
-                        {
-                            Tile_wm_brush = new TextureBrush(Form1.mainobj.water_mark_imge);
-                            Tile_wm_brush.WrapMode = WrapMode.Tile;
-                        }
-                    }
+                    Prepare_Label_Background();
 
                 }
 

@@ -13,7 +13,7 @@ using System.Reflection.Emit;
 
 namespace Barcode_Software.Forms
 {
-    public partial class PDF_Export : Form
+    public partial class PDF_Export : PrintFormBase
     {
         private void button1_Click(object sender, EventArgs e)
         {
@@ -432,28 +432,6 @@ namespace Barcode_Software.Forms
         }
 
         /// <summary>
-        /// Looks for a window titled "Printing" and sends it WW_Code. Nothing is done when no such
-        /// window is found.
-        /// </summary>
-        private void endprinting()
-        {
-            try
-            {
-                IntPtr hWnd = IntPtr.Zero;
-                hWnd = FindWindowByCaption(IntPtr.Zero, "Printing");
-                if (hWnd != IntPtr.Zero)
-                {
-                    SendMessage(hWnd, WW_Code, IntPtr.Zero, IntPtr.Zero);
-                    hWnd = IntPtr.Zero;
-                }
-            }
-            catch (Exception ex)
-            {
-                Form1.mainobj.Message_Box_Log(ex.Message);
-            }
-        }
-
-        /// <summary>
         /// On the design side, the brushes and bitmap for the background and the tiled watermark
         /// are disposed before the dialog closes.
         /// </summary>
@@ -565,7 +543,7 @@ namespace Barcode_Software.Forms
                 convt_labelwidth *= unit_conv;
                 convt_labelheight *= unit_conv;
                 string text_1 = "Invalid Data";
-                XFont xfont = new XFont("Verdana", 8, XFontStyle.Regular);
+                XFont xfont = new XFont("Verdana", 8, XFontStyleEx.Regular);
                 XStringFormat formatxxx = new XStringFormat();
                 formatxxx.Alignment = XStringAlignment.Center;
                 formatxxx.LineAlignment = XLineAlignment.Center;
@@ -576,7 +554,7 @@ namespace Barcode_Software.Forms
                     text_1 = "Invalid";
                 }
                 XRect rect = new XRect(((float)convt_pointx), ((float)convt_pointy), (float)convt_labelwidth, (float)convt_labelheight);
-                xgr.DrawString(text_1, xfont, new SolidBrush(Color.Red), rect, formatxxx);
+                xgr.DrawString(text_1, xfont, XBrushes.Red, rect, formatxxx);
             }
             catch (Exception ex)
             {

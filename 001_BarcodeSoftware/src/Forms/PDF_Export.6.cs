@@ -19,7 +19,7 @@ using System.Dynamic;
 
 namespace Barcode_Software.Forms
 {
-    public partial class PDF_Export : Form
+    public partial class PDF_Export : PrintFormBase
     {
         /// <summary>
         /// Runs on a BackgroundWorker (sender is cast to one) and exports the selected labels to
@@ -164,7 +164,7 @@ namespace Barcode_Software.Forms
                     // When the reference document has no fixed paper size, the page takes the
                     // label size plus MarginWidth, converted to presentation units. Otherwise it
                     // copies the reference page size.
-                    if (pdf_doc_size.Pages[0].Size == PdfSharp.PageSize.Undefined)
+                    if (pdf_page_size == PdfSharp.PageSize.Undefined)
                     {
                         decimal tempVal = 0;
 
@@ -177,7 +177,7 @@ namespace Barcode_Software.Forms
                     }
                     else
                     {
-                        doc.Pages[pageNo].Size = pdf_doc_size.Pages[0].Size;
+                        doc.Pages[pageNo].Size = pdf_page_size;
                     }
 
 
@@ -191,9 +191,8 @@ namespace Barcode_Software.Forms
                     dpi = 400d / pg_inches;
 
 
-                    // The PDF page is drawn in pixel units with smoothing turned off, so the
-                    // barcode edges stay sharp.
-                    gfx.Graphics.PageUnit = GraphicsUnit.Pixel;
+                    // The PDF page is drawn with smoothing turned off, so the barcode edges stay
+                    // sharp.
                     gfx.SmoothingMode = XSmoothingMode.None;
                     for (int row = 0; row <= printRows - 1; row++)
                     {
@@ -300,7 +299,7 @@ namespace Barcode_Software.Forms
                                             }
                                             // With no fixed paper size, each page is resized to
                                             // the generated barcode image plus MarginWidth.
-                                            if (PDF_Image != null && pdf_doc_size.Pages[0].Size == PdfSharp.PageSize.Undefined)
+                                            if (PDF_Image != null && pdf_page_size == PdfSharp.PageSize.Undefined)
                                             {
                                                 doc.Pages[pageNo].Width =
                                                     XUnit.FromPresentation(PDF_Image.Width + (double)MarginWidth);

@@ -19,7 +19,7 @@ using BarcodeCreaterSoap;
 
 namespace Barcode_Software.Forms
 {
-    public partial class PDF_Export : Form
+    public partial class PDF_Export : PrintFormBase
     {
         public ShapeControl.ShapeControl panel2
         {

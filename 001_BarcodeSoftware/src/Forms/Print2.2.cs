@@ -8,7 +8,7 @@ using System.IO;
 
 namespace Barcode_Software.Forms
 {
-    public partial class Print2 : Form
+    public partial class Print2 : PrintFormBase
     {
 
         private void cmbPrinter_SelectedIndexChanged(object sender, EventArgs e)

@@ -20,7 +20,7 @@ using System.Xml.Serialization;
 
 namespace Barcode_Software.Forms
 {
-    public partial class Print2 : Form
+    public partial class Print2 : PrintFormBase
     {
         /// <summary>
         /// Shows which of the nine alignment buttons is selected by giving it its "_sel" image and

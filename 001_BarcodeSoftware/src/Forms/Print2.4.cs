@@ -7,7 +7,7 @@ using Barcode_Software.LargeLabelCustom;
 
 namespace Barcode_Software.Forms
 {
-    public partial class Print2 : Form
+    public partial class Print2 : PrintFormBase
     {
         /// <summary>
         /// Draws every child of panel2 onto e in tab order, one element type at a time. Each branch
@@ -15,7 +15,7 @@ namespace Barcode_Software.Forms
         /// inherits rotation or translation left by the one before it. Exceptions inside a branch
         /// are swallowed, so one bad element does not stop the rest of the label from printing.
         /// </summary>
-        private void ControlPrint(ShapeControl.ShapeControl panel2, Graphics e)
+        protected override void ControlPrint(ShapeControl.ShapeControl panel2, Graphics e)
         {
             try
             {

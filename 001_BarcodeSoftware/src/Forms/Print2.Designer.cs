@@ -12,7 +12,7 @@ using System.Drawing.Printing;
 
 namespace Barcode_Software.Forms
 {
-    public partial class Print2 : System.Windows.Forms.Form
+    public partial class Print2 : PrintFormBase
     {
         private System.Windows.Forms.DialogResult CardSizeCheck()
         {

@@ -5,7 +5,7 @@ using System.Drawing.Printing;
 
 namespace Barcode_Software.Forms
 {
-    public partial class Print2 : Form
+    public partial class Print2 : PrintFormBase
     {
         /// <summary>
         /// Picks how the layout is rebuilt. During page load, or when the grid has fewer than 20

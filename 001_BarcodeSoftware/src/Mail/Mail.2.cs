@@ -17,7 +17,7 @@ using Barcode_Software.CustomControls;
 using Barcode_Software.Template;
 namespace Barcode_Software.Mail
 {
-    public partial class Mail : Form
+    public partial class Mail : PrintFormBase
     {
 
 
@@ -36,7 +36,6 @@ namespace Barcode_Software.Mail
                 // Controls print in tab order, so a higher tab index paints over a lower one where
                 // they overlap.
                 mylist.Sort(ShapeControl.ShapeControl.ComparebyTabIndex);
-                OrientAbleTextControls.Cus_Font_Shapes txt;
                 foreach (Control c in mylist)
                 {
                     // Plain Windows Forms labels are never printed. Only the custom control types
@@ -47,7 +46,7 @@ namespace Barcode_Software.Mail
                         {
                             try
                             {
-                                txt = (OrientAbleTextControls.Cus_Font_Shapes)c;
+                                OrientAbleTextControls.Cus_Font_Shapes txt = (OrientAbleTextControls.Cus_Font_Shapes)c;
                                 if (txt.PrintControl_is_Block)
                                 {
                                     continue;
@@ -688,7 +687,7 @@ namespace Barcode_Software.Mail
                                 // it is measured and drawn.
                                 if (label.Text.Length > 180)
                                 {
-                                    txt = Barcode_Software.ShapeControl.ShapeControl.GetFixedLengthString(txt, 180);
+                                    txt = ShapeControl.ShapeControl.GetFixedLengthString(txt, 180);
                                 }
 
                                 // Measuring happens under the DPI scale, so the results are in
@@ -754,7 +753,7 @@ namespace Barcode_Software.Mail
                                         newAlignment.FormatFlags = (StringFormatFlags.MeasureTrailingSpaces | StringFormatFlags.NoClip);
                                         newAlignment.Trimming = StringTrimming.None;
                                         SizeF finalSize;
-                                        Font f = Barcode_Software.ShapeControl.ShapeControl.AppropriateFont(graphics, 2, 50, rect_F.Size, txt, label.Font, out finalSize, newAlignment);
+                                        Font f = ShapeControl.ShapeControl.AppropriateFont(graphics, 2, 50, rect_F.Size, txt, label.Font, out finalSize, newAlignment);
                                         graphics.DrawString(txt, f, new SolidBrush(Color.FromArgb(opec, label.ForeColor)), rect_F, newAlignment);
                                     }
                                 }

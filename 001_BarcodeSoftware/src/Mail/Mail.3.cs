@@ -9,7 +9,7 @@ using System.Drawing.Imaging;
 
 namespace Barcode_Software.Mail
 {
-    public partial class Mail : System.Windows.Forms.Form
+    public partial class Mail : PrintFormBase
     {
         #region Private Methods.
 
@@ -551,7 +551,7 @@ namespace Barcode_Software.Mail
                     cc.QRCODE1.ApplyTilde = cc.Apply_Tide_Opt;
                     // The ASCII conversion is applied only in UTF8WithECI encoding mode. Other
                     // modes encode the text exactly as it is.
-                    if (cc.QRCODE1.EncodingMode == QRCodeBarcode.QRCodeBarcode.EncodingModes.UTF8WithECI)
+                    if (cc.QRCODE1.EncodingMode == IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.EncodingModes.UTF8WithECI)
                     {
                         cc.QRCODE1.DataToEncode = Form1.mainobj.Data_2D_To_Encode_Ascii(cc.QRCODE1.DataToEncode, cc.Apply_Tide_Opt);
                     }
@@ -632,26 +632,32 @@ namespace Barcode_Software.Mail
         }
 
         /// <summary>
-        /// Sends one plain message from sendFrom to sendTo, with sendFrom as the login user. A
-        /// failure in Send throws out to the caller, so the success box only shows after a send
-        /// that did not throw.
+        /// Sends one message from sendFrom to sendTo (one address or several separated by commas),
+        /// with sendFrom as the login user, the files of the attachment list attached, through the
+        /// SMTP server, port and SSL choice of the mail settings. A failure in Send throws out to
+        /// the caller, so the success box only shows after a send that did not throw.
         /// </summary>
         public void myEmail(string sendTo, string sendFrom, string subjct, string bdy, string pass)
         {
-            System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient("smtp.gmail.com", 465);
+            System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient(SmptServer, Convert.ToInt32(PortNo));
 
-            // Constructing MailAddress throws FormatException on a malformed address before any
+            // Reading the addresses throws FormatException on a malformed one before any
             // connection is made.
-            System.Net.Mail.MailAddress MyreciverMail = new System.Net.Mail.MailAddress(sendTo);
+            System.Net.Mail.MailAddressCollection MyreciverMail = new System.Net.Mail.MailAddressCollection();
+            MyreciverMail.Add(sendTo);
             System.Net.Mail.MailAddress myZendindMail = new System.Net.Mail.MailAddress(sendFrom);
 
             System.Net.Mail.MailMessage Mymessage = new System.Net.Mail.MailMessage(sendFrom, sendTo);
             Mymessage.Subject = subjct;
             Mymessage.Body = bdy;
+            foreach (string file in listViewAttacment.Items)
+            {
+                Mymessage.Attachments.Add(new System.Net.Mail.Attachment(file));
+            }
 
             // The timeout is in milliseconds, so 50000 is 50 seconds.
             client.Timeout = 50000;
-            client.EnableSsl = true;
+            client.EnableSsl = EnableSSL;
             client.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
             client.UseDefaultCredentials = false;
             client.Credentials = new System.Net.NetworkCredential(sendFrom, pass);

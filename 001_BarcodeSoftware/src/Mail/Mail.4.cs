@@ -4,7 +4,7 @@ using System.Drawing;
 using System.IO;
 namespace Barcode_Software.Mail
 {
-    public partial class Mail : Form
+    public partial class Mail : PrintFormBase
     {
         #region Attachements
 

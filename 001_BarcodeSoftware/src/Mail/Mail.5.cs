@@ -4,7 +4,7 @@ namespace Barcode_Software.Mail
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
 
-    public partial class Mail : Form
+    public partial class Mail : PrintFormBase
     {
         /// <summary>
         /// Holds the record count and a back-reference to the form so count and outline updates can

@@ -7,7 +7,7 @@ using Point = System.Drawing.Point;
 
 namespace Barcode_Software.Mail
 {
-    public partial class Mail : Form
+    public partial class Mail : PrintFormBase
     {
         /// <summary>
         /// Prints one shape panel in this order: clip to its outline, fill, background image,
