@@ -195,8 +195,8 @@ namespace Barcode_Software
             this.micrControl1.LeftMargin = 0.1F;
             this.micrControl1.Location = new System.Drawing.Point(38, 21);
             this.micrControl1.Name = "micrControl1";
-            this.micrControl1.PrintIntensity = MICRCONTROLLib.PrintCharacterIntensities.pciNormal;
-            this.micrControl1.RotationAngle = MICRCONTROLLib.RotationAngles.raNormal;
+            this.micrControl1.PrintIntensity = IDAutomation.Windows.Forms.MICRControl.PrintCharacterIntensities.Nominal;
+            this.micrControl1.RotationAngle = IDAutomation.Windows.Forms.MICRControl.RotationAngles.Rotate0;
             this.micrControl1.Size = new System.Drawing.Size(160, 28);
             this.micrControl1.TabIndex = 243;
             this.micrControl1.TopMargin = 0.1F;

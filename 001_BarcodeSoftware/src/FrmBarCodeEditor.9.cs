@@ -861,16 +861,16 @@ namespace Barcode_Software
                     // An index outside 0 to 3, including -1 when nothing is selected, matches no
                     // case and leaves the previous grouping in place.
                     case 0:
-                        Databar2.CharacterGrouping = DataBarCharacterGrouping.None;
+                        Databar2.CharacterGrouping = 0;
                         break;
                     case 1:
-                        Databar2.CharacterGrouping = DataBarCharacterGrouping.Make123;
+                        Databar2.CharacterGrouping = 3;
                         break;
                     case 2:
-                        Databar2.CharacterGrouping = DataBarCharacterGrouping.Make1234;
+                        Databar2.CharacterGrouping = 4;
                         break;
                     case 3:
-                        Databar2.CharacterGrouping = DataBarCharacterGrouping.Make12345;
+                        Databar2.CharacterGrouping = 5;
                         break;
                 }
             }

@@ -25,7 +25,7 @@ namespace Stubs
         internal bool doPaint = true, fitControlToBarcode, oneBitPerPixelImage;
 
         Bitmap picture, screenPicture;
-        byte[] emf;
+        Metafile emf;
 
         protected SymbolControl()
         {
@@ -71,9 +71,9 @@ namespace Stubs
                 if (emf == null)
                 {
                     if (picture == null) picture = Draw(Dpi);
-                    emf = EmfRecorder.Record(picture, picture.HorizontalResolution);
+                    emf = LinearBarCode.EmfWriter.FromBitmap(picture, picture.HorizontalResolution, picture.VerticalResolution);
                 }
-                return EmfRecorder.Open(emf);
+                return (Metafile)emf.Clone();
             }
         }
 
@@ -126,7 +126,7 @@ namespace Stubs
         {
             Changed();
             picture = Draw(Dpi);
-            emf = EmfRecorder.Record(picture, picture.HorizontalResolution);
+            emf = LinearBarCode.EmfWriter.FromBitmap(picture, picture.HorizontalResolution, picture.VerticalResolution);
         }
 
         protected override void OnForeColorChanged(EventArgs e) { Changed(); base.OnForeColorChanged(e); }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Text;
 using LinearBarCode;
 using Xunit;
@@ -42,7 +43,6 @@ public class LinearBarCodeTests
     [InlineData(Barcode.Symbologies.EAN13, "590123412345", BarcodeFormat.EAN_13, "5901234123457")]
     [InlineData(Barcode.Symbologies.EAN8, "9638507", BarcodeFormat.EAN_8, "96385074")]
     [InlineData(Barcode.Symbologies.UPCE, "03600000345", BarcodeFormat.UPC_E, "03634501")]
-    [InlineData(Barcode.Symbologies.Code128, "Code 128 test 12345678", BarcodeFormat.CODE_128, "Code 128 test 12345678")]
     [InlineData(Barcode.Symbologies.Code93Ext, "Code93 ext!", BarcodeFormat.CODE_93, "Code93 ext!")]
     [InlineData(Barcode.Symbologies.USPSIntelligentMail, "0123456709498765432101234", BarcodeFormat.IMB, "0123456709498765432101234")]
     public void ZXingReadsTheDrawnBarcode(Barcode.Symbologies symbology, string data, BarcodeFormat format, string expected)
@@ -54,6 +54,35 @@ public class LinearBarCodeTests
         Result result = reader.Decode(Render(symbology, data));
         Assert.NotNull(result);
         Assert.Equal(expected, result.Text);
+    }
+
+    /// <summary>
+    /// The program draws IndependentEMF (or its clone) scaled by dpi/96 for export and larger on
+    /// the canvas; both read back.
+    /// </summary>
+    [Fact]
+    public void IndependentEMFDrawsTheBarcodeAtAnySize()
+    {
+        Barcode barcode = new Barcode();
+        barcode.Resolution = Barcode.Resolutions.Custom;
+        barcode.ResolutionCustomDPI = "300";
+        barcode.SymbologyID = Barcode.Symbologies.Code128;
+        barcode.DataToEncode = "Code 128 test 12345678";
+        barcode.RefreshImage();
+        Metafile metafile = barcode.IndependentEMF;
+        Assert.Equal(new Size((int)Math.Round(barcode.Width * 0.32), (int)Math.Round(barcode.Height * 0.32)), metafile.Size);
+        foreach (Size size in new[] { new Size(metafile.Width * 300 / 96, metafile.Height * 300 / 96), new Size(metafile.Width * 2, metafile.Height * 2) })
+        {
+            Bitmap bitmap = new Bitmap(size.Width, size.Height);
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.Clear(Color.Gray);
+                graphics.DrawImage((Metafile)metafile.Clone(), 0, 0, size.Width, size.Height);
+            }
+            // The barcode's white background fills the whole image.
+            Assert.Equal(Color.White.ToArgb(), bitmap.GetPixel(size.Width - 1, size.Height - 1).ToArgb());
+            Assert.Equal("Code 128 test 12345678", new BarcodeReader().Decode(bitmap).Text);
+        }
     }
 
     // Expected values carry each symbology's check character.

@@ -678,9 +678,9 @@ namespace LinearBarCode
         }
 
         /// <summary>
-        /// The current barcode as a metafile. Its frame is the barcode's size at the screen
-        /// resolution of the reference device, and the drawing inside keeps the module sizes of
-        /// the chosen resolution.
+        /// The current barcode as a metafile. It is drawn as OnPaint draws it, at the chosen
+        /// resolution, and written as rectangles (EmfWriter); its size is the barcode's size at
+        /// 96 dpi, so callers that scale it by dpi/96 get the full size back.
         /// </summary>
         public Metafile IndependentEMF
         {
@@ -691,34 +691,24 @@ namespace LinearBarCode
                 {
                     float dpi = GetResolution(referenceGraphics.DpiX);
                     Size size = MeasureBarcode(dpi);
-                    float scale = referenceGraphics.DpiX / dpi;
-                    RectangleF frame = new RectangleF(0f, 0f, Math.Max(1f, size.Width * scale), Math.Max(1f, size.Height * scale));
-                    Metafile metafile;
-                    IntPtr hdc = referenceGraphics.GetHdc();
-                    try
+                    using (Bitmap bitmap = new Bitmap(Math.Max(1, size.Width), Math.Max(1, size.Height), PixelFormat.Format32bppArgb))
                     {
-                        metafile = new Metafile(hdc, frame, MetafileFrameUnit.Pixel, EmfType.EmfPlusDual);
-                    }
-                    finally
-                    {
-                        referenceGraphics.ReleaseHdc(hdc);
-                    }
-                    using (Graphics graphics = Graphics.FromImage(metafile))
-                    {
-                        graphics.ScaleTransform(scale, scale);
-                        // Only the barcode's own rectangle is filled; clearing would reach past
-                        // the frame when the metafile is drawn elsewhere.
-                        u_bool = true;
-                        try
+                        using (Graphics graphics = Graphics.FromImage(bitmap))
                         {
-                            RenderBarcode(graphics, dpi);
+                            // Only the barcode's own rectangle is filled, as the metafile always
+                            // did; a transparent background stays out of it.
+                            u_bool = true;
+                            try
+                            {
+                                RenderBarcode(graphics, dpi);
+                            }
+                            finally
+                            {
+                                u_bool = false;
+                            }
                         }
-                        finally
-                        {
-                            u_bool = false;
-                        }
+                        return EmfWriter.FromBitmap(bitmap, dpi, dpi);
                     }
-                    return metafile;
                 }
             }
         }
