@@ -1,0 +1,54 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Barcode_Software
+{
+    /// <summary>
+    /// The background library of the label: the patterns that come with the program
+    /// (Images\bg) and the pictures of earlier designs (the user background folder). The picked
+    /// picture goes to Form1.imgFromLibrary and its file to sel_img_path.
+    /// </summary>
+    public partial class Background_Image_Library : Form
+    {
+        public Background_Image_Library()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The file of the picked picture.
+        /// </summary>
+        public string sel_img_path { get; private set; }
+
+        private void Background_Image_Library_Load(object sender, EventArgs e)
+        {
+            Form1 main = Form1.mainobj;
+            this.BackColor = main.BackColor;
+            Library_Images.Fill(listView_images, imageList_thumbnails, Path.Combine(main.App_startup_Path, "Images", "bg"), Path.Combine(main.App_startup_Path, main.User_BG_Folder));
+            label_empty.Visible = listView_images.Items.Count == 0;
+        }
+
+        private void button_ok_Click(object sender, EventArgs e)
+        {
+            Form1 main = Form1.mainobj;
+            if (listView_images.SelectedItems.Count == 0)
+            {
+                main.Message_Box_Show("Please select an image.");
+                return;
+            }
+            string file = (string)listView_images.SelectedItems[0].Tag;
+            try
+            {
+                main.imgFromLibrary = main.Load_Image_From_File(file, true, false, false, true, "F");
+                sel_img_path = file;
+                DialogResult = DialogResult.OK;
+            }
+            catch (Exception ex)
+            {
+                main.Message_Box_Log(ex.Message);
+                main.Message_Box_Show("Image is not valid.");
+            }
+        }
+    }
+}
