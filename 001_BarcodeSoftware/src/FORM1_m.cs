@@ -1,6 +1,4 @@
 using Barcode_Software.Class_Folder;
-using Barcode_Software.Excel_Database;
-using IDAutomation.NetStd.Barcode_Library;
 using Microsoft.Win32;
 using Microsoft.VisualBasic;
 using System;

@@ -13,9 +13,7 @@ using IDAutomation.Windows.Forms.QRCodeBarcode;
 using IDAutomation.Windows.Forms.PDF417Barcode;
 using IDAutomation.Windows.Forms.DataMatrixBarcode;
 using IDAutomation.Windows.Forms.AztecBarcode;
-using IDAutomation.Windows.Forms.DataBarBarcode;
 using IDAutomation.Windows.Forms.MICRControl;
-using EMF_Recorder;
 using Barcode_Software.Forms;
 
 namespace Barcode_Software

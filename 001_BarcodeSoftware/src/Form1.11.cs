@@ -13,8 +13,6 @@ using DPOINT = System.Drawing.Point;
 using DSIZE = System.Drawing.Size;
 using DRECT = System.Drawing.RectangleF;
 using ClosedXML.Excel;
-using Barcode_Software.AdvancedQRcode;
-using Barcode_Software.Quick_Setup;
 using System.Data.OleDb;
 using Barcode_Software.barcode_Designing.Controls;
 using IDAutomation.Windows.Forms.Databar_Barcode;

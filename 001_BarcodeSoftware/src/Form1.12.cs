@@ -8,7 +8,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Drawing.Imaging;
 using System.Windows.Forms.VisualStyles;
 using SvgNet;
-using SvgNet.SvgTypes;
 using SvgNet.SvgGdi;
 
 namespace Barcode_Software
@@ -570,7 +569,7 @@ namespace Barcode_Software
         /// Copies the first four columns of FinalTable into the batch grid, replacing its rows. A
         /// null table returns at once and leaves the grid as it was.
         /// </summary>
-        private void DataTabel_To_DataGridView(DataTable FinalTable)
+        public void DataTabel_To_DataGridView(DataTable FinalTable)
         {
             try
             {

@@ -3,20 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Barcode_Software.barcode_Designing.Forms.dialogues;
-using Barcode_Software.barcode_Designing.Class_Files;
 using System.Drawing.Imaging;
-using Barcode_Software.Class_Files;
-using Barcode_Software.barcode_Designing.TabstripMS;
-using Barcode_Software.Designing_panel.Class_files;
 using Barcode_Software.barcode_Designing.Forms;
-using Barcode_Software.barcode_Designing.Forms.Pannel_Forms;
-using Barcode_Software.barcode_Designing.Forms.Pannel_Forms.Pdf_Center.advance_custom_label_Design_Panel;
-using Barcode_Software.barcode_Designing.Forms.QR_Logo;
-using DESIGN_ADDON_COMPONENTS;
-using Barcode_Software.barcode_Designing.Forms.Pannel_Forms.Pdf_Center;
-using Database_Handle;
-using Database_Handle.Class_files;
+using static Barcode_Software.barcode_Designing.Forms.QR_Logo;
 
 namespace Barcode_Software
 {

@@ -12,7 +12,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
 using System.Linq;
 
-using Microsoft.Win32;
 using Barcode_Software.Class_Folder;
 using Barcode_Software.Forms;
 using Barcode_Software.CustomControls;
@@ -124,7 +123,7 @@ namespace Barcode_Software
                             s.BorderWidth, s.BorderColor, s.BorderStyles, s.GradientMode,
                             s.UseGradient, s.GradientColorOne, s.GradientColorTwo,
                             s.BackColor, s.Font, s.Parent.Name, s.Location, s.controlName, s.Text, s.Width, s.Height, s.UseTransparent, s.RotationAngle, s.ShapeOrientation,
-                            s.ShapeDirection, s.ShapeColor, (System.Drawing.Drawing2D.DashStyle)s.BorderStyle, s.AutoSize));
+                            s.ShapeDirection, s.ShapeColor, s.BorderStyle, s.AutoSize));
                         }
 
                         ///Text
@@ -138,7 +137,7 @@ namespace Barcode_Software
                             s.UseGradient, s.GradientColorOne, s.GradientColorTwo,
                             s.BackColor, s.Font, s.Parent.Name, s.Location, s.controlName, s.Text, s.Width, s.Height, s.UseTransparent, s.RotationAngle,
                             s.TextOrientation, s.TextDirection,
-                            s.ForeColor, (System.Drawing.Drawing2D.DashStyle)s.BorderStyle, s.AutoSize));
+                            s.ForeColor, s.BorderStyle, s.AutoSize));
                         }
 
                         if (c is LineControl)

@@ -1,16 +1,6 @@
-using Barcode_Software.Surface_Commonding;
-using Barcode_Software.barcode_Designing.Class_Folder.PRN_Designing.Design_Functions;
-using Barcode_Software.barcode_Designing.Class_Folder.QR_LOGO_DESIGNING;
-using Barcode_Software.barcode_Designing.Designing_Controls;
 using Barcode_Software.barcode_Designing.Forms;
-using Barcode_Software.GRD_Font;
-using Barcode_Software.shape;
 using IDAutomation.Windows;
 using OrientAbleTextControls;
-using OrientAbleTextControls.Arrow.Triple;
-using OrientAbleTextControls.FlipCtrl;
-using Pds;
-using Pddbarcode;
 using Pic_Sign_Control;
 using System;
 using System.IO;
@@ -20,37 +10,21 @@ using System.Reflection;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using AutoUpdaterClient;
-using AutoUpdaterClient.Package_Stransfer;
-using MS_SQL.Data_Capture;
-using Barcode_Software.barcode_Designing.Forms.Next_Prev_Serial_No_Queries;
-using Barcode_Software.barcode_Designing.Forms.Popups;
-using Barcode_Software.barcode_Designing.Class_Folder.Gradient_Mode;
+using static Barcode_Software.barcode_Designing.Class_Folder.Gradient_Mode;
 using System.Data.OleDb;
-using Font_Setting;
-using Font_Setting.Control_Fonts;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Net.NetworkInformation;
-using SVGConvert.SVG;
 using System.Data.SqlClient;
-using Barcode_Software.barcode_Designing.Class_Folder.Data_Import_Export;
-using Barcode_Software.barcode_Designing.Class_Folder.Upload_Class;
-using Barcode_Software.barcode_Designing.Class_Folder.Upload_Class.JSON_Data_Structs;
 using ClosedXML.Excel;
 using Excel;
-using Newtonsoft.Json;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
-using DataMatrix;
-using Barcode_Software.Custom_Printing_License;
 using System.Xml.Linq;
-using DynamicScriptDLL;
 using Barcode_Software.CustomControls;
-using Barcode_Software.Surface_Commonding.Batch_Processing;
 
 namespace Barcode_Software
 {
@@ -500,7 +474,7 @@ namespace Barcode_Software
             MethodInvoker inv = null;
             try
             {
-                this.mainobj.Assign_Start_Time();
+                mainobj.Assign_Start_Time();
 
                 if (inv == null)
                 {
@@ -509,11 +483,11 @@ namespace Barcode_Software
 
                 this.Invoke(inv);
 
-                this.mainobj.Calculate_Time_Taken("Show_RHS_Prop_Modeless_Thread");
+                mainobj.Calculate_Time_Taken("Show_RHS_Prop_Modeless_Thread");
             }
             catch (Exception ex)
             {
-                this.mainobj.Message_Box_Log(ex.Message);
+                mainobj.Message_Box_Log(ex.Message);
             }
         }
 
@@ -624,7 +598,7 @@ namespace Barcode_Software
                         }
                         else
                         {
-                            lblBarcodeDisplay.Text = Plz_Unlock_Ctrl;
+                            lblBarcodeDisplay.Text = Plz_Unlock_Ctrl_Msg;
                             panel_info_lbl.Visible = true;
                             panel_info_lbl.Dock = DockStyle.Fill;
                             sel_rect_obj.ShowHandles();
@@ -650,7 +624,7 @@ namespace Barcode_Software
                         }
                         else
                         {
-                            lblBarcodeDisplay.Text = Plz_Unlock_Ctrl;
+                            lblBarcodeDisplay.Text = Plz_Unlock_Ctrl_Msg;
                             panel_info_lbl.Visible = true;
                             panel_info_lbl.Dock = DockStyle.Fill;
                             sel_rect_obj.ShowHandles();
@@ -667,7 +641,7 @@ namespace Barcode_Software
 
                         if (RHS_Barcode.LockControl == true)
                         {
-                            lblBarcodeDisplay.Text = Plz_Unlock_Ctrl;
+                            lblBarcodeDisplay.Text = Plz_Unlock_Ctrl_Msg;
                             panel_info_lbl.Visible = true;
                             panel_info_lbl.Dock = DockStyle.Fill;
                             sel_rect_obj.ShowHandles();
@@ -710,7 +684,7 @@ namespace Barcode_Software
                         }
                         else
                         {
-                            lblBarcodeDisplay.Text = Plz_Unlock_Ctrl;
+                            lblBarcodeDisplay.Text = Plz_Unlock_Ctrl_Msg;
                             panel_info_lbl.Visible = true;
                             panel_info_lbl.Dock = DockStyle.Fill;
                             sel_rect_obj.ShowHandles();
@@ -726,7 +700,7 @@ namespace Barcode_Software
                             {
                                 panel_info_lbl.Visible = true;
                                 panel_info_lbl.Dock = DockStyle.Fill;
-                                lblBarcodeDisplay.Text = Plz_Unlock_Ctrl;
+                                lblBarcodeDisplay.Text = Plz_Unlock_Ctrl_Msg;
                                 sel_rect_obj.ShowHandles();
                             }
                             else
@@ -775,7 +749,7 @@ namespace Barcode_Software
                             }
                             else
                             {
-                                lblBarcodeDisplay.Text = Plz_Unlock_Ctrl;
+                                lblBarcodeDisplay.Text = Plz_Unlock_Ctrl_Msg;
                                 panel_info_lbl.Visible = true;
                                 panel_info_lbl.Dock = DockStyle.Fill;
                                 sel_rect_obj.ShowHandles();
@@ -799,7 +773,7 @@ namespace Barcode_Software
                         }
                         else
                         {
-                            lblBarcodeDisplay.Text = Plz_Unlock_Ctrl;
+                            lblBarcodeDisplay.Text = Plz_Unlock_Ctrl_Msg;
                             panel_info_lbl.Visible = true;
                             panel_info_lbl.Dock = DockStyle.Fill;
                             lblBarcodeDisplay.Visible = true;

@@ -1,18 +1,13 @@
 using System;
 using IDAutomation.Windows.Forms;
-using IDAutomation.Windows.Forms.BarCodes;
-using Pddbarcode;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Drawing.Design;
-using Barcode_Software.DuplicatePrint;
-using Barcode_Software.Month_Batch_Incremental_API;
 using Barcode_Software.Class_Folder;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing.Layout;
-using Grio.DynaCode.SVG;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Excel = ClosedXML.Excel;
@@ -26,27 +21,11 @@ namespace Barcode_Software
 {
     public partial class Form1 : System.Windows.Forms.Form 
     {
-        public Bitmap QR_LOGO_BMP = null;
-        public bool USE_QR_LOGO = false;
-        public bool USE_LOGO_IMG_SIZE = false;
-        public bool USE_LOGO_BORDER = false;
-        public Bitmap water_mark_imge;
-        public static Form1 mainobj;
-        bool load_form = true;
-        public Control SelectedControl;
-        public int copyenable = 0;
 
    
-        public ComboBox comboBox_UNITS_2 = null;
-        private System.Windows.Forms.ToolStripMenuItem Paste_menustrip;
 
-        private AdvanceButton paste;
-        public ComboBox comboBox_zoom;
-        public ShapeControl.ShapeControl panel_DrawingArea1;
-        private ToolStripButton toolStrip_PASTE;
        
         
-        private NumericUpDown numericUpDown_Card_Crnr_Radius;
         //Variables for Use Logo
         /// <summary>
         /// LOGO PATH

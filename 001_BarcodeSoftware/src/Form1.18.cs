@@ -8,8 +8,6 @@ using System.Net.Sockets;
 using Barcode_Software.barcode_Designing.Class_Folder;
 using Barcode_Software.Class_Folder;
 using Barcode_Software.CustomControls;
-using DataMatrix;
-using IDAutomation.Windows.Forms.Barcode;
 using ClosedXML.Excel;
 using System.Drawing.Printing;
 #endregion
@@ -467,7 +465,7 @@ namespace Barcode_Software
                         // active one. This way an undo after switching symbology brings back the
                         // earlier values too. The region below is one long positional argument
                         // list and must match the constructor order exactly.
-                        if (C is barcode_Designing.Class_Folder.DrawBarCode)
+                        if (C is DrawBarCode)
                         {
                             DrawBarCode ctrl = ((DrawBarCode)C);
                             // Stamped with the zoom index before capture, like every other element

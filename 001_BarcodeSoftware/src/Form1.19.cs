@@ -5,16 +5,10 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Barcode_Software.barcode_Designing.Class_Folder;
-using Barcode_Software.barcode_Designing.DataSrc;
 using Barcode_Software.CustomControls;
-using Barcode_Software.Class_Folder.Panel_Tag_Property_Class;
-using Class_Folder;
-using Class_Folder.Panel_Tag_Property_Class;
 using Barcode_Software.Properties;
-using Barcode_Software.barcode_Designing.Class_Folder.Gradient_Mode;
-using Barcode_Software.modules;
+using static Barcode_Software.barcode_Designing.Class_Folder.Gradient_Mode;
 using ClosedXML.Excel;
-using RulerControl;
 
 namespace Barcode_Software
 {
@@ -799,7 +793,7 @@ namespace Barcode_Software
                 numericShapeTranspancy.Value = ctrl.TranspancyOpacity;
 
                 //shape style
-                if (shapeCustom.Shape == ShapeType2.RectangleS)
+                if (shapeCustom.Shape == ShapeType2.Rectangle)
                 {
                     comboBox_Shape_Style.SelectedIndex = 0;
                 }

@@ -724,7 +724,7 @@ namespace Barcode_Software
                             string set_path = mainobj.App_data_Path + @"\DataSet\" + data_set_name;
                             if (File.Exists(set_path) == false)
                                 return null;
-                            cel_val = MyFunctions.Get_First_Value_Of_Dataset(data_set_name);
+                            cel_val = mainobj.Get_From_Datasource(data_set_name);
                         }
                         else
                         {

@@ -19,7 +19,7 @@ namespace Barcode_Software
                 {
                     return;
                 }
-                if (Form1.Log_File_Loading_In_Progress)
+                if (Log_File_Loading_In_Progress)
                 {
                     return;
                 }
@@ -219,7 +219,7 @@ namespace Barcode_Software
                 {
                     return;
                 }
-                if (Form1.Log_File_Loading_In_Progress)
+                if (Log_File_Loading_In_Progress)
                 {
                     return;
                 }

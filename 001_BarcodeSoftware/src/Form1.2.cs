@@ -6,10 +6,6 @@ using ClosedXML.Excel;
 using Barcode_Software.Forms;
 using Barcode_Software.barcode_Designing.Forms;
 using Barcode_Software.barcode_Designing.Class_Folder;
-using Barcode_Software.barcode_Designing.Print_Setting_Class;
-using Barcode_Software.barcode_Designing.Gern_barcode_fun_class;
-using Barcode_Software.barcode_Designing.Forms.Sign_Prop;
-using Barcode_Software.Aquisition;
 using Microsoft.Win32;
 
 namespace Barcode_Software

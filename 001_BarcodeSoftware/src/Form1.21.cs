@@ -10,15 +10,12 @@ using System.Text;
 using System.Windows.Forms;
 using Barcode_Software;
 using Barcode_Software.Class_Folder;
-using Barcode_Software.Class_Library;
 using Barcode_Software.CustomControls;
-using Barcode_Software.GraphicsPaths;
-using IDAutomation.NetAssembly;
 using OrientAbleTextControls;
 using Pic_Sign_Control;
 using RotateImage;
 using Microsoft.Win32;
-using Barcode_Software.barcode_Designing.Class_Folder.Gradient_Mode;
+using static Barcode_Software.barcode_Designing.Class_Folder.Gradient_Mode;
 namespace Barcode_Software
 {
     public partial class Form1 : Form

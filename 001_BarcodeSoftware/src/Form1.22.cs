@@ -7,14 +7,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using IDAutomation.Windows.Forms.MaxiCodeBarcode;
-using Pdf417;
-using Qrcode;
-using DM;
-using Barcode_Software.CSharp;
-using Aztec;
-using AustraliaPost;
-using QRLogoNameSpace;
 using Microsoft.Win32;
 using ShapeControl;
 using ClosedXML.Excel;
@@ -167,7 +159,7 @@ namespace Barcode_Software
                         if (_Control is Text_Control)
                         {
                             Text_Control _Text_Control = (Text_Control)_Control;
-                            if (_Text_Control.Datasource == (int)Datasource_Name.Excel && _Text_Control.ExcelBinding_ColumnIndex > -1)
+                            if (_Text_Control.Datasource == (int)Data_SourceMode.Excel && _Text_Control.ExcelBinding_ColumnIndex > -1)
                             {
                                 Add_Used_Excel_Column(_Text_Control.ExcelBinding_ColumnIndex);
                             }
@@ -175,7 +167,7 @@ namespace Barcode_Software
                         if (_Control is Pic_Sign_Control.Pic_Sign_Control)
                         {
                             Pic_Sign_Control.Pic_Sign_Control _Text_Control = (Pic_Sign_Control.Pic_Sign_Control)_Control;
-                            if (_Text_Control.Datasource == (int)Datasource_Name.Excel && _Text_Control.ExcelBinding_ColumnIndex > -1)
+                            if (_Text_Control.Datasource == (int)Data_SourceMode.Excel && _Text_Control.ExcelBinding_ColumnIndex > -1)
                             {
                                 Add_Used_Excel_Column(_Text_Control.ExcelBinding_ColumnIndex);
                             }
@@ -258,7 +250,7 @@ namespace Barcode_Software
                         if (_Control is Text_Control)
                         {
                             Text_Control _Text_Control = (Text_Control)_Control;
-                            if (_Text_Control.Datasource == (int)Datasource_Name.Excel && _Text_Control.ExcelBinding_ColumnIndex > -1)
+                            if (_Text_Control.Datasource == (int)Data_SourceMode.Excel && _Text_Control.ExcelBinding_ColumnIndex > -1)
                             {
                                 result = true;
                                 break;
@@ -267,7 +259,7 @@ namespace Barcode_Software
                         if (_Control is Pic_Sign_Control.Pic_Sign_Control)
                         {
                             Pic_Sign_Control.Pic_Sign_Control _Text_Control = (Pic_Sign_Control.Pic_Sign_Control)_Control;
-                            if (_Text_Control.Datasource == (int)Datasource_Name.Excel && _Text_Control.ExcelBinding_ColumnIndex > -1)
+                            if (_Text_Control.Datasource == (int)Data_SourceMode.Excel && _Text_Control.ExcelBinding_ColumnIndex > -1)
                             {
                                 result = true;
                                 break;
@@ -714,7 +706,7 @@ namespace Barcode_Software
                     {
                         Text_Control _Text_Control = new Text_Control();
                         _Text_Control = (Text_Control)_Control;
-                        if (_Text_Control.Datasource == (int)Datasource_Name.Dataset)
+                        if (_Text_Control.Datasource == (int)Data_SourceMode.Series)
                         {
                             // Controls blocked from printing add no list and no rows to the batch.
                             if (_Text_Control.PrintControl_is_Block)
@@ -754,7 +746,7 @@ namespace Barcode_Software
                     {
                         Pic_Sign_Control.Pic_Sign_Control _Text_Control = new Pic_Sign_Control.Pic_Sign_Control();
                         _Text_Control = (Pic_Sign_Control.Pic_Sign_Control)_Control;
-                        if (_Text_Control.Datasource == (int)Datasource_Name.Dataset)
+                        if (_Text_Control.Datasource == (int)Data_SourceMode.Series)
                         {
                             if (_Text_Control.PrintControl_is_Block)
                                 continue;

@@ -5,18 +5,13 @@ using System.Drawing.Printing;
 using System.Security.Permissions;
 using System.Windows.Forms;
 
-using Barcode_Software.Class;
 
 using LinearBarCode;
 
-using EAN128FNC1;
 using ELTETIX_Rich_Snippet_Generator;
-using IDAutomation.Windows.Forms.MicrControl;
 using System.Runtime.InteropServices.ComTypes;
 using System.Data.OleDb;
 using Excel;
-using Logger;
-using IDAutomation.Windows.Forms.EAN2DCom;
 using PdfSharp.Pdf.Advanced;
 using ClosedXML.Excel;
 

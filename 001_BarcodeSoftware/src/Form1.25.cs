@@ -516,7 +516,7 @@ namespace Barcode_Software
 								this.Curr_Bar_Header = this.DatabarBarcode1.CaptionAbove;
 								this.Curr_Bar_Footer = this.DatabarBarcode1.CaptionBelow;
 								this.DatabarBarcode1.Resolution = IDAutomation.Windows.Forms.Databar_Barcode.Databar.Resolutions.CustomDPI;
-								this.DatabarBarcode1.ResolutionCustomDPI = (float)dpi;
+								this.DatabarBarcode1.ResolutionCustomDPI = dpi;
 								return (Image)this.DatabarBarcode1.IndependentEMF.Clone();
 							}
 							return null;

@@ -2,7 +2,6 @@ using IDAutomation.Windows.Forms.DataMatrixBarcode;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
 using IDAutomation.Windows.Forms.AztecBarcode;
 using IDAutomation.Windows.Forms.PDF417Barcode;
-using Pddbarcode;
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;

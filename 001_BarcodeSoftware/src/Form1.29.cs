@@ -1,6 +1,5 @@
 using ClosedXML.Excel;
 using Excel;
-using IDAutomation.NetAssembly;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -14,7 +13,6 @@ using System.Security.Principal;
 using System.Timers;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using IDAutomation.NetWinControl;
 namespace Barcode_Software
 {
     public partial class Form1 : Form

@@ -1,8 +1,6 @@
 using IDAutomation.Windows.Forms.Databar_Barcode;
 using IDAutomation.Windows.Forms.PDF417Barcode;
-using IDAutomation.Windows.Forms.MaxiCodeBarcode;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
-using IDAutomation.Windows.Forms.MicrCode;
 using IDAutomation.Windows.Forms.AztecBarcode;
 using IDAutomation.Windows.Forms.DataMatrixBarcode;
 using DatabarSettings = IDAutomation.Windows.Forms.Databar_Barcode.Databar;
@@ -11,15 +9,11 @@ using DatabarSettings = IDAutomation.Windows.Forms.Databar_Barcode.Databar;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Barcode;
 using System.Drawing.Imaging;
-using Barcode_Software.PrintBarcode;
-using BarCodeEngine;
 
 
 #endregion
 
-using Barcode_Software.Databar;
 using System.Security.Cryptography;
 using System.Data.OleDb;
 using ClosedXML.Excel;

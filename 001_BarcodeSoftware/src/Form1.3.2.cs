@@ -9,7 +9,6 @@ using IDAutomation.Windows.Forms.DataMatrixBarcode;
 using IDAutomation.Windows.Forms.PDF417Barcode;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
 using IDAutomation.Windows.Forms.MICRControl;
-using IDAutomation.Windows.Forms.General;
 using IDAutomation.Windows.Forms.Databar_Barcode;
 using IDAutomation.Windows.Forms.Maxicode;
 using PdfSharp;

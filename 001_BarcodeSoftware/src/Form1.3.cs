@@ -1,7 +1,4 @@
-using DrawingObjects.Render;
-using IDAutomation.Windows.Forms.Barcode;
 using OrientAbleTextControls;
-using RulerControl;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

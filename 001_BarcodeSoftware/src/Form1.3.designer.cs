@@ -16,7 +16,7 @@ using IDAutomation.Windows.Forms.PDF417Barcode;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
 using IDAutomation.Windows.Forms.AztecBarcode;
 using ShapeControl;
-using Barcode_Software.barcode_Designing.Forms.QR_Logo_DES_MODE;
+using static Barcode_Software.barcode_Designing.Forms.QR_Logo_DES_MODE;
 
 
 namespace Barcode_Software
@@ -25,22 +25,6 @@ namespace Barcode_Software
     public partial class Form1 : System.Windows.Forms.Form
     {     
         #region Form Load 
-         #region ResetDesignDefaults()
-        void ResetDesignDefaults()
-        {
-            panel_DrawingArea1.ShowGrid = false;
-            panel_DrawingArea1.Points.Clear();
-            panel_DrawingArea1.SelectedButton = "";
-            panel_DrawingArea1.Pan = false;
-            panel_DrawingArea1.Scale = 100;
-            panel_DrawingArea1.LineWidth = 2;
-            panel_DrawingArea1.dengine = null;
-            panel_DrawingArea1.ToolType = ShapeControl.DrawingObject.ObjectType.Pencil;
-            panel_DrawingArea1.Grid = false;
-            panel_DrawingArea1.GradientBackColor = Color.White;
-            panel_DrawingArea1.Invalidate();
-        }
-        #endregion
         #endregion
         #region open_designing_log()
         private void Open_Designing_Log_From_Setting_Pannel(String fileName, EventArgs e)

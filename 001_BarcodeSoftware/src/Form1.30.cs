@@ -10,8 +10,7 @@ using System.Drawing.Printing;
 using System.Xml.Xsl;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using Pddbarcode;
-using Barcode_Software.barcode_Designing.Class_Folder.Gradient_Mode;
+using static Barcode_Software.barcode_Designing.Class_Folder.Gradient_Mode;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using PdfSharp.Drawing;
@@ -29,10 +28,8 @@ namespace Barcode_Software
         /// Static handle to the main form. Handlers reach logging, the file filter and shared
         /// controls through it rather than through "this".
         /// </summary>
-        public static Form1 mainobj;
         
 
-        private ShapeControl.ShapeControl ctrlPanel; //penal in panel2 tab
         
         /// <summary>
         /// Gate for the fill-style combo handler. Handlers set it false, change
@@ -40,12 +37,10 @@ namespace Barcode_Software
         /// to -1 does not run cmbPanel2FillStyle_SelectedIndexChanged. That handler would otherwise
         /// index Items with -1 and throw.
         /// </summary>
-        bool allow = false;
 
         /// <summary>
         /// Holds the drawing area's image as it was when the Image radio button was last selected.
         /// </summary>
-        Image imgfront = null;
 
         /// <summary>
         /// Folder name matched inside a library image path. A match picks Stretch layout over Tile
@@ -56,7 +51,6 @@ namespace Barcode_Software
         /// Cleared before the background library dialog opens. A non-null value afterwards is
         /// treated as a new pick from that dialog.
         /// </summary>
-        public Image imgFromLibrary = null;
         /// <summary>
         /// Shared OpenFileDialog filter. It is also passed to the extension check, so the check and
         /// the dialog use the same list.
@@ -69,12 +63,7 @@ namespace Barcode_Software
         /// </summary>
         ColorDialog cd = new ColorDialog();
 		
-		public System.Windows.Forms.MenuStrip menuStrip1;
 
-        private Panel panelPanel2Image;
-        public System.Windows.Forms.ComboBox cmbPanel2ImageFillas;
-        public TextBox txtPanel2ImgPath;
-        private RadioButton rbtnPanel2Image;
 		
 		
 		/// <summary>
@@ -317,8 +306,6 @@ namespace Barcode_Software
             }
         }
 
-        public ShapeControl.ShapeControl resizePanel2;
-        public ShapeControl.ShapeControl panel_DrawingArea1;     
     
 
         /// <summary>
@@ -1004,46 +991,14 @@ namespace Barcode_Software
 
         }
 
-        private Panel panelPanel2Style;
 
-        private Panel panelPanel2Gradient;
 
-        private Panel panelPanel2SoloidColor;
 
-        private RadioButton rbtnPanel2SolodColor;
 
-        private RadioButton rbtnPanel2Style;
 
-        private RadioButton rbtnPanel2Gradient;
-        private ComboBox cmbPanel2FillStyle;
 
-        public System.Windows.Forms.ComboBox comboBox_pbl_grd_mode;
 
-        private Button btnPanel2Reset;
-        private Button btnPanel2Apply;
-        private GroupBox groupBoxPanel2ImgProc;
-        private CheckBox chkPanel2GrayScale;
-        private CheckBox chkPanel2Invert;
-        private CheckBox chkPanel2FlipVerImg;
-        private CheckBox chkPanel2FlipHoriImg;
-        private TrackBar trackBarPanel2Bright;
-        private TrackBar trackBarPanel2Contract;
-        private TrackBar trackBarPanel2Hue;
 
-        private ShapeControl.ShapeControl picPanel2Img0;
-        private ShapeControl.ShapeControl picPanel2Img1;
-        private ShapeControl.ShapeControl picPanel2Img2;
-        private ShapeControl.ShapeControl picPanel2Img3;
-        private ShapeControl.ShapeControl picPanel2Img4;
-        private Gray_Border_Panel panel_labl_transparency;
-        internal Button txtPanel2EndColor;
-        internal Button txtPanel2StartColor;
-        internal Button txtPanel2BackColor;
-        internal Button txtPanel2Stylebgc;
-        internal Button txtPanel2PenColor;
-        private TextBox textBox_brightness;
-        private TextBox textBox_hue;
-        private TextBox textBox_contrast;
 
 
 

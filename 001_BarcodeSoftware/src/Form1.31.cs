@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using Barcode_Software.Mail;
 using Barcode_Software.Properties;
 using Barcode_Software.CustomControls;
-using Barcode;
 using ShapeControl;
 using CtrlCloneTst;
 using System.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Barcode_Software.barcode_Designing.Controls;
 using System.Drawing.Drawing2D;
-using MyDatabase; using Barcode_Software.TD;
 
 namespace Barcode_Software
 {

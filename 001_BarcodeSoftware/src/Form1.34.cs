@@ -1,5 +1,3 @@
-using Barcode_Software.Libraries.Components.DrawingShapes;
-using Barcode_Software.Libraries.Controls;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -7,83 +5,31 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms.Design;
-using IDAutomation.Windows.Forms.BarCode;
-using PictureBoxAlignment;
-using classes.DashStyleControl;
 using System.Xml.XPath;
 using System.Collections.Generic;
-using SvgView;
-using IDAutomation.Windows.Forms.MaxiCodeBarcodeControl;
-using Barcode_Software.Control_Designing;
-using Barcode_Software.Custom;
-using Barcode_Software.Libraries.Drawings.Lines;
 
 namespace Barcode_Software
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
         #region Form Vars
-        public static Form1 mainobj;
-        public Boolean apply_all_msg = false;
 
-        public Control SelectedControl = null;
-        Control last_Selected_Control = null;
-        Control rhs_ctrl = null;
-        public int copyenable = 0;
-        public Image imgFromLibrary, imgFromLibrary2 = null;
 
         #region AUTO INCREMENT Add New Control functions
 
         #region Add Vars
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem Copy_menustrip;
-        private System.Windows.Forms.ToolStripMenuItem Paste_menustrip;
-        private System.Windows.Forms.ToolStripMenuItem Cut_menustrip;
-        private System.Windows.Forms.ToolStripMenuItem Delete_menustrip;
-
-        private System.Windows.Forms.ToolStripMenuItem sendToToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem bringToFrontToolStripMenuItem;
 
 
-        public System.Windows.Forms.Label lblTitleProperties;
-        private RadioButton rbtnPanel2Ellipse;
-        private RadioButton rbtnPanel2RoundedRectangle;
-        private RadioButton rbtnPanel2Rectangle;
-        private FlowLayoutPanel flowLayoutCustomShape;
-        private ComboBox cmbCustomShapes;
-        private Barcode_Software.barcode_Designing.Controls.AdvanceButton _unlock;
-        private Barcode_Software.barcode_Designing.Controls.AdvanceButton _lock;
-        private ToolTip toolTip1;
-        public System.Windows.Forms.ToolStripMenuItem lockObjectToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem unloalObjectToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem PrintControltoolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem NOTPrintControltoolStripMenuItem;
+
 
         #endregion
 
         #region Create New TXT or Image Object func
 
-        public ShapeControl.ShapeControl panel_DrawingArea1;
-        private System.Windows.Forms.Panel panel_sign_prop;
-        private System.Windows.Forms.Panel panel_label_prop;
-        private System.Windows.Forms.Panel panel_txt_prop;
-
-        private System.Windows.Forms.Panel panel_line_prop;
-        private System.Windows.Forms.Panel panel_symbol_prop;
-        private System.Windows.Forms.Panel panel_shape_prop;
-        private System.Windows.Forms.Panel panel_pic_prop;
-        private System.Windows.Forms.Panel panel_info_lbl;
-        private System.Windows.Forms.ComboBox cmbImage_data_source;
-        private System.Windows.Forms.Panel panel_BARCODE;
-        private System.Windows.Forms.Panel panel_watermark_prop;
 
 
-        private System.Windows.Forms.GroupBox groupBox_symbol_properties;
-        private System.Windows.Forms.RadioButton RD_Sel_Exl_IMAGE;
-        private System.Windows.Forms.RadioButton RD_Sel_Ser_IMAGE;
-        public System.Windows.Forms.CheckBox checkBox_enable_batch_IMAGE;
-        private System.Windows.Forms.Button button_Main_Menu;
-        public System.String Plz_Unlock_Ctrl_Msg;
+
+        public System.String Plz_Unlock_Ctrl_Msg = "Please unlock the control first.";
 
         /// <summary>
         /// Refuses to reorder a locked control, shows the unlock prompt and returns before the
@@ -157,7 +103,6 @@ namespace Barcode_Software
 
         #region AUTO INCREMENT Add New Control functions
 
-        public PickBox sel_rect_obj = new PickBox();
 
         public string imgFromLibrary_path;
 

@@ -901,14 +901,14 @@ namespace Barcode_Software
                 CheckBox checkBox = sender as CheckBox;
                 if (checkBox.Checked)
                 {
-                    checkBox.BackColor = this.mainobj.menuStrip1.BackColor;
+                    checkBox.BackColor = mainobj.menuStrip1.BackColor;
                 }
                 else
                     checkBox.BackColor = Color.Transparent;
             }
             catch (System.Exception ex)
             {
-                this.mainobj.Message_Box_Log(ex.Message);
+                mainobj.Message_Box_Log(ex.Message);
             }
             try
             {

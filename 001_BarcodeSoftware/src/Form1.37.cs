@@ -3,13 +3,8 @@ using System.IO;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using Microsoft.Win32;
-using QRCoder;
 using System.Windows.Forms;
-using Pdfsharp.Forms;
-using IDAutomation.NetAssembly;
-using Synergy.Symbology;
 using System.Media;
-using PdfSharp.Forms;
 using ClosedXML.Excel;
 
 namespace Barcode_Software
@@ -80,7 +75,7 @@ namespace Barcode_Software
                         }
                         else
                         {
-                            dataset_value = MyFunctions.Get_First_Value_Of_Dataset(Convert.ToString(cmbImgDataSet.SelectedItem));
+                            dataset_value = mainobj.Get_From_Datasource(Convert.ToString(cmbImgDataSet.SelectedItem));
                         }
 
                         shapePicture.DataSetName2_Val = dataset_value;
@@ -846,7 +841,7 @@ namespace Barcode_Software
                                     }
                                     else
                                     {
-                                        datasetset_value = MyFunctions.Get_First_Value_Of_Dataset(Convert.ToString(cmbTextDataSet.SelectedItem));
+                                        datasetset_value = mainobj.Get_From_Datasource(Convert.ToString(cmbTextDataSet.SelectedItem));
                                     }
 
                                 }

@@ -1,17 +1,12 @@
 using Barcode_Software.barcode_Designing.Controls;
-using Barcode_Software.Controls;
 using IDAutomation.Windows.Forms;
-using IDAutomation.Windows.Forms.PDF417;
-using Pddbarcode;
 using System;
 using System.Drawing.Drawing2D;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using ClosedXML.Excel;
-using Barcode_Software.BarcodeLabel;
 using System.Security.Cryptography.X509Certificates;
-using IDAutomation.Windows.Forms.DataBar;
 using System.Net.Mail;
 using System.Drawing.Imaging;
 

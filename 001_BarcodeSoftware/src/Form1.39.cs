@@ -5,24 +5,16 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.Resources;
-using Utilities;
 using System.IO;
 using Microsoft.Win32;
-using IDAutomation.QrPrintCore;
 
 
-using Microsoft.Samples.Ole.Win32;
 using System.Drawing.Printing;
 using System.Reflection.Emit;
 using System.Drawing.Drawing2D;
 using System.Media;
-using IDAutomation.NetAssembly;
 using System.Net.Mail;
 using System.Net.Mime;
-using IDAutomation.Windows.Forms.DataMatrix;
-using IDAutomation.Windows.Forms.Databar;
-using IDAutomation.Windows.Forms.MaxiCode;
-using IDAutomation.Windows.Forms.PDf417;
 
 namespace Barcode_Software
 {

@@ -1,15 +1,10 @@
 using System.Resources;
 using IDAutomation.Windows.Forms.DataMatrixBarcode;
-using IDAutomation.Windows.Forms.LinearBarcode;
-using IDAutomation.Windows.Forms.MaxicodeBarcode;
 using IDAutomation.Windows.Forms.PDF417Barcode;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
 using IDAutomation.Windows.Forms.AztecBarcode;
-using IDAutomation.Windows.Forms.DataBarBarcode;
-using MICR;
 using LinearBarCode;
 
-using RulerControl;
 using Barcode_Software.barcode_Designing.Controls;
 using System.Windows.Forms;
 

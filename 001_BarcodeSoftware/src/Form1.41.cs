@@ -11,11 +11,9 @@ using System.Net.NetworkInformation;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Barcode_Software.Class_Files;
 using Barcode_Software.Forms;
 using Barcode_Software.Properties;
 using ClosedXML.Excel;
-using DrawGraphics;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System;
 using System.Xml;
-using IDAutomation.NetAssembly;
 using System.Linq;
 using LinearBarCode;
 using System.Reflection;

@@ -6,7 +6,6 @@ using System.Drawing.Drawing2D;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Net.Mail;
-using IDAutomation.Windows.NETFramework;
 using System.Security.Cryptography;
 using System.Data;
 using PdfSharp.Drawing;

@@ -784,7 +784,7 @@ namespace Barcode_Software
                                         //first row for create headers
                                         foreach (var cell in row.Cells(1, maincol_no))
                                         {
-                                            if (cell.Value != null)
+                                            if (!cell.Value.IsBlank)
                                             {
 
                                                 readRange = cell.Value.ToString();

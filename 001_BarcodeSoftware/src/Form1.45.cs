@@ -9,26 +9,11 @@ namespace Barcode_Software
     using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
-    using Barcode_Software.Pic_Sign_Control;
-    using IDAutomation.Windows.Forms.Aztec;
-    using IDAutomation.Windows.Forms.DataMatrix;
-    using IDAutomation.Windows.Forms.DataBar;
-    using IDAutomation.Windows.Forms.QRCode;
-    using IDAutomation.Windows.Forms.PDF417;
-    using IDAutomation.Windows.Forms.MaxiCode;
-    using IDAutomation.Windows.Forms.MICR;
-    using IDAutomation.Windows.Forms.IDAutomationFonts;
-    using IDAutomation.Windows.Forms.GenericBarcode;
-    using BarcodeKernel = IDAutomation.Windows.Forms.LinearBarcode.BarcodeKernel;
-    using LinearBarcode = IDAutomation.Windows.Forms.LinearBarcode.Barcode;
-    using ELTETIX_Pdf_Editor;
-    using ELTETIX_Pdf_Editor.WorkSpace;
     using System.Drawing.Drawing2D;
     using ClosedXML.Excel;
     using System.Web;
     using System.Drawing.Printing;
     using System.Diagnostics.Eventing.Reader;
-    using SVG;
     using System.Drawing.Imaging;
     using System.Linq.Expressions;
 
@@ -243,7 +228,7 @@ namespace Barcode_Software
                         if(ctrl is Text_Control)
                         {
                             Text_Control dgrd_ctrl = (Text_Control)ctrl;
-                            if(dgrd_ctrl.Datasource == (int)DATA_SOURCE.DATASHEET)
+                            if(dgrd_ctrl.Datasource == (int)Data_SourceMode.Series)
                             {
                                 string ser_name1 = "";
                                 ser_name1 = dgrd_ctrl.DataSetName2;
@@ -272,7 +257,7 @@ namespace Barcode_Software
                                     }
                                 }
                             }
-                            if(dgrd_ctrl.Datasource == (int)DATA_SOURCE.EXCEL)
+                            if(dgrd_ctrl.Datasource == (int)Data_SourceMode.Excel)
                             {
                                 int row_val2 = dgrd_ctrl.ExcelBinding_ColumnIndex;
                                 if(row_val2 != -1)
@@ -303,7 +288,7 @@ namespace Barcode_Software
                             // handled by the DrawBarCode branch.
                             if(img_ctrl.Name != "BARCODE")
                             {
-                                if(img_ctrl.Datasource == (int)(DATA_SOURCE.DATASHEET))
+                                if(img_ctrl.Datasource == (int)(Data_SourceMode.Series))
                                 {
                                     string ser_name3 = "";
                                     ser_name3 = img_ctrl.DataSetName2;
@@ -362,7 +347,7 @@ namespace Barcode_Software
                                     // moves to the next control.
                                     continue;
                                 }
-                                else if(img_ctrl.Datasource == (int)(DATA_SOURCE.EXCEL))
+                                else if(img_ctrl.Datasource == (int)(Data_SourceMode.Excel))
                                 {
                                     int Temp_Num = img_ctrl.ExcelBinding_ColumnIndex;
                                     if(Temp_Num == -1)

@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
-using IDAutomation.Windows.Forms.LinearBarcode;
-using IDAutomation.Windows.Forms.ShapeControl;
 using Barcode_Software;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
-using Barcode_Software.Temp_Barcode_Databse;
 
 namespace Barcode_Software
 {

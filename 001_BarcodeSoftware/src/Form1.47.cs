@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using IDAutomation.Windows.Forms.MICR;
 using System.Drawing.Text;
 using System.Drawing.Design;
 using ShapeControl;

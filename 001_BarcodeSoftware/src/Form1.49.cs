@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CtrlCloneTst;
-using IDAutomation.ControlDesigner.WindowsForms;
 using pdf = PdfSharp.Pdf;
-using IDAutomation.Windows.Forms.PDF417;
 using System.Security.Cryptography;
 using PdfSharp.Pdf.IO;
 

@@ -10,19 +10,14 @@ using ClosedXML.Excel;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
-using IDAutomation.Windows.Forms.PDF417;
-using IDAutomation.Windows.Forms.Aztec;
-using IDAutomation.Windows.Forms.DataMatrix;
-using IDAutomation.Windows.Forms.Databar;
 using IDAutomation.Windows.Forms.MICRControl;
 using IDAutomation.Windows;
 using System.Drawing.Printing;
 using PdfSharp.Pdf.IO;
 using PdfSharp.Drawing;
-using Barcode_Software.barcode_Designing.Forms.QR_Logo_DES_MODE;
+using static Barcode_Software.barcode_Designing.Forms.QR_Logo_DES_MODE;
 using System.Security.Cryptography;
 using CtrlCloneTst;
-using Svg;
 
 
 

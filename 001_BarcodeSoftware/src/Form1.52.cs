@@ -837,7 +837,7 @@ namespace Barcode_Software
                         // Regular
                         else
                         {
-                            bindvalue = MyFunctions.Get_First_Value_Of_Dataset(Convert.ToString(comboBox_bar_val_DES.SelectedItem));
+                            bindvalue = mainobj.Get_From_Datasource(Convert.ToString(comboBox_bar_val_DES.SelectedItem));
                         }
                     }
                     else if (checkBox_enable_batch_DES.Checked && RD_Sel_Exl_Barcode.Checked)
@@ -932,7 +932,7 @@ namespace Barcode_Software
                         // Regular
                         else
                         {
-                            bindvalue = MyFunctions.Get_First_Value_Of_Dataset(Convert.ToString(comboBox_bar_hdr_DES.SelectedItem));
+                            bindvalue = mainobj.Get_From_Datasource(Convert.ToString(comboBox_bar_hdr_DES.SelectedItem));
                         }
                     }
                     else if (checkBox_enable_batch_DES.Checked && RD_Sel_Exl_Barcode.Checked)
@@ -1017,7 +1017,7 @@ namespace Barcode_Software
                         // Regular
                         else
                         {
-                            bindvalue = MyFunctions.Get_First_Value_Of_Dataset(Convert.ToString(comboBox_bar_ftr_DES.SelectedItem));
+                            bindvalue = mainobj.Get_From_Datasource(Convert.ToString(comboBox_bar_ftr_DES.SelectedItem));
                         }
                     }
                     else if (checkBox_enable_batch_DES.Checked && RD_Sel_Exl_Barcode.Checked)

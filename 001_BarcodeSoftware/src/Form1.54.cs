@@ -29,7 +29,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
             this.Draw_Selected_Barcode_Design_Mode(true);
         }
@@ -261,7 +261,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -331,7 +331,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -350,7 +350,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -367,7 +367,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -379,7 +379,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -399,7 +399,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -417,7 +417,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -435,7 +435,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -456,7 +456,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -475,7 +475,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -487,7 +487,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -654,7 +654,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -711,7 +711,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -747,11 +747,11 @@ namespace Barcode_Software
                         Pic_Sign_Control.Pic_Sign_Control control2 = (Pic_Sign_Control.Pic_Sign_Control) this.SelectedControl;
                         if (this.cmbImage_data_source.SelectedIndex == 1)
                         {
-                            control2.Datasource = Pic_Sign_Control.Pic_Sign_Control.enum_Datasource._Series;
+                            control2.Datasource = (int)Data_SourceMode.Series;
                         }
                         else if (this.cmbImage_data_source.SelectedIndex == 2)
                         {
-                            control2.Datasource = Pic_Sign_Control.Pic_Sign_Control.enum_Datasource._Excel;
+                            control2.Datasource = (int)Data_SourceMode.Excel;
                         }
                         else
                         {
@@ -762,7 +762,7 @@ namespace Barcode_Software
                     }
                     else
                     {
-                        selectedControl.Datasource = Pic_Sign_Control.Pic_Sign_Control.enum_Datasource._None;
+                        selectedControl.Datasource = (int)Data_SourceMode.Manual;
                         // Leaving batch mode puts the picture back to its fixed file path.
                         this.shapePicture.Text = this.txtImgPath.Text;
                         this.shapePicture.PathImage = this.txtImgPath.Text;
@@ -778,7 +778,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -808,7 +808,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -843,7 +843,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -871,7 +871,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -900,7 +900,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -933,24 +933,24 @@ namespace Barcode_Software
                         Text_Control control2 = (Text_Control) this.SelectedControl;
                         if (this.cmbTextdatasource.SelectedIndex == 1)
                         {
-                            control2.Datasource = Text_Control.enum_Datasource._Series;
+                            control2.Datasource = (int)Data_SourceMode.Series;
                         }
                         else if (this.cmbTextdatasource.SelectedIndex == 2)
                         {
-                            control2.Datasource = Text_Control.enum_Datasource._Excel;
+                            control2.Datasource = (int)Data_SourceMode.Excel;
                         }
                         else
                         {
                             // Batch mode with no source chosen defaults to the series list. Unlike
                             // the image handler, the text control's Datasource is set here too.
-                            control2.Datasource = Text_Control.enum_Datasource._Series;
+                            control2.Datasource = (int)Data_SourceMode.Series;
                             this.cmbTextdatasource.SelectedIndex = 1;
                         }
                         this.Show_Hide_Invalid_TXT_Source_Label();
                     }
                     else
                     {
-                        selectedControl.Datasource = Text_Control.enum_Datasource._None;
+                        selectedControl.Datasource = (int)Data_SourceMode.Manual;
                         this.cmbTextdatasource.SelectedIndex = 0;
                         this.Set_text_control_Radio_chk_state(this.cmbTextdatasource.SelectedIndex);
                     }
@@ -960,7 +960,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -987,7 +987,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -1029,7 +1029,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -1051,7 +1051,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
 
@@ -1072,7 +1072,7 @@ namespace Barcode_Software
             }
             catch (Exception exception)
             {
-                this.mainobj.Message_Box_Log(exception.Message);
+                mainobj.Message_Box_Log(exception.Message);
             }
         }
     }

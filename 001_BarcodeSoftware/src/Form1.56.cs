@@ -6,15 +6,11 @@ using System.Drawing.Text;
 using System.Linq;
 using System.Security.Authentication;
 using System.Windows.Forms;
-using IDAutomation.PDF417;
 using PdfSharp.Drawing;
 using System.Runtime.InteropServices;
 using static Barcode_Software.Form1;
-using IDAutomation.Databar;
 using Excel;
 using ClosedXML.Excel;
-using SVG;
-using IDAutomation.MICRControl;
 
 namespace Barcode_Software
 {

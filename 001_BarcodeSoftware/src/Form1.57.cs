@@ -906,7 +906,7 @@ namespace Barcode_Software
 
         }
 
-        public Image Demo_Strip_Size_Location_Analyze(Image img, IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode QRCode_ctrl, DrawBarCode cc, int bar_dpi, bool canvas_hai)
+        public Image Demo_Strip_Size_Location_Analyze(Image img, IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode QRCode_ctrl, DrawBarCode cc, int bar_dpi = 96, bool canvas_hai = false)
         {
             return img;
         }

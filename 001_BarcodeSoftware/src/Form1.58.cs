@@ -1,15 +1,9 @@
-using Barcode_Software.Additional;
-using Barcode_Software.barcode_labling;
-using Barcode_Software.barcode_Designing.Forms.CommonUC;
 using Barcode_Software.barcode_Designing.Forms;
-using IDAutomation.NetDotNet;
 using Microsoft.Win32;
 using System;
 using System.Drawing;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Barcode_Software.New_Date_Controls;
-using Barcode_Software.All_Web_Services;
 
 namespace Barcode_Software
 {

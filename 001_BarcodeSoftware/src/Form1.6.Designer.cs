@@ -1,4 +1,3 @@
-using Shape;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

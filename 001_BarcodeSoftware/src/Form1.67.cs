@@ -6,15 +6,9 @@ using System.Windows.Forms;
 #if WS2012
 #endif
 using System.IO.Ports;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.OleDb;
 using IDAutomation.Windows.Forms.Maxicode;
-using IDAutomation.Windows.Forms.Databar;
-using IDAutomation.Windows.Forms.QRCode;
-using IDAutomation.Windows.Forms.PDF417;
-using IDAutomation.Windows.Forms.Aztec;
 using LinearBarCode;
-using IDAutomation.Windows.Forms.DataMatrix;
 namespace Barcode_Software
 {
     public partial class Form1 : System.Windows.Forms.Form

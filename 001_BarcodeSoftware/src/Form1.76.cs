@@ -5,8 +5,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
-using IDAutomationBarcodes;
-using IDAutomationBarcodes.Fonts.BarcodeText.Net;
 using System.Data.SqlClient;
 
 namespace Barcode_Software

@@ -10,11 +10,8 @@ using Barcode_Software.Forms;
 using ClosedXML.Excel;
 using Excel;
 using IDAutomation.Windows.Forms.AztecBarcode;
-using IDAutomation.Windows.Forms.DataMatrix;
 using IDAutomation.Windows.Forms.Databar_Barcode;
-using IDAutomation.Windows.Forms.PDF417;
 using PdfSharp.Pdf;
-using RulerControl;
 
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using IDAutomation.Windows.Forms.LinearBarcode;
 using System.Drawing.Imaging ;
 using System.Drawing;
 using System.Windows.Forms;
@@ -12,13 +11,9 @@ using System.Drawing.Design;
 using ClosedXML.Excel;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
-using IDAutomation.Windows.Forms.TwoDBarcode;
-using IDAutomation.Windows.Forms.MicroPdf417;
 using Barcode_Software;
 using System.Security.Cryptography;
 using System.Data.Common;
-using IDAutomation.Windows.Forms.DataBar;
-using IDAutomation.Windows.Forms.TCPDF417;
 
 namespace Barcode_Software
 {

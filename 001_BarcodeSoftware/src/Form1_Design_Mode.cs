@@ -1,18 +1,12 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using IDAutomation.Windows.Forms.LinearBarcode;
 using IDAutomation.Windows.Forms.PDF417Barcode;
 using IDAutomation.Windows.Forms.AztecBarcode;
 using IDAutomation.Windows.Forms.DataMatrixBarcode;
-using IDAutomation.Windows.Forms.DatabarBarcode;
-using IDAutomation.Windows.Forms.MaxicodeBarcode;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
 using Control = System.Windows.Forms.Control;
 using System.Windows.Forms.VisualStyles;
-using Label = IDAutomation.Windows.Forms.LinearBarcode.Label;
-using SVGImage = Svg.SvgDocument;
-using SVGImage_Svg_Form4 = Svg.SvgDocument;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 using Barcode_Software.Properties;
@@ -63,11 +57,11 @@ namespace Barcode_Software
         // CheckBox ends up in the catch and is only logged.
         CheckBox cb = sender as CheckBox;
         if (cb.Checked == true)
-        { cb.BackColor = this.mainobj.menuStrip1.BackColor; }
+        { cb.BackColor = mainobj.menuStrip1.BackColor; }
         else
         { cb.BackColor = Color.Transparent; }
       }
-      catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+      catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
       //==
       if (checkBox_hide_hdr_DES.Checked == true)
       {     // check for Demo limitations
@@ -101,7 +95,7 @@ namespace Barcode_Software
             Draw_Selected_Barcode_Design_Mode(true);
             // The method returns a control, which replaces SelectedControl. Later handlers work on
             // the returned object.
-            SelectedControl = this.mainobj.Set_Batch_Value_To_Barcode_Control(SelectedControl, LAST_SEL_ROW_INDEX, true, true);
+            SelectedControl = mainobj.Set_Batch_Value_To_Barcode_Control(SelectedControl, LAST_SEL_ROW_INDEX, true, true);
           }
         }
       }
@@ -188,7 +182,7 @@ namespace Barcode_Software
             { font_dlg.Font = QR_CODE_DES.CaptionFontAbove; }
           }
         }
-        catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+        catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
         // Cancel leaves every control unchanged and skips the redraw.
         if (font_dlg.ShowDialog() == DialogResult.Cancel)
         { return; }
@@ -198,7 +192,7 @@ namespace Barcode_Software
           // combination, the choice is logged and dropped before any control gets it.
           Font tmp_font = new Font(font_dlg.Font.Name, font_dlg.Font.Size, font_dlg.Font.Style);
         }
-        catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); return; }
+        catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); return; }
         // The last chosen header font is kept. The Databar probe above falls back to it.
         des_bar_hdr_font = font_dlg.Font;
         if (radioButton_LINEAR_DES.Checked == true)
@@ -219,7 +213,7 @@ namespace Barcode_Software
         // This dispose is skipped on the Cancel return and on the exception paths.
         font_dlg.Dispose();
       }
-      catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+      catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
       Draw_Selected_Barcode_Design_Mode(true);
 
     }
@@ -275,7 +269,7 @@ namespace Barcode_Software
           { QR_CODE_DES.CaptionTopColor = ColorDialog1.Color; }
         }
       }
-      catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+      catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
       Draw_Selected_Barcode_Design_Mode(true);
     }
     //====================================================
@@ -324,11 +318,11 @@ namespace Barcode_Software
       {
         CheckBox cb = sender as CheckBox;
         if (cb.Checked == true)
-        { cb.BackColor = this.mainobj.menuStrip1.BackColor; }
+        { cb.BackColor = mainobj.menuStrip1.BackColor; }
         else
         { cb.BackColor = Color.Transparent; }
       }
-      catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+      catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
       //==
       if (checkBox_hide_footer_DES.Checked == true)
       { Panel_ftr_sett_DES.Enabled = false; }
@@ -342,7 +336,7 @@ namespace Barcode_Software
           if (SelectedControl is DrawBarCode)
           {
             Draw_Selected_Barcode_Design_Mode(true);
-            SelectedControl = this.mainobj.Set_Batch_Value_To_Barcode_Control(SelectedControl, LAST_SEL_ROW_INDEX, true, true);
+            SelectedControl = mainobj.Set_Batch_Value_To_Barcode_Control(SelectedControl, LAST_SEL_ROW_INDEX, true, true);
           }
         }
       }
@@ -416,7 +410,7 @@ namespace Barcode_Software
             { font_dlg.Font = QR_CODE_DES.CaptionFontBelow; }
           }
         }
-        catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+        catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
         if (font_dlg.ShowDialog() == DialogResult.Cancel)
         { return; }
         //-
@@ -425,7 +419,7 @@ namespace Barcode_Software
           // The test font guards against a font and style combination GDI+ cannot create.
           Font tmp_font = new Font(font_dlg.Font.Name, font_dlg.Font.Size, font_dlg.Font.Style);
         }
-        catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); return; }
+        catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); return; }
         // This kept footer font is the fallback source for the Databar probe.
         des_bar_ftr_font = font_dlg.Font;
         if (radioButton_LINEAR_DES.Checked == true)
@@ -445,7 +439,7 @@ namespace Barcode_Software
         }
         font_dlg.Dispose();
       }
-      catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+      catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
       Draw_Selected_Barcode_Design_Mode(true);
     }
     //====================================================
@@ -496,7 +490,7 @@ namespace Barcode_Software
           { QR_CODE_DES.CaptionBottomColor = ColorDialog1.Color; }
         }
       }
-      catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+      catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
       Draw_Selected_Barcode_Design_Mode(true);
     }
     //====================================================
@@ -530,7 +524,7 @@ namespace Barcode_Software
           { QR_CODE_DES.CaptionBottomSpace = Convert.ToString(numericUpDown_ftr_mar_DES.Value * unit_convertor_BAR_DES); }
         }
       }
-      catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+      catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
       Draw_Selected_Barcode_Design_Mode(true);
     }
     //====================================================
@@ -585,7 +579,7 @@ namespace Barcode_Software
           { QR_CODE_DES.ForeColor = ColorDialog1.Color; }
         }
       }
-      catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+      catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
       // The redraw runs even after Cancel only if no return happened. Cancel returns inside the
       // try, so it skips the redraw.
       Draw_Selected_Barcode_Design_Mode(true);
@@ -624,7 +618,7 @@ namespace Barcode_Software
           { QR_CODE_DES.BackColor = clr_val; }
         }
       }
-      catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+      catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
     }
     //===
     public void Design_mode_barcode_Radio_Clr()
@@ -632,12 +626,12 @@ namespace Barcode_Software
       // Each radio button is highlighted with the menu strip colour when checked. This runs on
       // both radios' changes because only one of them raises the event being handled.
       if (radioButton_barcode_back_clr_DES.Checked == true)
-      { radioButton_barcode_back_clr_DES.BackColor = this.mainobj.menuStrip1.BackColor; }
+      { radioButton_barcode_back_clr_DES.BackColor = mainobj.menuStrip1.BackColor; }
       else
       { radioButton_barcode_back_clr_DES.BackColor = Color.Transparent; }
       //--
       if (radioButton_transp_background_DES.Checked == true)
-      { radioButton_transp_background_DES.BackColor = this.mainobj.menuStrip1.BackColor; }
+      { radioButton_transp_background_DES.BackColor = mainobj.menuStrip1.BackColor; }
       else
       { radioButton_transp_background_DES.BackColor = Color.Transparent; }
     }
@@ -688,7 +682,7 @@ namespace Barcode_Software
         // loading or with nothing selected. The button face still changes.
         set_barcode_back_color_design_mode(button_barcode_background_clr_DES.BackColor);
       }
-      catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+      catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
       //
       Draw_Selected_Barcode_Design_Mode(true);
     }
@@ -737,7 +731,7 @@ namespace Barcode_Software
           { QR_CODE_DES.LeftMarginCM = Convert.ToString(numericUpDown_left_rite_mar_DES.Value * unit_convertor_BAR_DES); }
         }
       }
-      catch (Exception ex) { this.mainobj.Message_Box_Log(ex.Message); }
+      catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
       // The redraw runs even when the write failed and was logged, so the preview always reflects
       // the current control state.
       Draw_Selected_Barcode_Design_Mode(true);

@@ -1,21 +1,9 @@
 using System.Windows.Forms;
-using Barcode.QRCode.Core;
-using Barcode.QRCode.BarcodeProperties;
-using Barcode.QRCode;
 using System.Drawing.Design;
-using IDAutomation.QRCode;
-using IDAutomation.Maxicode;
-using IDAutomation.PDF417;
-using IDAutomation.Aztec;
-using IDAutomation.DataMatrix;
-using Databar = IDAutomation.Databar;
-using MICR = IDAutomation.MICRControl;
 using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using HDP = Pddbarcode.PDF417Lib;
-using Barcode_Software.Classes;
 using System.Data.SqlClient;
 
 namespace Barcode_Software

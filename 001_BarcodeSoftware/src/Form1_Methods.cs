@@ -1,17 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
-using Barcode.QRCode.Core;
-using Barcode.QRCode.BarcodeProperties;
-using Barcode.QRCode;
 using System.Drawing.Design;
 
-using IDAutomation.QRCode;
-using IDAutomation.Maxicode;
-using IDAutomation.PDF417;
-using IDAutomation.Aztec;
-using IDAutomation.DataMatrix;
-using Databar = IDAutomation.Databar;
-using MICR = IDAutomation.MICRControl;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Drawing.Drawing2D;
@@ -19,11 +9,8 @@ using System.Drawing.Printing;
 using System.Text;
 using System.Windows.Forms;
 
-using HDP = Pddbarcode.PDF417Lib;
-using Barcode_Software.Classes;
 
 using System.Resources;
-using GS1DataBarEncoding = IDAutomation.Databar.Encoding;
 namespace Barcode_Software
 {
     partial class Form1

@@ -3,16 +3,12 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using IDAutomation.Windows.Forms.Barcode;
-using IDAutomation.Windows.Forms.LinearBarcode;
 using IDAutomation.Windows.Forms.Databar_Barcode;
 using IDAutomation.Windows.Forms.AztecBarcode;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
 using IDAutomation.Windows.Forms.PDF417Barcode;
 using IDAutomation.Windows.Forms.DataMatrixBarcode;
 using IDAutomation.Windows.Forms.Maxicode;
-using IDAutomation.ColorModifyImage;
-using IDAutomation.SizeModifyImage;
 using IDAutomation.Windows.Forms.MICRControl;
 
 namespace Barcode_Software

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using rulercontrol;
-using IDAutomation.Windows.Forms.Fonts;
 
 
 namespace Barcode_Software

@@ -6,15 +6,12 @@ using System.Security;
 using System.Security.AccessControl;
 using System.Text;
 using System.Windows.Forms;
-using Barcode_Software.Classes;
 using Barcode_Software.Forms;
-using IDAutomation.DotNetProjectSuite;
 using Microsoft.Office.Core;
 using Microsoft.Win32;
 using Excel;
 using LinearBarCode;
 using PdfSharp.Pdf;
-using RulerControl;
 
 namespace Barcode_Software
 {

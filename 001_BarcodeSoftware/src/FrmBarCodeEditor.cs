@@ -14,12 +14,6 @@ using System.Web;
 using System.Xml.Linq;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using IDAutomation.Windows.Forms.IDAutomationDatamatrix;
-using IDAutomation.Windows.Forms.MaxiCode;
-using IDAutomation.Windows.Forms.DataBar;
-using IDAutomation.Windows.Forms.QRCode;
-using IDAutomation.Windows.Forms.PDF417;
-using IDAutomation.Windows.Forms.Aztec;
 
 namespace Barcode_Software
 {

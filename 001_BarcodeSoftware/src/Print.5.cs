@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using ShapeControl;
-using Barcode_Software.UserControl1;
 using System.Windows.Forms.Design;
 using System.Drawing.Imaging;
 using ShapeControl2;

@@ -8,11 +8,8 @@ using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Barcode_Software.Class_Folder;
-using IDAutomation.Barcode;
-using Microsoft.Office.Interop.Excel;
 using Excel;
 using ShapeControl2;
-using ShapeControl2.ShapeClass;
 
 namespace Barcode_Software
 {

@@ -22,7 +22,6 @@ using Barcode_Software.Class_Folder;
 
 
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Barcode_Software
 {

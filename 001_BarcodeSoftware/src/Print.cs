@@ -12,7 +12,6 @@ namespace Barcode_Software
 	using System.ComponentModel;
 
 	using Excel = System.Data.OleDb;
-	using excel = Microsoft.Office.Interop.Excel;
 
 	/// <summary>
 	/// The field block shared by the label output forms: the older Print form, Print2, PDF_Export

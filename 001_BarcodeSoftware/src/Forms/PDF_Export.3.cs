@@ -11,7 +11,6 @@ using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 
 using System.Drawing.Text;
-using SVGImage.SVG;
 using System.Xml.Serialization;
 using ClosedXML.Excel;
 using System.Drawing.Design;

@@ -6,15 +6,10 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using Excel;
-using IDAutomation.Windows.Controls.Barcode;
-using IDAutomation.Windows.Forms.MaxiCode;
-using IDAutomation.Windows.Forms.PDF417;
 using ClosedXML.Excel;
 using PdfSharp.Drawing;
 using PdfSharp.Drawing.Layout;
 using PdfSharp.Pdf;
-using Svg;
-using SVG = Svg;
 using System.Dynamic;
 
 namespace Barcode_Software.Forms

@@ -7,15 +7,11 @@ using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 using System.Drawing.Imaging;
 using System.Data;
-using Barcode_Software.Code_Classes;
-using BarcodeLib;
 using System.Runtime.InteropServices;
 using System.Drawing.Drawing2D;
-using Code_Classes;
 using Excel;
 using ShapeControl;
 using PdfSharp.Pdf.IO;
-using BarcodeCreaterSoap;
 
 namespace Barcode_Software.Forms
 {

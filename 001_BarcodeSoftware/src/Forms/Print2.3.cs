@@ -2,19 +2,10 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using RulerControl;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
-using Barcode_Software.BarcodeEngine;
-using IDAutomation.Windows.Forms.LinearBarCode;
-using GenerateCodabar;
 
-using Barcode_Software.DataBase;
-using BarcodeAction;
-using BarcodeElement;
 using Excel;
-using DiagramDesigner;
-using SVGGraphics;
 using System.Xml.Serialization;
 
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Barcode_Software.LargeLabelCustom;
 
 namespace Barcode_Software.Forms
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Security.Cryptography;
 using System.Collections;
-using Barcode_Software.BarCode_Classes;
-using Barcode_Software.SyntaxGeneration;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;

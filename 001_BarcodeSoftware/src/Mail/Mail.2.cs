@@ -14,7 +14,6 @@ using ClosedXML.Excel;
 using Barcode_Software;
 using System.Linq;
 using Barcode_Software.CustomControls;
-using Barcode_Software.Template;
 namespace Barcode_Software.Mail
 {
     public partial class Mail : PrintFormBase

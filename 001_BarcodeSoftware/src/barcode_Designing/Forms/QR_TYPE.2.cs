@@ -1,7 +1,6 @@
 namespace Barcode_Software.barcode_Designing.Forms {
    // Form used in QR code barcode
 
-   using Barcode_Software.barcode_Designing.Barcode_Settings.B_QR;
    using System;
    using System.Windows.Forms;
 

@@ -1,4 +1,3 @@
-using IDAutomation.Windows.Forms.Barcode;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
