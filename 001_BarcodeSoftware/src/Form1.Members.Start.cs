@@ -41,8 +41,9 @@ namespace Barcode_Software
 
         /// <summary>
         /// Prepares the window once it is created: the property panels that are user controls,
-        /// the data folders, the placeholder pictures, the rulers of the three previews, the symbol lists, the saved mail settings and print
-        /// profiles, the defaults of the quick mode, and then shows the quick barcode mode.
+        /// the data folders, the placeholder pictures, the rulers of the three previews, the
+        /// symbol lists, the saved mail settings and print profiles, the defaults of the quick
+        /// mode and of the QR Code Marketing Suite, and then shows the quick barcode mode.
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -78,6 +79,7 @@ namespace Barcode_Software
 
                 comboBox_zoom.SelectedIndex = 4;    // 100%
                 New(true);
+                New_AQR();
                 // The designer keeps the preview hidden until the defaults have been drawn.
                 panel_barcodePreview.Visible = true;
                 Open_Setting_Mode(e);

@@ -573,7 +573,7 @@ namespace Barcode_Software
             // 
             // button_view_ftr_DES
             // 
-            this.button_view_ftr_DES.Location = new System.Drawing.Point(340, 59);
+            this.button_view_ftr_DES.Location = new System.Drawing.Point(320, 59);
             this.button_view_ftr_DES.Name = "button_view_ftr_DES";
             this.button_view_ftr_DES.Size = new System.Drawing.Size(50, 23);
             this.button_view_ftr_DES.TabIndex = 13;
@@ -595,7 +595,7 @@ namespace Barcode_Software
             // 
             // button_view_hdr_DES
             // 
-            this.button_view_hdr_DES.Location = new System.Drawing.Point(340, 2);
+            this.button_view_hdr_DES.Location = new System.Drawing.Point(320, 2);
             this.button_view_hdr_DES.Name = "button_view_hdr_DES";
             this.button_view_hdr_DES.Size = new System.Drawing.Size(50, 23);
             this.button_view_hdr_DES.TabIndex = 15;
@@ -607,9 +607,9 @@ namespace Barcode_Software
             // checkBox_use_hdr_DES
             // 
             this.checkBox_use_hdr_DES.AutoSize = true;
-            this.checkBox_use_hdr_DES.Location = new System.Drawing.Point(432, 5);
+            this.checkBox_use_hdr_DES.Location = new System.Drawing.Point(253, 5);
             this.checkBox_use_hdr_DES.Name = "checkBox_use_hdr_DES";
-            this.checkBox_use_hdr_DES.Size = new System.Drawing.Size(80, 17);
+            this.checkBox_use_hdr_DES.Size = new System.Drawing.Size(66, 17);
             this.checkBox_use_hdr_DES.TabIndex = 16;
             this.checkBox_use_hdr_DES.Text = "Use List";
             this.checkBox_use_hdr_DES.UseVisualStyleBackColor = true;
@@ -619,9 +619,9 @@ namespace Barcode_Software
             // checkBox_use_ftr_DES
             // 
             this.checkBox_use_ftr_DES.AutoSize = true;
-            this.checkBox_use_ftr_DES.Location = new System.Drawing.Point(432, 62);
+            this.checkBox_use_ftr_DES.Location = new System.Drawing.Point(253, 62);
             this.checkBox_use_ftr_DES.Name = "checkBox_use_ftr_DES";
-            this.checkBox_use_ftr_DES.Size = new System.Drawing.Size(80, 17);
+            this.checkBox_use_ftr_DES.Size = new System.Drawing.Size(66, 17);
             this.checkBox_use_ftr_DES.TabIndex = 17;
             this.checkBox_use_ftr_DES.Text = "Use List";
             this.checkBox_use_ftr_DES.UseVisualStyleBackColor = true;
