@@ -23,7 +23,7 @@ namespace Barcode_Software
 
         private static global::System.Security.Cryptography.MD5CryptoServiceProvider cryptMD5Hash = new global::System.Security.Cryptography.MD5CryptoServiceProvider();
 
-        private static string myKey = Module.a("", 437281884);
+        private static string myKey = Module.DecodeString("", 437281884);
 
         public static bool Databar_Validation_For_2D(string Fontname, string barvalue)
         {
@@ -32,11 +32,11 @@ namespace Barcode_Software
             {
                 isValid = false;
                 string fontName = Fontname;
-                if (Operators.CompareString(fontName, Module.a("", 1303283010), false) == 0)
+                if (Operators.CompareString(fontName, Module.DecodeString("", 1303283010), false) == 0)
                 {
                     isValid = Operators.CompareString(barvalue, "", false) != 0;
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 233076939), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 233076939), false) == 0)
                 {
                     if (Operators.CompareString(barvalue, "", false) == 0)
                     {
@@ -51,19 +51,19 @@ namespace Barcode_Software
                         isValid = true;
                     }
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 484982169), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 484982169), false) == 0)
                 {
                     isValid = Operators.CompareString(barvalue, "", false) != 0;
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 1517221920), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 1517221920), false) == 0)
                 {
                     isValid = Operators.CompareString(barvalue, "", false) != 0;
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 52435863), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 52435863), false) == 0)
                 {
                     isValid = Operators.CompareString(barvalue, "", false) != 0;
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 721896302), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 721896302), false) == 0)
                 {
                     if (Operators.CompareString(barvalue, "", false) == 0)
                     {
@@ -74,11 +74,11 @@ namespace Barcode_Software
                         isValid = IsValueNumeric(barvalue);
                     }
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 1051170417), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 1051170417), false) == 0)
                 {
                     isValid = Operators.CompareString(barvalue, "", false) != 0;
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 622547715), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 622547715), false) == 0)
                 {
                     if (Operators.CompareString(barvalue, "", false) == 0)
                     {
@@ -106,7 +106,7 @@ namespace Barcode_Software
                         }
                     }
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 1334804351), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 1334804351), false) == 0)
                 {
                     if (Operators.CompareString(barvalue, "", false) == 0)
                     {
@@ -121,7 +121,7 @@ namespace Barcode_Software
                         isValid = true;
                     }
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 1278302853), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 1278302853), false) == 0)
                 {
                     if (Operators.CompareString(barvalue, "", false) == 0)
                     {
@@ -136,7 +136,7 @@ namespace Barcode_Software
                         isValid = true;
                     }
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 1880262333), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 1880262333), false) == 0)
                 {
                     if (Operators.CompareString(barvalue, "", false) == 0)
                     {
@@ -151,7 +151,7 @@ namespace Barcode_Software
                         isValid = true;
                     }
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 751461490), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 751461490), false) == 0)
                 {
                     if (Operators.CompareString(barvalue, "", false) == 0)
                     {
@@ -170,7 +170,7 @@ namespace Barcode_Software
                         isValid = IsValueNumeric(barvalue);
                     }
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 1983126308), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 1983126308), false) == 0)
                 {
                     if (Operators.CompareString(barvalue, "", false) == 0)
                     {
@@ -189,11 +189,11 @@ namespace Barcode_Software
                         isValid = IsValueNumeric(barvalue);
                     }
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 1140946845), false) == 0 || Operators.CompareString(fontName, Module.a("", 511146703), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 1140946845), false) == 0 || Operators.CompareString(fontName, Module.DecodeString("", 511146703), false) == 0)
                 {
                     isValid = true;
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 2074530730), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 2074530730), false) == 0)
                 {
                     if (Operators.CompareString(barvalue, "", false) == 0)
                     {
@@ -212,7 +212,7 @@ namespace Barcode_Software
                         isValid = IsValueNumeric(barvalue);
                     }
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 763112813), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 763112813), false) == 0)
                 {
                     if (Operators.CompareString(barvalue, "", false) == 0)
                     {
@@ -231,19 +231,19 @@ namespace Barcode_Software
                         isValid = IsValueNumeric(barvalue);
                     }
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 699173478), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 699173478), false) == 0)
                 {
                     isValid = true;
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 1433889371), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 1433889371), false) == 0)
                 {
                     isValid = Operators.CompareString(barvalue, "", false) != 0;
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 1709955853), false) == 0 || Operators.CompareString(fontName, Module.a("", 834862735), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 1709955853), false) == 0 || Operators.CompareString(fontName, Module.DecodeString("", 834862735), false) == 0)
                 {
                     isValid = true;
                 }
-                else if (Operators.CompareString(fontName, Module.a("", 1888272237), false) == 0)
+                else if (Operators.CompareString(fontName, Module.DecodeString("", 1888272237), false) == 0)
                 {
                     if (Operators.CompareString(barvalue, "", false) == 0)
                     {
@@ -281,7 +281,7 @@ namespace Barcode_Software
                         result = false;
                         break;
                     }
-                    bool matches = Operators.CompareString(str1.Substring(i, 1), Module.a("", 982872092), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.a("", 55201659), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.a("", 1127994022), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.a("", 259144887), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.a("", 372220880), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.a("", 639273216), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.a("", 971170068), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.a("", 130420481), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.a("", 226097856), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.a("", 207816227), false) == 0;
+                    bool matches = Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 982872092), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 55201659), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 1127994022), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 259144887), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 372220880), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 639273216), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 971170068), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 130420481), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 226097856), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 207816227), false) == 0;
                     if (matches)
                     {
                         result = true;
@@ -323,7 +323,7 @@ namespace Barcode_Software
         {
             checked
             {
-                if (Operators.CompareString(Conversions.ToString(e.KeyChar), Module.a("", 2005750493), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.a("", 1178937880), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.a("", 1004241700), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.a("", 241151446), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.a("", 389793960), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.a("", 1669913649), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.a("", 263217870), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.a("", 156301415), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.a("", 1053114196), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.a("", 705051270), false) == 0)
+                if (Operators.CompareString(Conversions.ToString(e.KeyChar), Module.DecodeString("", 2005750493), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.DecodeString("", 1178937880), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.DecodeString("", 1004241700), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.DecodeString("", 241151446), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.DecodeString("", 389793960), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.DecodeString("", 1669913649), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.DecodeString("", 263217870), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.DecodeString("", 156301415), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.DecodeString("", 1053114196), false) == 0 | Operators.CompareString(Conversions.ToString(e.KeyChar), Module.DecodeString("", 705051270), false) == 0)
                 {
                     return false;
                 }
@@ -337,7 +337,7 @@ namespace Barcode_Software
             {
                 for (int i = 0; i <= string1.Length - 1; i++)
                 {
-                    bool matches = Operators.CompareString(string1.Substring(i, 1), Module.a("", 941294544), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1890345635), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1793383288), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 972675255), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 573567392), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1328257521), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 524160952), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1004915493), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 2004105402), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1162407611), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1864455210), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 604807896), false) == 0;
+                    bool matches = Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 941294544), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1890345635), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1793383288), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 972675255), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 573567392), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1328257521), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 524160952), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1004915493), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 2004105402), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1162407611), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1864455210), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 604807896), false) == 0;
                     if (matches)
                     {
                         return true;
@@ -353,7 +353,7 @@ namespace Barcode_Software
             {
                 for (int i = 0; i <= string1.Length - 1; i++)
                 {
-                    bool matches = Operators.CompareString(string1.Substring(i, 1), Module.a("", 1587440447), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 390466888), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 822697186), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 524107358), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1678305065), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1395842150), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 151657007), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1482153641), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 247575877), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 2017484804), false) == 0;
+                    bool matches = Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1587440447), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 390466888), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 822697186), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 524107358), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1678305065), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1395842150), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 151657007), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1482153641), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 247575877), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 2017484804), false) == 0;
                     if (!matches)
                     {
                         return false;
@@ -369,7 +369,7 @@ namespace Barcode_Software
             {
                 for (int i = 0; i <= string1.Length - 1; i++)
                 {
-                    bool matches = Operators.CompareString(string1.Substring(i, 1), Module.a("", 462154677), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 373509413), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1542379894), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 690014383), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1058673738), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 962110518), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 2039441768), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 551859001), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1172894563), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 633460623), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 503824590), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 540231522), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 919470339), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 2018130429), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 445781831), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 321523953), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 579681127), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 813975997), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1365024776), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 2066683656), false) == 0;
+                    bool matches = Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 462154677), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 373509413), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1542379894), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 690014383), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1058673738), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 962110518), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 2039441768), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 551859001), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1172894563), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 633460623), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 503824590), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 540231522), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 919470339), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 2018130429), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 445781831), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 321523953), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 579681127), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 813975997), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1365024776), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 2066683656), false) == 0;
                     if (!matches)
                     {
                         return false;
@@ -394,7 +394,7 @@ namespace Barcode_Software
             {
                 for (int i = 0; i <= string1.Length - 1; i++)
                 {
-                    bool matches = Operators.CompareString(string1.Substring(i, 1), Module.a("", 480486654), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1581582751), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 471732900), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 505256918), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 416927184), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 71103800), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1756801059), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 206965950), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 246165448), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1542715877), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 98365879), false) == 0;
+                    bool matches = Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 480486654), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1581582751), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 471732900), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 505256918), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 416927184), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 71103800), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1756801059), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 206965950), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 246165448), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1542715877), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 98365879), false) == 0;
                     if (!matches)
                     {
                         return false;
@@ -410,7 +410,7 @@ namespace Barcode_Software
             {
                 for (int i = 0; i <= string1.Length - 1; i++)
                 {
-                    bool matches = Operators.CompareString(string1.Substring(i, 1), Module.a("", 348509403), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 56393167), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 524638183), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1283164131), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 820082430), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 171939686), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 671584116), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 2101206994), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1280861128), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 402353277), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1266388327), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 370093391), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1670607709), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1716055326), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1924253108), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.a("", 1614600075), false) == 0;
+                    bool matches = Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 348509403), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 56393167), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 524638183), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1283164131), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 820082430), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 171939686), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 671584116), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 2101206994), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1280861128), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 402353277), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1266388327), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 370093391), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1670607709), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1716055326), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1924253108), false) == 0 | Operators.CompareString(string1.Substring(i, 1), Module.DecodeString("", 1614600075), false) == 0;
                     if (!matches)
                     {
                         return false;
@@ -424,7 +424,7 @@ namespace Barcode_Software
         {
             checked
             {
-                string allowedCharacters = Module.a("", 1017921244);
+                string allowedCharacters = Module.DecodeString("", 1017921244);
                 for (int i = 0; i <= string1.Length - 1; i++)
                 {
                     if (Strings.InStr(allowedCharacters, string1.Substring(i, 1), CompareMethod.Binary) == 0)
@@ -440,7 +440,7 @@ namespace Barcode_Software
         {
             checked
             {
-                string allowedCharacters = Module.a("", 785756297);
+                string allowedCharacters = Module.DecodeString("", 785756297);
                 for (int i = 0; i <= string1.Length - 1; i++)
                 {
                     if (Strings.InStr(allowedCharacters, string1.Substring(i, 1), CompareMethod.Binary) == 0)
@@ -456,7 +456,7 @@ namespace Barcode_Software
         {
             checked
             {
-                string allowedCharacters = Module.a("", 720930255);
+                string allowedCharacters = Module.DecodeString("", 720930255);
                 for (int i = 0; i <= string1.Length - 1; i++)
                 {
                     if (Strings.InStr(allowedCharacters, string1.Substring(i, 1), CompareMethod.Binary) == 0)
@@ -472,7 +472,7 @@ namespace Barcode_Software
         {
             checked
             {
-                string allowedCharacters = Module.a("", 267545746);
+                string allowedCharacters = Module.DecodeString("", 267545746);
                 for (int i = 0; i <= string1.Length - 1; i++)
                 {
                     if (Strings.InStr(allowedCharacters, string1.Substring(i, 1), CompareMethod.Binary) == 0)
@@ -488,7 +488,7 @@ namespace Barcode_Software
         {
             checked
             {
-                string allowedCharacters = Module.a("", 1390643677);
+                string allowedCharacters = Module.DecodeString("", 1390643677);
                 for (int i = 0; i <= string1.Length - 1; i++)
                 {
                     if (Strings.InStr(allowedCharacters, string1.Substring(i, 1), CompareMethod.Binary) == 0)

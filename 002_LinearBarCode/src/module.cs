@@ -1,6 +1,6 @@
-internal class Module
+public class Module
 {
-	internal static string DecodeString(string str, int c)
+	public static string DecodeString(string str, int c)
 	{
 		char[] array = str.ToCharArray();
 		// An odd trailing character is ignored.
