@@ -15,6 +15,7 @@ namespace Barcode_Software
     public class DrawBarCode : Control
     {
         private Image ibarcode;
+        private Image barcode_format;
 
         /// <summary>
         /// A new element showing the default linear barcode.
@@ -78,12 +79,45 @@ namespace Barcode_Software
         public IDAutomation.Windows.Forms.MICRControl.MICRControl MIcrcontrol1 { get; set; }
 
         /// <summary>
-        /// The barcode image the element shows, stretched over the element.
+        /// The barcode image the element shows, stretched over the element. A saved design keeps
+        /// it as BarCodeFormat, from which opening the design shows it again.
         /// </summary>
         public Image Ibarcode
         {
             get { return ibarcode; }
-            set { ibarcode = value; Invalidate(); }
+            set { ibarcode = value; barcode_format = value; Invalidate(); }
+        }
+
+        /// <summary>
+        /// Mono has no encoder for metafiles (EMF): a design saved there keeps the barcode image as
+        /// a bitmap of the same size.
+        /// </summary>
+        private static readonly bool no_emf_encoder = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// The image as a saved design or an undo step keeps it. Setting it (when the element is
+        /// rebuilt from one) shows the image at its own size.
+        /// </summary>
+        public Image BarCodeFormat
+        {
+            get
+            {
+                if (no_emf_encoder && barcode_format is System.Drawing.Imaging.Metafile)
+                {
+                    barcode_format = new Bitmap(barcode_format);
+                }
+                return barcode_format;
+            }
+            set
+            {
+                barcode_format = value;
+                if (value != null)
+                {
+                    ibarcode = value;
+                    Size = value.Size;
+                    Invalidate();
+                }
+            }
         }
 
         /// <summary>
@@ -108,7 +142,6 @@ namespace Barcode_Software
         public bool HidebarcodeFooter { get; set; }
         public bool Show_value_in_top { get; set; }
         public Font Barcodevaluefont { get; set; }
-        public Image BarCodeFormat { get; set; }
         public Font Barcodeheaderfont { get; set; }
         public Font Barcodefooterfont { get; set; }
         public Color BarColor { get; set; }
@@ -136,7 +169,8 @@ namespace Barcode_Software
         public string Bearer_Horizon { get; set; }
         public string Nerrow_Ration { get; set; }
         public string Character_Grouping { get; set; }
-        public string Barcode_Symbology { get; set; }
+        // A new element shows the default linear barcode, Code 128.
+        public string Barcode_Symbology { get; set; } = "Code 128 Font";
         public string Measrement_Unit { get; set; }
         public bool LockControl { get; set; }
         public bool PrintControl_is_Block { get; set; }
@@ -351,7 +385,8 @@ namespace Barcode_Software
                 case "Code 11 Font":
                     return mainmodule.validation_for_code11(value);
                 case "Code 128 Font":
-                    return mainmodule.Validation_for_Code128(value);
+                    // As the form's own check (Validate_input_Save): any non-empty value.
+                    return true;
                 case "Code 128 SET A Font":
                     return mainmodule.Validation_for_Code128A(value);
                 case "Code 128 SET B Font":

@@ -67,11 +67,11 @@ namespace Barcode_Software
         /// <summary>
         /// Its rows are cleared on every reset, along with the controls on the canvas.
         /// </summary>
-        public LinearBarCode.Barcode idauto_Des;
-        public IDAutomation.Windows.Forms.AztecBarcode.AztecBarcode aztecbarcode_Des;
-        public IDAutomation.Windows.Forms.Databar_Barcode.Databar Databar_Des;
-        public IDAutomation.Windows.Forms.PDF417Barcode.PDF417Barcode PDF417Barcode_Des;
-        public IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode DataMatrixbar_Des;
+        public LinearBarCode.Barcode idauto_Des = new LinearBarCode.Barcode();
+        public IDAutomation.Windows.Forms.AztecBarcode.AztecBarcode aztecbarcode_Des = new IDAutomation.Windows.Forms.AztecBarcode.AztecBarcode();
+        public IDAutomation.Windows.Forms.Databar_Barcode.Databar Databar_Des = new IDAutomation.Windows.Forms.Databar_Barcode.Databar();
+        public IDAutomation.Windows.Forms.PDF417Barcode.PDF417Barcode PDF417Barcode_Des = new IDAutomation.Windows.Forms.PDF417Barcode.PDF417Barcode();
+        public IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode DataMatrixbar_Des = new IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode();
         private Font des_bar_val_font;
         /// <summary>
         /// Holds the file being opened before it is read, and goes back to "" when the open fails.

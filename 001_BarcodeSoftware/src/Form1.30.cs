@@ -55,7 +55,7 @@ namespace Barcode_Software
         /// Shared OpenFileDialog filter. It is also passed to the extension check, so the check and
         /// the dialog use the same list.
         /// </summary>
-        public string image_file_ext_filter = "";
+        public string image_file_ext_filter = "Image Files|*.png;*.jpg;*.jpeg;*.bmp;*.gif;*.tif;*.tiff;*.ico";
 
         /// <summary>
         /// One ColorDialog is reused by every colour button. Each button first loads its current

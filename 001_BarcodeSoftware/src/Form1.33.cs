@@ -65,9 +65,11 @@ namespace Barcode_Software
                                 panel_DrawingArea1.Controls.Clear();
                                 // The popped snapshot goes onto the redo stack as it stands, so
                                 // redo can push the same list back. Redo becomes available as soon
-                                // as anything has been undone.
+                                // as anything has been undone. The popped snapshot is the state
+                                // on show, so the canvas is rebuilt from the one beneath it.
                                 System.Collections.Generic.List<Class_Folder.LabelControlSettings> oclass = undoctrl.Pop();
                                 redoctrl.Push(oclass);
+                                if (undoctrl.Count > 0) oclass = undoctrl.Peek();
                                 tsmiRedo.Enabled = true;
                                 _redo.Enabled = true;
                                 // Entries are replayed in list order and added to Controls in that

@@ -1476,6 +1476,9 @@ namespace Barcode_Software
             {
                 return;
             }
+            // The paths are joined with '\'; elsewhere (Mono) the picture is written by libgdiplus,
+            // which takes the path as it is, so the separators become the system's.
+            file_path_name = file_path_name.Replace('\\', Path.DirectorySeparatorChar);
             try
             {
                 // The export flag is set before the format switch, even when the index matches no

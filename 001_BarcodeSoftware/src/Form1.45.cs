@@ -412,6 +412,10 @@ namespace Barcode_Software
                                 // The selected flag tells the batch setter to update the property
                                 // panel too.
                                 dgrd_ctrl = mainobj.Set_Batch_Value_To_Barcode_Control(ctrl, ROW_INDEX, Is_Barcode_Selected, true);
+                                // The setter put the row's values in the property panel; the
+                                // barcode in the editor is drawn again from them.
+                                if(Is_Barcode_Selected)
+                                    Draw_Selected_Barcode_Design_Mode(true);
                             }
                             #endregion
                         }

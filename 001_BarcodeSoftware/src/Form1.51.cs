@@ -41,7 +41,7 @@ namespace Barcode_Software
 
 
         public MICRControl micr_Des;
-        public QRCodeBarcode QR_CODE_DES;
+        public QRCodeBarcode QR_CODE_DES = new QRCodeBarcode();
 
 
         Font des_bar_hdr_font, des_bar_ftr_font;

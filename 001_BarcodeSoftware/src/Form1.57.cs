@@ -900,15 +900,55 @@ namespace Barcode_Software
                 return Orignal_FontSize;
             }
         }
+        /// <summary>
+        /// Draws the demo strip over a QR code drawn at (new_X_image, new_Y_image): the band that
+        /// Demo_Strip_Size_Location_Analyze measured last, turned with the code by rot_angle around
+        /// its centre. Only the codes of the QR suite (or every code of the QR-only build) carry it,
+        /// and only in the demo.
+        /// </summary>
         public void Draw_QR_DEMO_STRIP(Graphics graphics, DrawBarCode cc, float new_X_image, float new_Y_image, int rot_angle, bool canvas_hai = false)
         {
-
-
+            if (!Program.It_Is_DEMO_OK || !(canvas_hai || Program.ITS_ONLY_QR_MODE || panel_ADV_QR.Visible) || qr_strip_rect.Width <= 0)
+            {
+                return;
+            }
+            RectangleF r1 = new RectangleF(new_X_image + qr_strip_rect.X, new_Y_image + qr_strip_rect.Y, qr_strip_rect.Width, qr_strip_rect.Height);
+            System.Drawing.Drawing2D.GraphicsState state = graphics.Save();
+            graphics.TranslateTransform(r1.X + r1.Width / 2, r1.Y + r1.Height / 2);
+            graphics.RotateTransform(rot_angle);
+            graphics.TranslateTransform(-(r1.X + r1.Width / 2), -(r1.Y + r1.Height / 2));
+            graphics.FillRectangle(strip_brush, r1);
+            graphics.DrawString(demp_strip_text, qr_strip_Font, Brushes.White, r1, strformat_qr);
+            graphics.Restore(state);
         }
 
+        /// <summary>
+        /// Measures the demo strip for a QR code image made at bar_dpi: a band across the middle,
+        /// along the captions of the code before its rotation, a tenth of the image's shorter side
+        /// high (at least 12 pixels at 96 dpi), with the text font filling 70% of it. With
+        /// canvas_hai the strip is drawn into a copy of the image, which is returned; else the image
+        /// comes back as it was and Draw_QR_DEMO_STRIP draws the strip where the image is drawn.
+        /// </summary>
         public Image Demo_Strip_Size_Location_Analyze(Image img, IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode QRCode_ctrl, DrawBarCode cc, int bar_dpi = 96, bool canvas_hai = false)
         {
-            return img;
+            int rot_angle = QRCode_ctrl == null ? 0 : (int)QRCode_ctrl.RotationAngle * 90;
+            float length = rot_angle % 180 == 0 ? img.Width : img.Height;
+            float height = Math.Max(12f * bar_dpi / 96f, Math.Min(img.Width, img.Height) / 10f);
+            qr_strip_rect = new RectangleF((img.Width - length) / 2, (img.Height - height) / 2, length, height);
+            qr_strip_Font_BKUP = new Font(qr_strip_Font_BKUP.FontFamily, height * 0.7f * 72f / bar_dpi, qr_strip_Font_BKUP.Style);
+            qr_strip_Font = qr_strip_Font_BKUP;
+            if (!canvas_hai)
+            {
+                return img;
+            }
+            Bitmap strip_image = new Bitmap(img.Width, img.Height);
+            strip_image.SetResolution(bar_dpi, bar_dpi);
+            using (Graphics g = Graphics.FromImage(strip_image))
+            {
+                g.DrawImage(img, 0, 0, img.Width, img.Height);
+                Draw_QR_DEMO_STRIP(g, cc, 0, 0, rot_angle, true);
+            }
+            return strip_image;
         }
 
         private void tab_ADV_QR_Click(object sender, EventArgs e)

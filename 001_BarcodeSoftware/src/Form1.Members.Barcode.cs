@@ -92,12 +92,14 @@ namespace Barcode_Software
 
         /// <summary>
         /// Checks a linear value against the font (the rules of Validate_input_Save). A value the
-        /// symbology cannot take replaces the barcode in the preview with the error picture.
+        /// symbology cannot take replaces the barcode in the preview with the error picture; a
+        /// value it takes puts the error picture away again.
         /// </summary>
         private bool Validate_input(string font, string value)
         {
             if (Validate_input_Save(font, value))
             {
+                PictureBox2.Visible = false;
                 return true;
             }
             Barcode1.Visible = false;

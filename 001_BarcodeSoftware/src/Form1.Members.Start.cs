@@ -78,6 +78,7 @@ namespace Barcode_Software
                 Check_And_Create_Default_Print_Profile_Files();
 
                 comboBox_zoom.SelectedIndex = 4;    // 100%
+                comboBox_UNITS.SelectedIndex = 1;   // cm, as radioButton_cm, which the designer checks before the combo has items
                 New(true);
                 New_AQR();
                 // The designer keeps the preview hidden until the defaults have been drawn.

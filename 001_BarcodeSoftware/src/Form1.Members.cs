@@ -266,7 +266,7 @@ namespace Barcode_Software
         public Font qr_strip_Font = new Font("Verdana", 9F, FontStyle.Bold);
         public RectangleF qr_strip_rect = new RectangleF(0, 0, 0, 16);
         public StringFormat strformat_qr = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
-        public Brush strip_brush = new SolidBrush(Color.Red);
+        public Brush strip_brush = new SolidBrush(Color.FromArgb(110, Color.Red));
         public string label_out_of_range_msg = "Some labels do not fit on the page.\n\nDo you want to continue?";
         #endregion
 

@@ -254,7 +254,7 @@ namespace Barcode_Software
         System.IO.FileInfo[] arrFi;
         string[] sFiles;
 
-        bool datasetrepeat = true;
+        bool datasetrepeat = false;
         Image imgfront;
         public bool new_card_flag = false;
         string currentbarcodefont = "";

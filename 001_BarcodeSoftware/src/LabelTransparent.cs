@@ -641,6 +641,8 @@ namespace Barcode_Software
 
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
+            // The card draws the element; on Mono it is painted in here (no transparent windows).
+            global::ShapeControl.ShapeControl.Paint_Under_Element(this, e);
         }
         private void InitializeComponent()
         {

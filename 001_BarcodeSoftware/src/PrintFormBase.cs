@@ -144,10 +144,15 @@ namespace Barcode_Software
 
         /// <summary>
         /// Looks for a window titled "Printing" and sends it WW_Code. Nothing is done when no such
-        /// window is found.
+        /// window is found. That window is Windows' print status window: elsewhere (Mono) there
+        /// is none, nor user32 to look for it.
         /// </summary>
         protected void endprinting()
         {
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                return;
+            }
             try
             {
                 IntPtr hWnd = IntPtr.Zero;

@@ -552,12 +552,13 @@ namespace Barcode_Software
         #region OnPaint
 
         /// <summary>
-        /// Intentionally empty: together with the Opaque style nothing is drawn here, and rendering
-        /// is left to the code that owns the design surface.
+        /// Nothing of the element's own is drawn here: together with the Opaque style rendering is
+        /// left to the code that owns the design surface.
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
-
+            // On Mono, which has no transparent windows, the card's picture of this area.
+            global::ShapeControl.ShapeControl.Paint_Under_Element(this, e);
         }
         #endregion
 

@@ -560,6 +560,8 @@ namespace Barcode_Software.CustomControls
         {
             try
             {
+                // On Mono, which has no transparent windows, the card's picture of this area first.
+                global::ShapeControl.ShapeControl.Paint_Under_Element(this, pe);
                 if (BackgroundImage != null)
                 {
                     pe.Graphics.DrawImage(BackgroundImage, new Rectangle(0, 0, Width, Height));

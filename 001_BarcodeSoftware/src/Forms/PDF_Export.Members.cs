@@ -74,6 +74,8 @@ namespace Barcode_Software.Forms
                     g.Clear(Color.White);
                     ScaleX = scale;
                     ScaleY = scale;
+                    // The demo mark of PanelPrint is scaled by new_DPI.
+                    new_DPI = dpi;
                     unitFactor = 0;
                     y = 0;
                     flip180Image = 0;

@@ -634,10 +634,12 @@ namespace OrientAbleTextControls
 
         /// <summary>
         /// This paints nothing of its own. Together with Opaque, this leaves the control's whole
-        /// area showing what lies beneath.
+        /// area showing what lies beneath (on Mono, painted in from the card).
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
+            // On Mono, which has no transparent windows, the card's picture of this area.
+            global::ShapeControl.ShapeControl.Paint_Under_Element(this, e);
         }
 
         #endregion

@@ -608,6 +608,8 @@ namespace OrientAbleTextControls
 
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
+            // The card draws the element; on Mono it is painted in here (no transparent windows).
+            global::ShapeControl.ShapeControl.Paint_Under_Element(this, e);
         }
 	#region Component Designer generated code
 		/// <summary>

@@ -746,6 +746,8 @@ namespace Pic_Sign_Control
         /// <param name="pe"></param>
         protected override void OnPaint(PaintEventArgs pe)
         {
+            // The card draws the element; on Mono it is painted in here (no transparent windows).
+            global::ShapeControl.ShapeControl.Paint_Under_Element(this, pe);
         }
 
         /// <summary>

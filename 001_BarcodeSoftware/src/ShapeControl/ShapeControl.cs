@@ -110,6 +110,45 @@ namespace ShapeControl
             }
         }
 
+        /// <summary>
+        /// Mono has no transparent windows (WS_EX_TRANSPARENT is ignored there): an element window
+        /// that leaves its painting to the card would show whatever was on screen before. On Mono
+        /// the elements therefore paint the card's picture of their area (Paint_Under_Element), and
+        /// a repaint of the card repaints the elements over it.
+        /// </summary>
+        private static readonly bool no_transparent_windows = Type.GetType("Mono.Runtime") != null;
+
+        public static void Paint_Under_Element(Control element, PaintEventArgs e)
+        {
+            ShapeControl card = element.Parent as ShapeControl;
+            if (!no_transparent_windows || card == null)
+            {
+                return;
+            }
+            GraphicsState state = e.Graphics.Save();
+            e.Graphics.TranslateTransform(-element.Left, -element.Top);
+            Rectangle area = new Rectangle(e.ClipRectangle.X + element.Left, e.ClipRectangle.Y + element.Top, e.ClipRectangle.Width, e.ClipRectangle.Height);
+            PaintEventArgs card_area = new PaintEventArgs(e.Graphics, area);
+            card.OnPaintBackground(card_area);
+            card.OnPaint(card_area);
+            e.Graphics.Restore(state);
+        }
+
+        protected override void OnInvalidated(InvalidateEventArgs e)
+        {
+            base.OnInvalidated(e);
+            if (no_transparent_windows)
+            {
+                foreach (Control element in Controls)
+                {
+                    if (element.Bounds.IntersectsWith(e.InvalidRect))
+                    {
+                        element.Invalidate();
+                    }
+                }
+            }
+        }
+
         #region Card outline
 
         public ShapeType Shape

@@ -36,6 +36,15 @@ namespace Barcode_Software.barcode_Designing.Class_Folder
         {
             start_color = center_color;
             end_color = surround_color;
+            // The list holds the directions by name, in the order of Modes.
+            if (grd_mode_list.Items.Count != Modes.Length)
+            {
+                grd_mode_list.Items.Clear();
+                foreach (LinearGradientMode mode in Modes)
+                {
+                    grd_mode_list.Items.Add(mode.ToString());
+                }
+            }
             if (mode_list != grd_mode_list)
             {
                 if (mode_list != null)
@@ -50,6 +59,12 @@ namespace Barcode_Software.barcode_Designing.Class_Folder
 
         private void Mode_List_Changed(object sender, EventArgs e)
         {
+            // The label background takes the direction picked in the list.
+            if (mode_list.SelectedIndex > -1 && Form1.mainobj != null)
+            {
+                Form1.mainobj.panel_DrawingArea1.GradientMode = Modes[mode_list.SelectedIndex];
+                Form1.mainobj.panel_DrawingArea1.Invalidate();
+            }
             Invalidate();
         }
 
