@@ -244,7 +244,7 @@ namespace Barcode_Software
                         d.SetData(DataFormats.Bitmap, bmp);
                         // DataObject and Clipboard use OLE, which needs the UI thread to be an STA
                         // thread.
-                        Clipboard.SetDataObject(d);
+                        ClipboardMetafileHelper.PutDataOnClipboard(d);
                         bmp = null;
                         d = null;
                     }

@@ -1705,7 +1705,7 @@ namespace Barcode_Software
                 }
                 // If neither panel is visible, an empty data object is set, which replaces the
                 // clipboard contents.
-                Clipboard.SetDataObject(data);
+                ClipboardMetafileHelper.PutDataOnClipboard(data);
                 bm = null;
                 data = null;
             }

@@ -437,7 +437,7 @@ namespace LinearBarCode
                 {
                     num2 = u_float - (p_float * moduleGap);
                 }
-                StringFormat stringFormat = StringFormat.GenericTypographic;
+                StringFormat stringFormat = new StringFormat(StringFormat.GenericTypographic);
                 stringFormat.Alignment = valueAlignment;
                 stringFormat.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
                 RectangleF layoutRectangle = new RectangleF(leftMargin, num2 + offsetY, a_size.Width, guardExtension);
@@ -455,7 +455,7 @@ namespace LinearBarCode
             }
             else if (barcodeType == 6)
             {
-                StringFormat stringFormat = StringFormat.GenericTypographic;
+                StringFormat stringFormat = new StringFormat(StringFormat.GenericTypographic);
                 stringFormat.Alignment = StringAlignment.Center;
                 stringFormat.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
                 if (a_hrtextposition == HRTextPositions.Bottom)
@@ -487,7 +487,7 @@ namespace LinearBarCode
             }
             else if (barcodeType == 12)
             {
-                StringFormat stringFormat = StringFormat.GenericTypographic;
+                StringFormat stringFormat = new StringFormat(StringFormat.GenericTypographic);
                 stringFormat.Alignment = StringAlignment.Center;
                 stringFormat.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
                 if (a_hrtextposition == HRTextPositions.Bottom)
@@ -516,7 +516,7 @@ namespace LinearBarCode
             }
             else if (barcodeType == 11)
             {
-                StringFormat stringFormat = StringFormat.GenericTypographic;
+                StringFormat stringFormat = new StringFormat(StringFormat.GenericTypographic);
                 stringFormat.Alignment = StringAlignment.Center;
                 stringFormat.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
                 if (a_hrtextposition == HRTextPositions.Bottom)
@@ -542,7 +542,7 @@ namespace LinearBarCode
             }
             else if (barcodeType == 10)
             {
-                StringFormat stringFormat = StringFormat.GenericTypographic;
+                StringFormat stringFormat = new StringFormat(StringFormat.GenericTypographic);
                 stringFormat.Alignment = StringAlignment.Center;
                 stringFormat.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
                 if (a_hrtextposition == HRTextPositions.Bottom)

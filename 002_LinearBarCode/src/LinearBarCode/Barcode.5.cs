@@ -433,7 +433,7 @@ namespace LinearBarCode
 			string text1 = "";
 			Font font1 = null;
 			SolidBrush brush1 = new SolidBrush(BackColor);
-			StringFormat format1 = StringFormat.GenericTypographic;
+			StringFormat format1 = new StringFormat(StringFormat.GenericTypographic);
 
 			format1.Alignment = StringAlignment.Center;
 			format1.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
@@ -1126,7 +1126,7 @@ namespace LinearBarCode
 			SolidBrush brush1 = new SolidBrush(BackColor);
 			// The text band starts u_float below the top offset and spans the full symbol width.
 			RectangleF bounds1 = new RectangleF(0f+ leftMargin, 0f + offsetY + u_float, a_size.Width, baseTextHeight);
-			StringFormat format1 = StringFormat.GenericTypographic;
+			StringFormat format1 = new StringFormat(StringFormat.GenericTypographic);
 			format1.Alignment = a_stringalignment;
 			format1.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
 			brush1.Color = d_color;

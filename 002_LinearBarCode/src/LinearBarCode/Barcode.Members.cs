@@ -1077,7 +1077,7 @@ namespace LinearBarCode
             graphics1.SmoothingMode = SmoothingMode.AntiAlias;
             graphics1.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
             RectangleF bounds = new RectangleF(leftMargin, offsetY + a_size.Height - u_float - captionTextHeight, a_size.Width, captionTextHeight);
-            StringFormat format = StringFormat.GenericTypographic;
+            StringFormat format = new StringFormat(StringFormat.GenericTypographic);
             format.Alignment = captionBottomAlignment;
             format.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
             using (SolidBrush brush = new SolidBrush(captionBottomColor))
