@@ -494,10 +494,10 @@ namespace Barcode_Software
                     Export_as_OLE_DB_Excel_File(file_path, ref data_grid);
                 }
 
+                // This runs on Export_Thread: the alert is closed on its own (the window's) thread.
                 if (alert != null)
                     {
-                        alert.Hide();
-                        alert.Close();
+                        alert.Invoke((MethodInvoker)delegate { alert.Hide(); alert.Close(); });
                     }
 
                 

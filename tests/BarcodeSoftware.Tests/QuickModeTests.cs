@@ -51,12 +51,14 @@ namespace BarcodeSoftware.Tests
             return main;
         }
 
-        /// <summary>ZXing's reading of a picture; metafiles are drawn at 300 dpi first.</summary>
+        /// <summary>ZXing's reading of a picture: as it is, else (a metafile) drawn at 300 dpi.</summary>
         private static ZXing.Result Read(Image image)
         {
-            using (Bitmap bitmap = image is Metafile ? new Bitmap(image, image.Width * 300 / 96, image.Height * 300 / 96) : new Bitmap(image))
+            ZXing.BarcodeReader reader = new ZXing.BarcodeReader { AutoRotate = true, Options = { TryHarder = true } };
+            using (Bitmap bitmap = new Bitmap(image))
+            using (Bitmap large = new Bitmap(image, image.Width * 300 / 96, image.Height * 300 / 96))
             {
-                return new ZXing.BarcodeReader { Options = { TryHarder = true } }.Decode(bitmap);
+                return reader.Decode(bitmap) ?? (image is Metafile ? reader.Decode(large) : null);
             }
         }
 
@@ -98,6 +100,14 @@ namespace BarcodeSoftware.Tests
             return true;
         }
 
+        /// <summary>The Excel import's sheet dialog: the 4th column of the sheet is the print quantity.</summary>
+        private static bool Import_Sheet(Form dialog)
+        {
+            if (!(dialog is xlsx_mainform)) return false;
+            Find<ComboBox>(dialog, "comboBox_quantity").SelectedIndex = 4;
+            return Press(dialog, "OK");
+        }
+
         /// <summary>Fills the image export options: PNG, 300 dpi, prefix / suffix, the folder.</summary>
         private static bool Export_Options(Form dialog, string folder)
         {
@@ -117,6 +127,12 @@ namespace BarcodeSoftware.Tests
             DataGridView grid = main.dataGridView1;
             int rows = grid.Rows.Count - (grid.AllowUserToAddRows ? 1 : 0);
             return Enumerable.Range(0, rows).Select(i => Convert.ToString(grid[column, i].Value)).ToArray();
+        }
+
+        /// <summary>The edition settings of the program's static class Program (internal).</summary>
+        private static string Program_Setting(string name)
+        {
+            return (string)typeof(Form1).Assembly.GetType("Barcode_Software.Program").GetField(name).GetValue(null);
         }
 
         private static string New_Folder()
@@ -182,6 +198,350 @@ namespace BarcodeSoftware.Tests
                     }
                 }
             });
+        }
+
+        /// <summary>
+        /// Job 2: the Linear/2D switch and the 2D font list; QR Code, Data Matrix and PDF417 read
+        /// back as the typed text from PictureBox2. Back on Linear, the linear barcode returns.
+        /// </summary>
+        [Fact]
+        public void Two_d_preview_reads_back_as_the_typed_text()
+        {
+            Ui.Run(() =>
+            {
+                using (Form1 main = Open_Main())
+                {
+                    PictureBox picture = Find<PictureBox>(main, "PictureBox2");
+                    LinearBarCode.Barcode barcode = Find<LinearBarCode.Barcode>(main, "Barcode1");
+                    ComboBox font = Find<ComboBox>(main, "cmb_2dbarcodefont");
+                    TextBox value = Find<TextBox>(main, "barcode_2d_value");
+
+                    Find<RadioButton>(main, "Enable_2dfont").Checked = true;
+                    Application.DoEvents();
+                    Assert.True(font.Visible);
+                    Assert.False(barcode.Visible);
+
+                    foreach (var c in new[] { new { Font = "QR Code Font", Format = ZXing.BarcodeFormat.QR_CODE },
+                                              new { Font = "DataMatrix Font", Format = ZXing.BarcodeFormat.DATA_MATRIX },
+                                              new { Font = "PDF417 Font", Format = ZXing.BarcodeFormat.PDF_417 } })
+                    {
+                        font.SelectedItem = c.Font;
+                        value.Text = "Quick " + c.Font;
+                        Application.DoEvents();
+                        Assert.True(picture.Visible, c.Font);
+                        ZXing.Result read = Read(picture.Image);
+                        Assert.NotNull(read);
+                        Assert.Equal(c.Format, read.BarcodeFormat);
+                        Assert.Equal("Quick " + c.Font, read.Text);
+                    }
+
+                    Find<RadioButton>(main, "Enable_LinearBarcode").Checked = true;
+                    Application.DoEvents();
+                    Assert.True(barcode.Visible);
+                    Assert.False(picture.Visible);
+                    Assert.Equal(Find<TextBox>(main, "txt_barcodevalue").Text, Decode(barcode.IndependentEMF));
+                }
+            });
+        }
+
+        /// <summary>
+        /// Job 3: footer, bar height, rotation and the bar colour (through the colour dialog)
+        /// change the linear barcode; the header stays the demo's; a PDF417 setting changes the 2D
+        /// picture; a "?" button shows its help.
+        /// </summary>
+        [Fact]
+        public void Options_change_the_preview_and_the_help_buttons_explain_them()
+        {
+            Ui.Run(() =>
+            {
+                using (Form1 main = Open_Main())
+                {
+                    LinearBarCode.Barcode barcode = Find<LinearBarCode.Barcode>(main, "Barcode1");
+                    Find<TextBox>(main, "txt_barcodevalue").Text = "OPT-123";
+                    Find<TextBox>(main, "txt_Footer").Text = "My Footer";
+                    Find<TextBox>(main, "txt_Header").Text = "My Header";
+                    Application.DoEvents();
+                    Assert.Equal("My Footer", barcode.CaptionBelow);
+                    Assert.Equal("ELTETIX DEMO", barcode.CaptionAbove);
+
+                    Size before = barcode.IndependentEMF.Size;
+                    NumericUpDown height = Find<NumericUpDown>(main, "numeric_BarHeight");
+                    height.Value = height.Value * 2;
+                    Application.DoEvents();
+                    Size taller = barcode.IndependentEMF.Size;
+                    Assert.Equal(before.Width, taller.Width);
+                    Assert.True(taller.Height > before.Height);
+
+                    Find<RadioButton>(main, "radioButton_r_rite").Checked = true;
+                    Application.DoEvents();
+                    Assert.Equal(new Size(taller.Height, taller.Width), barcode.IndependentEMF.Size);
+                    Assert.Equal("OPT-123", Decode(barcode.IndependentEMF));
+
+                    Ui.Answer = f =>
+                    {
+                        if (f.Text != "Color") return false;
+                        f.Controls.OfType<Panel>().Last().BackColor = Color.Red;
+                        return Press(f, "OK");
+                    };
+                    Find<Button>(main, "btn_BarcodeColor").PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(Color.Red.ToArgb(), barcode.ForeColor.ToArgb());
+                    Assert.True(Count_Pixels(barcode.IndependentEMF, p => p.R > 200 && p.G < 60 && p.B < 60) > 100);
+                    Ui.Answer = null;
+
+                    Find<RadioButton>(main, "radioButton_rotate_none").Checked = true;
+                    Find<RadioButton>(main, "Enable_2dfont").Checked = true;
+                    Find<ComboBox>(main, "cmb_2dbarcodefont").SelectedItem = "PDF417 Font";
+                    Find<TextBox>(main, "barcode_2d_value").Text = "Columns";
+                    Application.DoEvents();
+                    PictureBox picture = Find<PictureBox>(main, "PictureBox2");
+                    int narrow = picture.Image.Width;
+                    Find<NumericUpDown>(main, "pdf_cols").Value = 6;
+                    Application.DoEvents();
+                    Assert.True(picture.Image.Width > narrow);
+                    Assert.Equal("Columns", Decode(picture.Image));
+
+                    Ui.Modals.Clear();
+                    Find<Button>(main, "Button_pdf_col").PerformClick();
+                    Assert.Contains(Ui.Modals, m => m.StartsWith("Help:") && m.Contains("Column"));
+                }
+            });
+        }
+
+        /// <summary>
+        /// Job 4: Copy Barcode puts the barcode picture on the clipboard (under X11 the X clipboard
+        /// as image/png, read back with xclip).
+        /// </summary>
+        [Fact]
+        public void Copy_Barcode_puts_the_picture_on_the_clipboard()
+        {
+            Ui.Run(() =>
+            {
+                using (Form1 main = Open_Main())
+                {
+                    Find<TextBox>(main, "txt_barcodevalue").Text = "COPY-4";
+                    Application.DoEvents();
+                    Call(main, "ribbonbtn_Copy_Click");
+                    Assert.Contains(Ui.Modals, m => m.StartsWith(Program_Setting("SOFTWARE_NAME") + ":"));
+
+                    ProcessStartInfo paste = new ProcessStartInfo("xclip", "-selection clipboard -t image/png -o") { UseShellExecute = false, RedirectStandardOutput = true };
+                    using (Process xclip = Process.Start(paste))
+                    using (MemoryStream png = new MemoryStream())
+                    {
+                        xclip.StandardOutput.BaseStream.CopyTo(png);
+                        xclip.WaitForExit();
+                        Clipboard.Clear();
+                        using (Image image = Image.FromStream(png))
+                        {
+                            Assert.Equal("COPY-4", Decode(image));
+                        }
+                    }
+                }
+            });
+        }
+
+        /// <summary>
+        /// Job 5: Export as Image writes one file named with the chosen prefix / suffix and
+        /// extension; with the batch list in use, one file for each row.
+        /// </summary>
+        [Fact]
+        public void Export_as_Image_writes_one_file_or_one_per_list_row()
+        {
+            string folder = New_Folder();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (Form1 main = Open_Main())
+                    {
+                        Find<TextBox>(main, "txt_barcodevalue").Text = "EXP-42";
+                        Ui.Answer = f => Export_Options(f, folder);
+                        Call(main, "Export_as_Image_Click");
+                        string single = Path.Combine(folder, "ELTETIX Barcode", "pre_Barcode0_suf.png");
+                        Assert.True(File.Exists(single));
+                        using (Image image = Image.FromFile(single))
+                        {
+                            Assert.Equal("EXP-42", Decode(image));
+                        }
+                        File.Delete(single);
+
+                        Find<CheckBox>(main, "checkBox_Enable_Batch_Process").Checked = true;
+                        Ui.Answer = f =>
+                        {
+                            if (!(f is CreateList)) return Export_Options(f, folder) || f.GetType().Name == "AlertForm";
+                            Find<TextBox>(f, "textBox_prefix").Text = "B";
+                            Find<NumericUpDown>(f, "numericUpDown_start").Value = 5;
+                            Find<NumericUpDown>(f, "numericUpDown_step").Value = 5;
+                            Find<NumericUpDown>(f, "numericUpDown_count").Value = 3;
+                            Find<TextBox>(f, "textBox_suffix").Text = "-X";
+                            Find<Button>(f, "button_ok").PerformClick();
+                            return true;
+                        };
+                        Find<Button>(main, "button_imp_from_series").PerformClick();
+                        Find<CheckBox>(main, "chk_barcodevalue").Checked = true;
+                        Call(main, "Export_as_Image_Click");
+                        Wait_For(() => Directory.GetFiles(Path.Combine(folder, "ELTETIX Barcode")).Length == 3);
+                        string[] values = Directory.GetFiles(Path.Combine(folder, "ELTETIX Barcode")).OrderBy(p => p).Select(p =>
+                        {
+                            using (Image image = Image.FromFile(p)) return Path.GetFileName(p) + "=" + Decode(image);
+                        }).ToArray();
+                        Assert.Equal(new[] { "pre_Barcode1_suf.png=B5-X", "pre_Barcode2_suf.png=B10-X", "pre_Barcode3_suf.png=B15-X" }, values);
+                    }
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>
+        /// Job 6: the batch list through its buttons and file dialogs: import a text file (the
+        /// column-name line and blank lines skipped, the quantity kept to 1000), delete, move,
+        /// clear a column, Export List as .txt and .xlsx, import the .xlsx back (value and
+        /// quantity columns), and the demo limit of 10 rows for an import and for Add Row. (The
+        /// series import runs in the image export test.)
+        /// </summary>
+        [Fact]
+        public void Batch_list_imports_edits_exports_and_keeps_the_demo_limit()
+        {
+            string folder = New_Folder();
+            try
+            {
+                File.WriteAllLines(Path.Combine(folder, "in.txt"), new[]
+                {
+                    "Barcode Value\tBarcode Header\tBarcode Footer\tPrint Quantity", "T1\tH1\tF1\t2", "T2", "", "T3\t\tF3\t5000",
+                });
+                File.WriteAllLines(Path.Combine(folder, "many.txt"), Enumerable.Range(1, 14).Select(i => "M" + i));
+                Ui.Run(() =>
+                {
+                    using (Form1 main = Open_Main())
+                    {
+                        DataGridView grid = main.dataGridView1;
+                        string file = null;
+                        Ui.Answer = f => Pick_File(f, file) || Import_Sheet(f) || Press(f, "Yes") || f.GetType().Name == "AlertForm";
+                        Find<CheckBox>(main, "checkBox_Enable_Batch_Process").Checked = true;
+
+                        file = Path.Combine(folder, "in.txt");
+                        Find<Button>(main, "button_imp_from_txt").PerformClick();
+                        Wait_For(() => List_Column(main, 0).Length == 3);
+                        Assert.Equal(new[] { "T1", "T2", "T3" }, List_Column(main, 0));
+                        Assert.Equal(new[] { "ELTETIX DEMO", "ELTETIX DEMO", "ELTETIX DEMO" }, List_Column(main, 1));
+                        Assert.Equal(new[] { "2", "1", "1000" }, List_Column(main, 3));
+                        Assert.Equal("T1", Find<TextBox>(main, "txt_barcodevalue").Text);
+
+                        grid.CurrentCell = grid[0, 1];
+                        Call(main, "btnDeleterow_Click");
+                        grid.CurrentCell = grid[0, 1];
+                        Call(main, "button_move_top_Click");
+                        Assert.Equal(new[] { "T3", "T1" }, List_Column(main, 0));
+                        Call(main, "button_move_down_Click");
+                        Assert.Equal(new[] { "T1", "T3" }, List_Column(main, 0));
+                        Assert.Equal(1, grid.CurrentRow.Index);
+                        Call(main, "button_move_up_Click");
+                        Call(main, "btn_clearBarcodefooter_Click");
+                        Assert.Equal(new[] { "", "" }, List_Column(main, 2));
+
+                        file = Path.Combine(folder, "out.txt");
+                        Call(main, "btnExport_Click");
+                        Assert.Equal(new[] { "Barcode Value\tBarcode Header\tBarcode Footer\tPrint Quantity", "T3\tELTETIX DEMO\t\t1000", "T1\tELTETIX DEMO\t\t2" },
+                            File.ReadAllLines(file));
+                        file = Path.Combine(folder, "out.xlsx");
+                        Call(main, "btnExport_Click");
+                        using (var book = new ClosedXML.Excel.XLWorkbook(file))
+                        {
+                            Assert.Equal(new[] { "Barcode Value", "T3", "T1" }, book.Worksheet(1).Column(1).CellsUsed().Select(c => c.GetString()).ToArray());
+                        }
+
+                        Call(main, "tsmi_deleteAllRows_Click");
+                        Assert.Empty(List_Column(main, 0));
+                        Find<Button>(main, "button_imp_from_excel").PerformClick();
+                        Assert.Equal(new[] { "T3", "T1" }, List_Column(main, 0));
+                        Assert.Equal(new[] { "1000", "2" }, List_Column(main, 3));
+
+                        Call(main, "tsmi_deleteAllRows_Click");
+                        file = Path.Combine(folder, "many.txt");
+                        Find<Button>(main, "button_imp_from_txt").PerformClick();
+                        Wait_For(() => List_Column(main, 0).Length > 0);
+                        Assert.Equal(Enumerable.Range(1, 10).Select(i => "M" + i), List_Column(main, 0));
+                        Ui.Modals.Clear();
+                        Call(main, "addRowOnTopToolStripMenuItem_Click");
+                        Assert.Equal(10, List_Column(main, 0).Length);
+                        // The demo notice (a message box: Mono shows its text, not as a control).
+                        Assert.Equal(new[] { Program_Setting("SOFTWARE_NAME") + ": OK" }, Ui.Modals);
+                    }
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>
+        /// Job 7: Save As writes the quick project (Program_Setting("LOG_FILE_EXT")), New resets the window,
+        /// Open brings the settings back, Save keeps later changes, and closing with unsaved
+        /// changes asks first (Cancel keeps the window).
+        /// </summary>
+        [Fact]
+        public void Quick_project_saves_opens_and_exit_asks_to_save()
+        {
+            string folder = New_Folder();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (Form1 main = Open_Main())
+                    {
+                        string file = null;
+                        string answer = "No";
+                        Ui.Answer = f => Pick_File(f, file) || (f is Exit_Confirm_Message && Press(f, answer));
+                        TextBox value = Find<TextBox>(main, "txt_barcodevalue");
+                        ComboBox font = Find<ComboBox>(main, "cmb_barcodefont");
+                        value.Text = "PROJ-7";
+                        font.Text = "Code39 Full ASCII Font";
+                        Find<TextBox>(main, "txt_Footer").Text = "Foot7";
+                        Find<RadioButton>(main, "radioButton_r_rite").Checked = true;
+
+                        file = Path.Combine(folder, "quick");
+                        Call(main, "saveAsToolStripMenuItem_Click");
+                        string saved = file + Program_Setting("LOG_FILE_EXT");
+                        Assert.True(File.Exists(saved));
+                        Assert.Contains("quick" + Program_Setting("LOG_FILE_EXT"), main.Text);
+
+                        Call(main, "newToolStripMenuItem_Click");
+                        Assert.NotEqual("PROJ-7", value.Text);
+                        Assert.Equal("Code 128 Font", font.Text);
+
+                        file = saved;
+                        Call(main, "openToolStripMenuItem_Click");
+                        Assert.Equal("PROJ-7", value.Text);
+                        Assert.Equal("Code39 Full ASCII Font", font.Text);
+                        Assert.Equal("Foot7", Find<TextBox>(main, "txt_Footer").Text);
+                        LinearBarCode.Barcode barcode = Find<LinearBarCode.Barcode>(main, "Barcode1");
+                        Assert.Equal(LinearBarCode.Barcode.RotationAngles.Rotate90, barcode.RotationAngle);
+                        Assert.Equal("PROJ-7", Decode(barcode.IndependentEMF));
+
+                        value.Text = "PROJ-8";
+                        Call(main, "saveToolStripMenuItem_Click");
+                        Call(main, "newToolStripMenuItem_Click");
+                        Call(main, "openToolStripMenuItem_Click");
+                        Assert.Equal("PROJ-8", value.Text);
+
+                        value.Text = "UNSAVED";
+                        Ui.Modals.Clear();
+                        answer = "Cancel";
+                        main.Close();
+                        Assert.Contains(Ui.Modals, m => m.Contains("Do you want to save the changes?"));
+                        Assert.False(main.IsDisposed);
+                        Assert.True(main.Visible);
+                    }
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
         }
     }
 }
