@@ -201,7 +201,7 @@ namespace BarcodeSoftware.Tests
         }
 
         /// <summary>
-        /// Job 2: the Linear/2D switch and the 2D font list; QR Code, Data Matrix and PDF417 read
+        /// Job 2: the Linear/2D switch and the 2D font list; QR Code, Data Matrix, Aztec and PDF417 read
         /// back as the typed text from PictureBox2. Back on Linear, the linear barcode returns.
         /// </summary>
         [Fact]
@@ -223,6 +223,7 @@ namespace BarcodeSoftware.Tests
 
                     foreach (var c in new[] { new { Font = "QR Code Font", Format = ZXing.BarcodeFormat.QR_CODE },
                                               new { Font = "DataMatrix Font", Format = ZXing.BarcodeFormat.DATA_MATRIX },
+                                              new { Font = "Aztec Font", Format = ZXing.BarcodeFormat.AZTEC },
                                               new { Font = "PDF417 Font", Format = ZXing.BarcodeFormat.PDF_417 } })
                     {
                         font.SelectedItem = c.Font;
