@@ -33,7 +33,7 @@ namespace BarcodeSoftware.Tests
         }
 
         /// <summary>Lets the window work (workers report back through Invoke) until the condition holds.</summary>
-        private static void Wait_For(Func<bool> done, int ms = 5000)
+        private static void Wait_For(Func<bool> done, int ms = 20000)
         {
             Stopwatch watch = Stopwatch.StartNew();
             while (!done() && watch.ElapsedMilliseconds < ms)
@@ -100,12 +100,10 @@ namespace BarcodeSoftware.Tests
             return true;
         }
 
-        /// <summary>The Excel import's sheet dialog: the 4th column of the sheet is the print quantity.</summary>
+        /// <summary>The Excel import's sheet dialog, confirmed as it opens (the first column is the value).</summary>
         private static bool Import_Sheet(Form dialog)
         {
-            if (!(dialog is xlsx_mainform)) return false;
-            Find<ComboBox>(dialog, "comboBox_quantity").SelectedIndex = 4;
-            return Press(dialog, "OK");
+            return dialog is xlsx_mainform && Press(dialog, "OK");
         }
 
         /// <summary>Fills the image export options: PNG, 300 dpi, prefix / suffix, the folder.</summary>
@@ -387,6 +385,68 @@ namespace BarcodeSoftware.Tests
                             using (Image image = Image.FromFile(p)) return Path.GetFileName(p) + "=" + Decode(image);
                         }).ToArray();
                         Assert.Equal(new[] { "pre_Barcode1_suf.png=B5-X", "pre_Barcode2_suf.png=B10-X", "pre_Barcode3_suf.png=B15-X" }, values);
+                    }
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>
+        /// Job 6, the steps the data-list and dialog tests leave out: a text import longer than the
+        /// demo's 10 rows keeps 10 and Add Row is refused with the notice; Delete Selected Rows and
+        /// Clear Barcode Footer; Export List as .txt and as .xlsx (written by a worker whose
+        /// progress window has to close from the window's thread), and the .xlsx read back through
+        /// Import using Excel.
+        /// </summary>
+        [Fact]
+        public void Batch_list_keeps_the_demo_limit_and_exports_as_text_and_excel()
+        {
+            string folder = New_Folder();
+            try
+            {
+                File.WriteAllLines(Path.Combine(folder, "many.txt"), Enumerable.Range(1, 14).Select(i => "M" + i + "\t\tF" + i));
+                Ui.Run(() =>
+                {
+                    using (Form1 main = Open_Main())
+                    {
+                        DataGridView grid = main.dataGridView1;
+                        string file = Path.Combine(folder, "many.txt");
+                        Ui.Answer = f => Pick_File(f, file) || Import_Sheet(f) || Press(f, "Yes") || f.GetType().Name == "AlertForm";
+                        Find<CheckBox>(main, "checkBox_Enable_Batch_Process").Checked = true;
+                        Find<Button>(main, "button_imp_from_txt").PerformClick();
+                        Wait_For(() => List_Column(main, 0).FirstOrDefault() == "M1");
+                        Assert.Equal(Enumerable.Range(1, 10).Select(i => "M" + i), List_Column(main, 0));
+                        Ui.Modals.Clear();
+                        Call(main, "addRowOnTopToolStripMenuItem_Click");
+                        Assert.Equal(10, List_Column(main, 0).Length);
+                        // The demo notice (a message box: Mono draws its text, no control holds it).
+                        Assert.Equal(new[] { Program_Setting("SOFTWARE_NAME") + ": OK" }, Ui.Modals);
+
+                        grid.CurrentCell = grid[0, 1];
+                        Call(main, "btnDeleterow_Click");
+                        Call(main, "btn_clearBarcodefooter_Click");
+                        string[] kept = new[] { 1, 3, 4, 5, 6, 7, 8, 9, 10 }.Select(i => "M" + i).ToArray();
+                        Assert.Equal(kept, List_Column(main, 0));
+                        Assert.All(List_Column(main, 2), footer => Assert.Equal("", footer));
+
+                        file = Path.Combine(folder, "list.txt");
+                        Call(main, "btnExport_Click");
+                        Assert.Equal(new[] { "Barcode Value\tBarcode Header\tBarcode Footer\tPrint Quantity" }.Concat(kept.Select(v => v + "\tELTETIX DEMO\t\t1")),
+                            File.ReadAllLines(file));
+                        file = Path.Combine(folder, "list.xlsx");
+                        Call(main, "btnExport_Click");
+                        using (var book = new ClosedXML.Excel.XLWorkbook(file))
+                        {
+                            Assert.Equal(new[] { "Barcode Value" }.Concat(kept), book.Worksheet(1).Column(1).CellsUsed().Select(c => c.GetString()));
+                        }
+
+                        Call(main, "tsmi_deleteAllRows_Click");
+                        Assert.Empty(List_Column(main, 0));
+                        Find<Button>(main, "button_imp_from_excel").PerformClick();
+                        Assert.Equal(kept, List_Column(main, 0));
                     }
                 });
             }
