@@ -284,6 +284,22 @@ namespace BarcodeSoftware.Tests
             return right < 0 ? Rectangle.Empty : Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
         }
 
+        /// <summary>The x of the leftmost dark pixel in an area of a page, or -1.</summary>
+        private static int Dark_Left(Bitmap page, Rectangle area)
+        {
+            for (int x = area.Left; x < area.Right; x++)
+            {
+                for (int y = area.Top; y < area.Bottom; y++)
+                {
+                    if (page.GetPixel(x, y).GetBrightness() < 0.5f)
+                    {
+                        return x;
+                    }
+                }
+            }
+            return -1;
+        }
+
         /// <summary>The barcodes on the pages of a PDF, in order of their values.</summary>
         private static string[] Barcodes_In_Pdf(string pdf)
         {
@@ -335,10 +351,54 @@ namespace BarcodeSoftware.Tests
                 try
                 {
                     Assert.Equal(new[] { "PRN-1", "PRN-2", "PRN-3" }, Barcodes_In_Pdf(pdfs[0]));
+                    // Full size in the stock's cells: the second column starts one label and one
+                    // gap (3.902 + 0.098 in) right of the first, 800 pixels at 200 dpi.
+                    int[] lefts = Pdf_Pages(pdfs[0], page =>
+                    {
+                        int first = Dark_Left(page, new Rectangle(0, 0, page.Width, page.Height / 4));
+                        return Dark_Left(page, Rectangle.FromLTRB(first + 400, 0, page.Width, page.Height / 4)) - first;
+                    });
+                    Assert.InRange(lefts[0], 795, 805);
                 }
                 finally
                 {
                     File.Delete(pdfs[0]);
+                }
+            });
+        }
+
+        [Fact]
+        public void Print_of_a_designed_label_gives_readable_barcodes_and_its_text()
+        {
+            Ui.Run(() =>
+            {
+                string pdf_folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+                DateTime before = DateTime.Now.AddSeconds(-1);
+                using (Form1 main = new Form1())
+                {
+                    main.App_startup_Path = Program_Folder;
+                    main.Show();
+                    Application.DoEvents();
+                    main.Open_Designing_Mode(EventArgs.Empty);
+                    Call(main, "_barcode_Click");
+                    Call(main, "_text_Click");
+                    main.panel_DrawingArea1.Controls.OfType<Text_Control>().Single().Location = new Point(200, 120);
+                    var print = new Press_Then_Close<Print2>("btn_print");
+                    Ui.Answer = print.Answer;
+                    Call(main, "printToolStripMenuItem_Click");
+                    print.Assert_Done();
+                }
+                string pdf = Assert.Single(New_Pdfs(pdf_folder, before, 60));
+                try
+                {
+                    Assert.Contains("123456789012", Barcodes_In_Pdf(pdf));
+                    // The text of the first label: the label at the stock's margins (0.181 in,
+                    // 0.594 in), the text 200 x 120 of its 96-dpi pixels in, at 200 dpi.
+                    Assert.True(Pdf_Pages(pdf, page => Dark_Left(page, new Rectangle(36 + 417, 119 + 250, 160, 50)))[0] >= 0);
+                }
+                finally
+                {
+                    File.Delete(pdf);
                 }
             });
         }

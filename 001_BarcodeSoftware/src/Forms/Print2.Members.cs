@@ -523,8 +523,8 @@ namespace Barcode_Software.Forms
         /// <summary>
         /// Prints one sheet: the cells of the layout shown in the preview (predefined label
         /// stock or manual layout), each filled with the next label, until all labels asked for
-        /// are printed. Positions are worked out in the preview's pixels (100 per inch for the
-        /// quick mode's barcode, 96 for a designed label) and scaled to the printer page.
+        /// are printed. Positions are worked out in pixels (100 per inch for the quick mode's
+        /// barcode, the printer's resolution for a designed label) and scaled to the printer page.
         /// </summary>
         private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -532,9 +532,10 @@ namespace Barcode_Software.Forms
             try
             {
                 Graphics g = e.Graphics;
-                float dpi = _barcodeSide ? 100f : 96f;
-                g.PageUnit = GraphicsUnit.Display;
-                g.ScaleTransform(100f / dpi, 100f / dpi);
+                float dpi = _barcodeSide ? 100f : g.DpiX;
+                // In points: Mono plays a metafile on the printer page in points whatever the unit.
+                g.PageUnit = GraphicsUnit.Point;
+                g.ScaleTransform(72f / dpi, 72f / dpi);
                 float conv = (float)Get_Unit_Convertor_Value_for_Inch() * dpi;
                 float left, top, gapX, gapY, cellW, cellH;
                 int rows, cols;
@@ -571,7 +572,7 @@ namespace Barcode_Software.Forms
                         {
                             break;
                         }
-                        Image im = Next_Label_Image();
+                        Image im = Next_Label_Image((int)dpi);
                         if (im == null && EnableDataSet && (!_barcodeSide || Skip_Invalid_Printing.Checked) && print_record < end_barcode)
                         {
                             // An invalid record is skipped and the same cell takes the next one.
@@ -613,13 +614,14 @@ namespace Barcode_Software.Forms
         /// <summary>
         /// The image of the next label: with batch data the next record's label (a record with
         /// a print quantity stands that many times), otherwise the label of the main window.
-        /// Null for a record that gives no valid label.
+        /// A designed label is drawn at <paramref name="dpi"/>. Null for a record that gives no
+        /// valid label.
         /// </summary>
-        private Image Next_Label_Image()
+        private Image Next_Label_Image(int dpi)
         {
             if (!EnableDataSet)
             {
-                return Form1.mainobj.pass_print_image;
+                return _barcodeSide ? Form1.mainobj.pass_print_image : CreateImage(null, 0, dpi);
             }
             int count = print_record;
             if (_barcodeSide && chk_printQuantity.Checked)
@@ -645,7 +647,7 @@ namespace Barcode_Software.Forms
                 {
                     return count < Form1.mainobj.ListbarcodeValue.Items.Count ? Form1.mainobj.Print_Barcode_Image(count, true, "", 600) : null;
                 }
-                return count < end_barcode ? CreateImage(null, count, 96) : null;
+                return count < end_barcode ? CreateImage(null, count, dpi) : null;
             }
             catch (Exception ex)
             {
