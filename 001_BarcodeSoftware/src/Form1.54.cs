@@ -658,6 +658,34 @@ namespace Barcode_Software
             }
         }
 
+        /// <summary>
+        /// Converts the label size boxes from the unit they were last written in
+        /// (textBox_Last_Unit_2) to the unit now picked, then records it. The label itself changes
+        /// only on Apply. A load sets the combo and the last unit itself, so it is left alone.
+        /// </summary>
+        private void comboBox_UNITS_2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (this.Log_File_Loading_In_Progress)
+                {
+                    return;
+                }
+                decimal num = this.Get_Unit_Convertor_Value_for_All_Last_Unit();
+                // The flag keeps the boxes' change handlers from applying the size.
+                this.Label_Dimension_Set_Flag = true;
+                this.numericPanel2Width.Value *= num;
+                this.numericPanel2Height.Value *= num;
+                this.Label_Dimension_Set_Flag = false;
+                this.textBox_Last_Unit_2.Text = this.Get_Conv_Into_2();
+            }
+            catch (Exception exception)
+            {
+                this.Label_Dimension_Set_Flag = false;
+                mainobj.Message_Box_Log(exception.Message);
+            }
+        }
+
         private void radioButton_barcode_unit_inch_CheckedChanged(object sender, EventArgs e)
         {
             if (this.radioButton_barcode_unit_inch.Checked)

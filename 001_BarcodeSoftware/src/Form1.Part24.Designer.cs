@@ -454,6 +454,7 @@ namespace Barcode_Software
             this.comboBox_UNITS_2.Size = new System.Drawing.Size(125, 21);
             this.comboBox_UNITS_2.TabIndex = 9;
             this.comboBox_UNITS_2.Text = "Milimeters (mm)";
+            this.comboBox_UNITS_2.SelectedIndexChanged += new System.EventHandler(this.comboBox_UNITS_2_SelectedIndexChanged);
             // 
             // numericPanel2Width
             // 

@@ -88,7 +88,9 @@ namespace Lyquidity.UtilityLibrary.Controls
             bool horizontal = orientation == enumOrientation.Horizontal;
             int length = horizontal ? Width : Height, depth = horizontal ? Height : Width;
             double unitsPerInch = scaleMode == enumScaleMode.Inches ? 1 : scaleMode == enumScaleMode.Centimetres ? 2.54 : 25.4;
-            double pixelsPerUnit = (actualSize ? g.DpiX : 96f) / unitsPerInch * zoomFactor;
+            // The program hands 0.72 times its zoom (0.7 where it stays at 100 %), so a factor of
+            // 0.72 is an inch to the inch; its zooms are whole quarters, taken here to the nearest.
+            double pixelsPerUnit = (actualSize ? g.DpiX : 96f) / unitsPerInch * Math.Round(zoomFactor / 0.72 * 4) / 4;
             int steps = Math.Max(1, divisions);
             double stepPixels = Math.Max(1, majorInterval) * pixelsPerUnit / steps;
             if (stepPixels <= 0 || double.IsNaN(stepPixels)) return;

@@ -435,6 +435,58 @@ public class DesignModeTests
     }
 
     [Fact]
+    public void LabelSizeInInchesAndUnitSwitchConvertsTheBoxes()
+    {
+        Ui.Run(() =>
+        {
+            using (Form1 form = Design_Mode())
+            {
+                NumericUpDown width = Ui.Find<NumericUpDown>(form, "numericPanel2Width");
+                NumericUpDown height = Ui.Find<NumericUpDown>(form, "numericPanel2Height");
+                ComboBox unit = Ui.Find<ComboBox>(form, "comboBox_UNITS_2");
+                unit.SelectedIndex = 0;
+                width.Value = 2;
+                height.Value = 1;
+                Ui.Find<Button>(form, "btnPanel2SizeApply").PerformClick();
+                // 2 x 1 in at 96 dpi and 100%.
+                Assert.Equal(new Size(192, 96), form.panel_DrawingArea1.Size);
+                unit.SelectedIndex = 2;
+                Assert.Equal(new[] { 50.8m, 25.4m }, new[] { width.Value, height.Value });
+                Ui.Find<Button>(form, "btnPanel2SizeApply").PerformClick();
+                Assert.Equal(new Size(192, 96), form.panel_DrawingArea1.Size);
+            }
+        });
+    }
+
+    [Fact]
+    public void RulerCentimetresMatchTheLabelAt100And200Percent()
+    {
+        Ui.Run(() =>
+        {
+            using (Form1 form = Design_Mode())
+            {
+                Ui.Find<NumericUpDown>(form, "numericPanel2Width").Value = 100;
+                Ui.Find<NumericUpDown>(form, "numericPanel2Height").Value = 50;
+                Ui.Find<Button>(form, "btnPanel2SizeApply").PerformClick();
+                Control ruler = Field<Control>(form, "rular_Horizontal_DES");
+                foreach (int zoom in new[] { 4, 1 })
+                {
+                    Ui.Find<ComboBox>(form, "comboBox_zoom").SelectedIndex = zoom;
+                    Application.DoEvents();
+                    using (Bitmap bmp = new Bitmap(ruler.Width, ruler.Height))
+                    {
+                        ruler.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+                        // The centimetre marks run the ruler's whole depth; the label is 10 cm wide.
+                        int[] marks = Enumerable.Range(0, bmp.Width).Where(x => Enumerable.Range(bmp.Height / 2, bmp.Height / 2).All(y => bmp.GetPixel(x, y).GetBrightness() < 0.5)).ToArray();
+                        Assert.Equal(10, marks.Length);
+                        Assert.All(marks.Select((x, cm) => x - cm * form.panel_DrawingArea1.Width / 10.0), d => Assert.InRange(d, -1, 1));
+                    }
+                }
+            }
+        });
+    }
+
+    [Fact]
     public void ExcelColumnsBindElementsAndTheDataListPicksTheRow()
     {
         Run_In_Temp_Folder(folder =>
