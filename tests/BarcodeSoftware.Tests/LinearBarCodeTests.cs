@@ -9,12 +9,12 @@ using ZXing;
 
 /// <summary>
 /// LinearBarCode.Barcode draws each symbology through its own painting (DrawToBitmap runs OnPaint)
-/// at 300 dpi, where a 0.03 cm module is 3 pixels and a wide element twice that. ZXing reads what
+/// at 300 dpi, where a 0.03 cm module is 4 pixels and a wide element twice that. ZXing reads what
 /// it supports; the rest is decoded here by the symbology's own rules.
 /// </summary>
 public class LinearBarCodeTests
 {
-    private const int Module = 3;
+    private const int Module = 4;
 
     private static Bitmap Render(Barcode.Symbologies symbology, string data)
     {

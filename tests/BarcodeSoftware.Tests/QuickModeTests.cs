@@ -108,12 +108,12 @@ namespace BarcodeSoftware.Tests
             return Press(dialog, "OK");
         }
 
-        /// <summary>Fills the image export options: PNG, 300 dpi, prefix / suffix, the folder.</summary>
-        private static bool Export_Options(Form dialog, string folder)
+        /// <summary>Fills the image export options: PNG, the dpi (300), prefix / suffix, the folder.</summary>
+        private static bool Export_Options(Form dialog, string folder, int dpi = 300)
         {
             if (!(dialog is Frm_extenction)) return false;
             Find<ComboBox>(dialog, "comboBox_format").SelectedIndex = 3;
-            Find<NumericUpDown>(dialog, "numericUpDown_dpi").Value = 300;
+            Find<NumericUpDown>(dialog, "numericUpDown_dpi").Value = dpi;
             Find<CheckBox>(dialog, "checkBox_use_pfx_sfx").Checked = true;
             Find<TextBox>(dialog, "textBox_pfx").Text = "pre_";
             Find<TextBox>(dialog, "textBox_sfx").Text = "_suf";
@@ -387,6 +387,37 @@ namespace BarcodeSoftware.Tests
                             using (Image image = Image.FromFile(p)) return Path.GetFileName(p) + "=" + Decode(image);
                         }).ToArray();
                         Assert.Equal(new[] { "pre_Barcode1_suf.png=B5-X", "pre_Barcode2_suf.png=B10-X", "pre_Barcode3_suf.png=B15-X" }, values);
+                    }
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>
+        /// Job 5 at 150 dpi, where the 0.03 cm module is 1.77 pixels: the picture is at least as wide,
+        /// in inches, as the barcode at 96 dpi, and reads back.
+        /// </summary>
+        [Fact]
+        public void Export_as_Image_at_150_dpi_keeps_the_barcode_width()
+        {
+            string folder = New_Folder();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (Form1 main = Open_Main())
+                    {
+                        Find<TextBox>(main, "txt_barcodevalue").Text = "INSP-0505";
+                        Ui.Answer = f => Export_Options(f, folder, 150);
+                        Call(main, "Export_as_Image_Click");
+                        using (Image image = Image.FromFile(Path.Combine(folder, "ELTETIX Barcode", "pre_Barcode0_suf.png")))
+                        {
+                            Assert.Equal("INSP-0505", Decode(image));
+                            Assert.True(image.Width * 96 / 150 >= Find<LinearBarCode.Barcode>(main, "Barcode1").IndependentEMF.Width, image.Width + " px");
+                        }
                     }
                 });
             }

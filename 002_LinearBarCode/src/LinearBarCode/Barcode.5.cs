@@ -295,7 +295,9 @@ namespace LinearBarCode
 				barTop = 1;
 			}
 
-			moduleGap = (int) (h_float * single1);
+			// The module is rounded instead, so it keeps its width: 0.03 cm at 150 dpi is 1.77
+			// pixels, drawn as 2 and not 1.
+			moduleGap = (int) Math.Round(h_float * single1);
 			if (moduleGap < 1)
 			{
 				moduleGap = 1;
