@@ -284,6 +284,36 @@ namespace BarcodeSoftware.Tests
             return right < 0 ? Rectangle.Empty : Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
         }
 
+        /// <summary>The bounds of the pixels of a picture that match.</summary>
+        private static Rectangle Area(Bitmap picture, Func<Color, bool> match)
+        {
+            int left = int.MaxValue, top = int.MaxValue, right = -1, bottom = -1;
+            for (int y = 0; y < picture.Height; y++)
+            {
+                for (int x = 0; x < picture.Width; x++)
+                {
+                    if (match(picture.GetPixel(x, y)))
+                    {
+                        left = Math.Min(left, x); top = Math.Min(top, y);
+                        right = Math.Max(right, x); bottom = Math.Max(bottom, y);
+                    }
+                }
+            }
+            return right < 0 ? Rectangle.Empty : Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
+        }
+
+        private static bool Dark(Color c) { return c.GetBrightness() < 0.4f; }
+
+        /// <summary>The bounds of the matching pixels of the design canvas as it shows.</summary>
+        private static Rectangle Canvas_Area(Form1 main, Func<Color, bool> match)
+        {
+            using (Bitmap canvas = new Bitmap(main.panel_DrawingArea1.Width, main.panel_DrawingArea1.Height))
+            {
+                main.panel_DrawingArea1.DrawToBitmap(canvas, new Rectangle(Point.Empty, canvas.Size));
+                return Area(canvas, match);
+            }
+        }
+
         /// <summary>The barcodes on the pages of a PDF, in order of their values.</summary>
         private static string[] Barcodes_In_Pdf(string pdf)
         {
@@ -398,6 +428,47 @@ namespace BarcodeSoftware.Tests
                     string[] pdfs = Directory.GetFiles(folder, "*.pdf", SearchOption.AllDirectories);
                     Assert.True(pdfs.Length == 1, string.Join("\n", Ui.Modals));
                     Assert.Equal(new[] { "PDF-1", "PDF-2", "PDF-3" }, Barcodes_In_Pdf(pdfs[0]));
+                }
+                finally
+                {
+                    Directory.Delete(folder, true);
+                }
+            });
+        }
+
+        [Fact]
+        public void Export_as_pdf_draws_the_text_and_watermark_at_their_size_on_the_label()
+        {
+            Ui.Run(() =>
+            {
+                string folder = Path.Combine(Path.GetTempPath(), "output_tests_" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(folder);
+                Func<Color, bool> bluish = c => c.B - c.R > 20;
+                Rectangle text, mark;
+                try
+                {
+                    using (Form1 main = new Form1())
+                    {
+                        main.App_startup_Path = Program_Folder;
+                        main.Show();
+                        Application.DoEvents();
+                        main.Open_Designing_Mode(EventArgs.Empty);
+                        Call(main, "_text_Click");
+                        main.panel_DrawingArea1.Controls.OfType<Text_Control>().Single().Location = new Point(150, 120);
+                        Call(main, "_waterMark_Click");
+                        Ui.Find<CheckBox>(main, "checkBox_Text").Checked = true;
+                        Application.DoEvents();
+                        text = Canvas_Area(main, Dark);
+                        mark = Canvas_Area(main, bluish);
+                        var export = new Press_Then_Close<PDF_Export>("button1");
+                        Ui.Answer = f => export.Answer(f) || f is ELTETIX_Rich_Snippet_Generator.AlertForm || Answer_Folder_Dialog(f, folder);
+                        Call(main, "Export_As_PDF_Click");
+                        export.Assert_Done();
+                    }
+                    string pdf = Assert.Single(Directory.GetFiles(folder, "*.pdf", SearchOption.AllDirectories));
+                    // The page at 200 dpi: the text and the text watermark as tall as on the canvas.
+                    Assert.InRange(Assert.Single(Pdf_Pages(pdf, p => Area(p, Dark))).Height, text.Height * 200 / 96f - 4, text.Height * 200 / 96f + 4);
+                    Assert.InRange(Assert.Single(Pdf_Pages(pdf, p => Area(p, bluish))).Height, mark.Height * 200 / 96f - 4, mark.Height * 200 / 96f + 4);
                 }
                 finally
                 {
@@ -587,6 +658,47 @@ namespace BarcodeSoftware.Tests
                         BarcodeReader reader = new BarcodeReader();
                         reader.Options.TryHarder = true;
                         Assert.Equal("123456789012", reader.Decode(label).Text);
+                    }
+                }
+                finally
+                {
+                    Directory.Delete(folder, true);
+                }
+            });
+        }
+
+        [Fact]
+        public void Export_image_shows_the_text_element_as_on_the_label()
+        {
+            Ui.Run(() =>
+            {
+                string folder = Path.Combine(Path.GetTempPath(), "output_tests_" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(folder);
+                Rectangle text;
+                try
+                {
+                    using (Form1 main = new Form1())
+                    {
+                        main.Show();
+                        Application.DoEvents();
+                        main.Open_Designing_Mode(EventArgs.Empty);
+                        Call(main, "_text_Click");
+                        Application.DoEvents();
+                        text = Canvas_Area(main, Dark);
+                        var export = new Press_Then_Close<Export_Image>("button_export", f =>
+                        {
+                            Ui.Find<NumericUpDown>(f, "numericUpDown_dpi").Value = 192;
+                            Ui.Find<TextBox>(f, "textBox_path").Text = folder;
+                        });
+                        Ui.Answer = export.Answer;
+                        Call(main, "Export_as_Image_Click");
+                        export.Assert_Done();
+                    }
+                    using (Bitmap label = new Bitmap(Assert.Single(Directory.GetFiles(folder))))
+                    {
+                        // The text at twice its place and size on the canvas (192 dpi).
+                        Rectangle shown = Area(label, Dark);
+                        Assert.True(Math.Abs(shown.X - text.X * 2) < 5 && Math.Abs(shown.Y - text.Y * 2) < 5 && Math.Abs(shown.Width - text.Width * 2) < 5 && Math.Abs(shown.Height - text.Height * 2) < 5, shown + " " + text);
                     }
                 }
                 finally

@@ -150,18 +150,33 @@ namespace Barcode_Software
             Fill_Label_From_Row(index);
             float scale = dpi / 96f;
             Bitmap bmp = new Bitmap(Math.Max(1, (int)Math.Ceiling(panel2.Width * scale)), Math.Max(1, (int)Math.Ceiling(panel2.Height * scale)));
-            bmp.SetResolution(dpi, dpi);
             using (Graphics g = Graphics.FromImage(bmp))
+            using (Label_Painter painter = new Label_Painter())
             {
                 g.Clear(Color.White);
+                painter.Paint(g, panel2, scale);
+            }
+            // Set after painting: the fonts then take the label's own size, at the scale alone,
+            // whether or not the platform draws text by the bitmap's resolution.
+            bmp.SetResolution(dpi, dpi);
+            return bmp;
+        }
+
+        /// <summary>
+        /// The label painted by Print2's ControlPrint, which draws every element the label holds
+        /// (text, pictures, signatures, font shapes, shapes, lines and barcodes).
+        /// </summary>
+        private sealed class Label_Painter : Print2
+        {
+            public void Paint(Graphics g, ShapeControl.ShapeControl label, float scale)
+            {
                 x = 0;
                 y = 0;
                 S_X = scale;
                 S_Y = scale;
                 flip180Image = 0;
-                PanelPrint(g, panel2);
+                PanelPrint(g, label);
             }
-            return bmp;
         }
 
         /// <summary>

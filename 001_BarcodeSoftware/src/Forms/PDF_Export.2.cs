@@ -615,11 +615,11 @@ namespace Barcode_Software.Forms
                                 g.ScaleTransform(ScaleX, ScaleY);
                                 Text_Control progname = (Text_Control)control;
 
-                                // The font size is divided by ScaleX so that, once the scale
-                                // transform enlarges it again, the text keeps its designed size.
-                                // For example, a size of 12 with ScaleX 2 gives 6 here, drawn as
-                                // 12.
-                                Font font = new Font(progname.Font.FontFamily, progname.Font.Size / ScaleX, progname.Font.Style);
+                                // The font is sized in pixels of the 96-dpi label, so the scale
+                                // transform alone enlarges it to the export resolution, whether or
+                                // not the platform draws text by the bitmap's resolution. For
+                                // example, a size of 12 points gives 16 pixels, drawn as 50 at 300 dpi.
+                                Font font = new Font(progname.Font.FontFamily, progname.Font.SizeInPoints * 96f / 72f, progname.Font.Style, GraphicsUnit.Pixel);
                                 if (progname.PrintControl_is_Block) continue;
                                 RectangleF rectF = (RectangleF)progname.Bounds;
                                 if (flip180Image == 0)

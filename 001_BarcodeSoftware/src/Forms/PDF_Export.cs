@@ -523,10 +523,10 @@ namespace Barcode_Software.Forms
                             textAreaH -= panel2.BorderWidth * 2;
                             opec2 = panel2.watermarkOpacity / 100m;
                             opec = (int)(opec2 * 255);
-                            // The font size is divided by ScaleX because the graphics is already
-                            // scaled by ScaleX. This keeps the watermark text at its designed size
-                            // on the page.
-                            System.Drawing.Font watermarkFont = new System.Drawing.Font(panel2.watermarkFont.FontFamily, panel2.watermarkFont.Size / ScaleX, panel2.watermarkFont.Style);
+                            // The font is sized in pixels of the 96-dpi label, so the ScaleX
+                            // transform alone keeps the watermark text at its designed size on the
+                            // page, whether or not the platform draws text by the bitmap's resolution.
+                            System.Drawing.Font watermarkFont = new System.Drawing.Font(panel2.watermarkFont.FontFamily, panel2.watermarkFont.SizeInPoints * 96f / 72f, panel2.watermarkFont.Style, GraphicsUnit.Pixel);
                             System.Drawing.Brush watermarkBrush = new SolidBrush(System.Drawing.Color.FromArgb(opec, panel2.WatermarkColor));
                             SizeF textSize = pe.MeasureString(panel2.watermarkText, watermarkFont, (int)textAreaW, watermarkFormat);
                             int textLeft = 0;
