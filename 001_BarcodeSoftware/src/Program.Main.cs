@@ -15,7 +15,8 @@ namespace Barcode_Software
         // The full barcode designer, not the QR-only edition.
         public static readonly bool ITS_ONLY_QR_MODE = false;
 
-        public static readonly string SOFTWARE_NAME = "Barcode Software";
+        // The Corporate edition: the one with Mail and Backup/Restore, which check for the edition word.
+        public static readonly string SOFTWARE_NAME = "Barcode Software Corporate Edition";
         public static readonly string SOFTWARE_CATEGORY = "Barcode Label";
         public static readonly string SOFTWARE_CATEGORY_SHORT = "Barcode";
         public static readonly string LOG_FILE_EXT = ".bcsp";
@@ -27,7 +28,13 @@ namespace Barcode_Software
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1());
+            // The splash shows while the main window is made and loads; it closes when the main window is shown.
+            Frm_Splash splash = new Frm_Splash();
+            splash.Show();
+            Application.DoEvents();
+            Form1 main = new Form1();
+            main.Shown += delegate { splash.Close(); };
+            Application.Run(main);
         }
     }
 }

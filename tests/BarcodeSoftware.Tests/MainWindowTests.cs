@@ -50,6 +50,7 @@ public class MainWindowTests
             try
             {
                 Assert.Same(form, Form1.mainobj);
+                Assert.Equal("Barcode Software Corporate Edition", form.Text);
                 Assert.True(Ui.Find<Control>(form, "splitContainer_barcodeSetting").Visible);
                 Assert.Equal("Code 128 Font", Ui.Find<ComboBox>(form, "cmb_barcodefont").Text);
                 Assert.NotNull(Ui.Find<PictureBox>(form, "PictureBox2").Image);
@@ -79,19 +80,19 @@ public class MainWindowTests
                 Ui.Find<TextBox>(form, "txt_barcodevalue").Text = "5555";
                 Application.DoEvents();
                 Field<ToolStripMenuItem>(form, "exitToolStripMenuItem").PerformClick();
-                Assert.Contains(Ui.Modals, m => m.StartsWith("Barcode Software - Exit:") && m.Contains("Do you want to save the changes?"));
+                Assert.Contains(Ui.Modals, m => m.StartsWith("Barcode Software Corporate Edition - Exit:") && m.Contains("Do you want to save the changes?"));
                 Assert.True(form.Visible);
 
                 Ui.Modals.Clear();
                 Ui.Answer = f =>
                 {
-                    if (f.Text != "Barcode Software - Exit") return false;
+                    if (f.Text != "Barcode Software Corporate Edition - Exit") return false;
                     Click_Button(f, "No");
                     return true;
                 };
                 Field<ToolStripMenuItem>(form, "exitToolStripMenuItem").PerformClick();
                 Assert.Equal(2, Ui.Modals.Count);
-                Assert.StartsWith("Barcode Software - Exit:", Ui.Modals[0]);
+                Assert.StartsWith("Barcode Software Corporate Edition - Exit:", Ui.Modals[0]);
                 Assert.Contains("Demo version Limitation!", Ui.Modals[1]);
                 Assert.False(form.Visible);
             }
@@ -168,7 +169,7 @@ public class MainWindowTests
                 string qr_topic = null;
                 Ui.Answer = f =>
                 {
-                    if (f.Text != "Barcode Software - Help") return false;
+                    if (f.Text != "Barcode Software Corporate Edition - Help") return false;
                     Ui.Find<ListBox>(f, "listBox_topics").SelectedIndex = 3;
                     qr_topic = Ui.Find<Label>(f, "label_topic").Text + ": " + Ui.Find<TextBox>(f, "textBox_help").Text;
                     return false;
@@ -177,7 +178,7 @@ public class MainWindowTests
                 Assert.Equal(Keys.F1, help.ShortcutKeys);
                 help.PerformClick();
                 Assert.Single(Ui.Modals);
-                Assert.StartsWith("Barcode Software - Help: ", Ui.Modals[0]);
+                Assert.StartsWith("Barcode Software Corporate Edition - Help: ", Ui.Modals[0]);
                 Assert.Contains("Quick Barcode Mode", Ui.Modals[0]);
                 Assert.StartsWith("QR Code Marketing Suite: Choose what the QR code carries", qr_topic);
                 // Mono's text boxes lay out and draw their text with the shared GenericTypographic
@@ -188,8 +189,8 @@ public class MainWindowTests
                 Ui.Modals.Clear();
                 Field<ToolStripMenuItem>(form, "aboutToolStripMenuItem").PerformClick();
                 Assert.Single(Ui.Modals);
-                Assert.StartsWith("About Barcode Software: ", Ui.Modals[0]);
-                Assert.Contains("| Barcode Software", Ui.Modals[0]);
+                Assert.StartsWith("About Barcode Software Corporate Edition: ", Ui.Modals[0]);
+                Assert.Contains("| Barcode Software Corporate Edition", Ui.Modals[0]);
                 Assert.Contains("Evaluation (Demo) version", Ui.Modals[0]);
             }
             finally

@@ -504,11 +504,17 @@ namespace BarcodeSoftware.Tests
                     Fill_Batch_List("MAIL-", 2);
                     main.checkBox_Enable_Batch_Process.Checked = true;
 
-                    // The Mail menu: this edition is not the Corporate one, so the menu stops at the
-                    // edition check; the Mail form never opens in the demo.
+                    // The Mail menu and the quick mode's Mail button answer with the demo notice; the
+                    // Mail form never opens from them in the demo.
                     string edition = (string)typeof(Form1).Assembly.GetType("Barcode_Software.Program").GetField("SOFTWARE_NAME").GetValue(null);
-                    Call(main, "Send_Mail_Click");
-                    Assert.Empty(Ui.Modals);
+                    // (Mono's message box keeps its text in msgbox_text.)
+                    var notices = new System.Collections.Generic.List<string>();
+                    Ui.Answer = f => { notices.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)); return false; };
+                    Call(main, "mailToolStripMenuItem_Click");
+                    Ui.Find<Button>(main, "ribbonButton_MAIL").PerformClick();
+                    Ui.Answer = null;
+                    Assert.Equal(new[] { edition + ": OK", edition + ": OK" }, Ui.Modals);
+                    Assert.All(notices, n => Assert.StartsWith("This feature is not available in Demo Version.", n));
                     Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Barcode_Software.Mail.Mail);
                     Ui.Modals.Clear();
 
