@@ -97,7 +97,9 @@ namespace Barcode_Software
                 // The gradient-mode list is filled here before index 2 is selected in it.
                 UC_grd_md.load_Grd_Mode(panel_DrawingArea1.CenterColor, panel_DrawingArea1.SurroundColor, ref this.comboBox_pbl_grd_mode);
                 this.comboBox_pbl_grd_mode.SelectedIndex = 2;
+                allow = false;
                 this.cmbShapeGradientmode.SelectedIndex = 2;
+                allow = true;
                 // Runs only after every default is in place, so it works on the reset surface. The
                 // control menu list is rebuilt afterwards.
                 Save_Card_First_Stage();

@@ -384,8 +384,6 @@ namespace Barcode_Software
                 {
                     if (SelectedControl != null)
                     {
-                        contextMenuStrip1.Visible = true;
-                        contextMenuStrip1.Show();
 
                         sendToToolStripMenuItem.Visible = true;
                         bringToFrontToolStripMenuItem.Visible = true;
@@ -414,8 +412,6 @@ namespace Barcode_Software
                     }
                     if (SelectedControl == null)
                     {
-                        contextMenuStrip1.Show();
-                        contextMenuStrip1.Visible = true;
 
                         Delete_menustrip.Visible = false;
                         Cut_menustrip.Visible = false;

@@ -334,10 +334,12 @@ namespace Barcode_Software
             // panel_DrawingArea1
             // 
             this.panel_DrawingArea1.BackColor = System.Drawing.Color.White;
+            this.panel_DrawingArea1.Height2_in_PX = 189;
             this.panel_DrawingArea1.Location = new System.Drawing.Point(74, 187);
             this.panel_DrawingArea1.Name = "panel_DrawingArea1";
             this.panel_DrawingArea1.Size = new System.Drawing.Size(378, 189);
             this.panel_DrawingArea1.TabIndex = 0;
+            this.panel_DrawingArea1.Width2_in_PX = 378;
             this.panel_DrawingArea1.Click += new System.EventHandler(this.panel_DrawingArea1_Click);
             this.panel_DrawingArea1.Paint += new System.Windows.Forms.PaintEventHandler(this.panel_DrawingArea1_Paint);
             this.panel_DrawingArea1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel_DrawingArea1_MouseDown);

@@ -341,6 +341,59 @@ public class DesignModeTests
     }
 
     [Fact]
+    public void RightClickMenuOnAnElementOpensOnceAndItsCopyAndPasteWork()
+    {
+        Ui.Run(() =>
+        {
+            using (Form1 form = Design_Mode())
+            {
+                Click(form, "_text_Click");
+                Click(form, "_barcode_Click");
+                foreach (Control element in new Control[] { Elements<Text_Control>(form)[0], Elements<DrawBarCode>(form)[0] })
+                {
+                    // The menu shows at a point over the element, as a right-click shows it.
+                    form.Selct_new_control_on_mouse_click(element, element);
+                    ContextMenuStrip menu = element.ContextMenuStrip;
+                    int opened = 0;
+                    menu.Opening += (s, e) => opened++;
+                    int count = form.panel_DrawingArea1.Controls.Count;
+                    menu.Show(element, new Point(5, 5));
+                    Application.DoEvents();
+                    Assert.Equal(1, opened);
+                    menu.Items["Copy_menustrip"].PerformClick();
+                    menu.Close();
+                    menu.Show(element, new Point(5, 5));
+                    menu.Items["Paste_menustrip"].PerformClick();
+                    menu.Close();
+                    Application.DoEvents();
+                    Assert.Equal(count + 1, form.panel_DrawingArea1.Controls.Count);
+                }
+                Assert.Equal(2, Elements<Text_Control>(form).Length);
+                Assert.Equal(2, Elements<DrawBarCode>(form).Length);
+            }
+        });
+    }
+
+    [Fact]
+    public void UndoLeavesTheLabelSizeBoxesAtTheLabelsSize()
+    {
+        Ui.Run(() =>
+        {
+            using (Form1 form = Design_Mode())
+            {
+                NumericUpDown width = Ui.Find<NumericUpDown>(form, "numericPanel2Width");
+                NumericUpDown height = Ui.Find<NumericUpDown>(form, "numericPanel2Height");
+                decimal[] size = { width.Value, height.Value };
+                Click(form, "_text_Click");
+                Drag(Elements<Text_Control>(form)[0], 3, 3, 40, 20);
+                Click(form, "_undo_Click");
+                Assert.Equal(size, new[] { width.Value, height.Value });
+                Assert.Equal(new Size(378, 189), form.panel_DrawingArea1.Size);
+            }
+        });
+    }
+
+    [Fact]
     public void PropertyPanelsRestyleTheSelectedElement()
     {
         Ui.Run(() =>
@@ -544,6 +597,21 @@ public class DesignModeTests
                 Assert.Equal(saved, Design());
                 Assert.Contains(Elements<Text_Control>(form), t => t.Text == "Saved text");
                 Assert.All(Elements<DrawBarCode>(form), b => Assert.Equal("CODE_128:SAVE42", Decode(b.Ibarcode)));
+            }
+        });
+    }
+
+    [Fact]
+    public void NewDesignWritesNothingToTheErrorLog()
+    {
+        Run_In_Temp_Folder(folder =>
+        {
+            using (Form1 form = Design_Mode())
+            {
+                form.App_data_Path = folder;
+                Click(form, "newToolStripMenuItem_Click");
+                string log = Path.Combine(folder, "Error_Log.txt");
+                Assert.False(File.Exists(log), File.Exists(log) ? File.ReadAllText(log) : "");
             }
         });
     }
