@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Text;
+using BarcodeSoftware.Tests;
 using LinearBarCode;
 using Xunit;
 using ZXing;
@@ -16,19 +17,28 @@ public class LinearBarCodeTests
 {
     private const int Module = 3;
 
+    /// <summary>
+    /// The control is made on the window thread (Ui.Run), like every control of the tests: under
+    /// Mono the first control made in the process decides the thread that BackgroundWorker reports
+    /// to, and a control made first on a test-runner thread leaves every progress window open.
+    /// </summary>
     private static Bitmap Render(Barcode.Symbologies symbology, string data)
     {
-        Barcode barcode = new Barcode();
-        barcode.Resolution = Barcode.Resolutions.Custom;
-        barcode.ResolutionCustomDPI = "300";
-        barcode.LeftMarginCM = "0.5";
-        barcode.SymbologyID = symbology;
-        barcode.DataToEncode = data;
-        barcode.RefreshImage();
-        Bitmap bitmap = new Bitmap(barcode.Width, barcode.Height);
-        barcode.DrawToBitmap(bitmap, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
-        // The metafile holds the same barcode, framed at 96 dpi.
-        Assert.InRange(barcode.IndependentEMF.Width, bitmap.Width * 96 / 300 - 1, bitmap.Width * 96 / 300 + 1);
+        Bitmap bitmap = null;
+        Ui.Run(() =>
+        {
+            Barcode barcode = new Barcode();
+            barcode.Resolution = Barcode.Resolutions.Custom;
+            barcode.ResolutionCustomDPI = "300";
+            barcode.LeftMarginCM = "0.5";
+            barcode.SymbologyID = symbology;
+            barcode.DataToEncode = data;
+            barcode.RefreshImage();
+            bitmap = new Bitmap(barcode.Width, barcode.Height);
+            barcode.DrawToBitmap(bitmap, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
+            // The metafile holds the same barcode, framed at 96 dpi.
+            Assert.InRange(barcode.IndependentEMF.Width, bitmap.Width * 96 / 300 - 1, bitmap.Width * 96 / 300 + 1);
+        });
         return bitmap;
     }
 
@@ -63,14 +73,18 @@ public class LinearBarCodeTests
     [Fact]
     public void IndependentEMFDrawsTheBarcodeAtAnySize()
     {
-        Barcode barcode = new Barcode();
-        barcode.Resolution = Barcode.Resolutions.Custom;
-        barcode.ResolutionCustomDPI = "300";
-        barcode.SymbologyID = Barcode.Symbologies.Code128;
-        barcode.DataToEncode = "Code 128 test 12345678";
-        barcode.RefreshImage();
-        Metafile metafile = barcode.IndependentEMF;
-        Assert.Equal(new Size((int)Math.Round(barcode.Width * 0.32), (int)Math.Round(barcode.Height * 0.32)), metafile.Size);
+        Metafile metafile = null;
+        Ui.Run(() =>
+        {
+            Barcode barcode = new Barcode();
+            barcode.Resolution = Barcode.Resolutions.Custom;
+            barcode.ResolutionCustomDPI = "300";
+            barcode.SymbologyID = Barcode.Symbologies.Code128;
+            barcode.DataToEncode = "Code 128 test 12345678";
+            barcode.RefreshImage();
+            metafile = barcode.IndependentEMF;
+            Assert.Equal(new Size((int)Math.Round(barcode.Width * 0.32), (int)Math.Round(barcode.Height * 0.32)), metafile.Size);
+        });
         foreach (Size size in new[] { new Size(metafile.Width * 300 / 96, metafile.Height * 300 / 96), new Size(metafile.Width * 2, metafile.Height * 2) })
         {
             Bitmap bitmap = new Bitmap(size.Width, size.Height);

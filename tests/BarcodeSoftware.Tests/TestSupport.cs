@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -24,12 +25,19 @@ namespace BarcodeSoftware.Tests
         /// <summary>Set by a test to answer a modal window itself (return true when handled).</summary>
         public static Func<Form, bool> Answer;
 
+        /// <summary>A modal window still open this long after the test began is closed even when
+        /// Answer keeps it, and the test fails: a window that never closes must not hang the run.</summary>
+        static readonly TimeSpan Limit = TimeSpan.FromMinutes(2);
+        static Stopwatch watch;
+        static bool timed_out;
+
         static void Dismiss_Modals(object sender, EventArgs e)
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
             {
                 Modals.Add(f.Text + ": " + string.Join(" | ", Texts(f)));
                 if (Answer == null || !Answer(f)) f.Close();
+                else if (watch.Elapsed > Limit) { timed_out = true; f.Close(); }
             }
         }
 
@@ -59,10 +67,16 @@ namespace BarcodeSoftware.Tests
                 {
                     Modals.Clear();
                     Answer = null;
+                    watch = Stopwatch.StartNew();
+                    timed_out = false;
                     System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 150 };
                     closer.Tick += Dismiss_Modals;
                     closer.Start();
-                    try { test(); }
+                    try
+                    {
+                        test();
+                        if (timed_out) throw new TimeoutException("A modal window stayed open over " + Limit + ": " + string.Join("\n", Modals.Distinct()));
+                    }
                     catch (Exception ex) { failure = ex; }
                     finally { closer.Dispose(); done.Set(); }
                 });
