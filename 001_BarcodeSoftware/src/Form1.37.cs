@@ -683,9 +683,10 @@ namespace Barcode_Software
                         if (cmbTextDataSet.Items.Count > 0)
                         {
                             // Re-selects the label's saved series. If the name is not in the list,
-                            // the index stays where it ends up, and Datasource is set to 1 only
+                            // the index stays where it ends up (Mono's setter would clear it, so it
+                            // is set only for a listed name), and Datasource is set to 1 only
                             // when some item is selected.
-                            cmbTextDataSet.SelectedItem = ds_name;
+                            if (cmbTextDataSet.Items.Contains(ds_name)) cmbTextDataSet.SelectedItem = ds_name;
                         }
 
                         else

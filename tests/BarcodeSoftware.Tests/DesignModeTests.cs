@@ -116,9 +116,10 @@ public class DesignModeTests
     }
 
     /// <summary>The main window in design mode, reached through its mode tab.</summary>
-    private static Form1 Design_Mode()
+    private static Form1 Design_Mode(string data_folder = null)
     {
         Form1 form = new Form1();
+        form.App_data_Path = data_folder ?? form.App_data_Path;
         form.Show();
         Application.DoEvents();
         Ui.Find<TabStrip>(form, "tabStripMS1").Items["tabMS_barcodeDesign"].PerformClick();
@@ -506,6 +507,54 @@ public class DesignModeTests
                 };
                 Click(form, "button_view_excel_data_Click");
                 Assert.Equal(4, rows);
+            }
+        });
+    }
+
+    [Fact]
+    public void SeriesMadeWithManageListBindsTheTextElement()
+    {
+        Run_In_Temp_Folder(folder =>
+        {
+            using (Form1 form = Design_Mode(folder))
+            {
+                Click(form, "_text_Click");
+                Text_Control text = Elements<Text_Control>(form).Single();
+                form.Selct_new_control_on_mouse_click(text, text);
+                Ui.Find<CheckBox>(form, "checkBox_enable_batch_TEXT").Checked = true;
+                // Manage List -> New Series... makes the list "Serials": S-1, S-2, S-3.
+                Ui.Answer = f =>
+                {
+                    if (f is Barcode_Software.Forms.CreateDataSet)
+                    {
+                        if (f.Tag == null)
+                        {
+                            f.Tag = f;
+                            f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "button_new").PerformClick()));
+                            return true;
+                        }
+                        return Application.OpenForms.OfType<CreateList>().Any();
+                    }
+                    Ui.Find<TextBox>(f, "textBox_list_name").Text = "Serials";
+                    Ui.Find<TextBox>(f, "textBox_prefix").Text = "S-";
+                    Ui.Find<NumericUpDown>(f, "numericUpDown_count").Value = 3;
+                    Ui.Find<Button>(f, "button_ok").PerformClick();
+                    return true;
+                };
+                Click(form, "button_DES_MAN_List_Click");
+
+                // The element's Select List offers the new series; choosing it binds the text.
+                ComboBox lists = Ui.Find<ComboBox>(form, "cmbTextDataSet");
+                Assert.Contains("Serials", lists.Items.Cast<object>().Select(o => o.ToString()));
+                lists.SelectedItem = "Serials";
+                Assert.Equal("Serials", text.DataSetName2);
+                Assert.Equal("S-1", text.Text);
+                DataGridView list = Ui.Find<DataGridView>(form, "dataGridView_Card_Data");
+                Wait_For(() => list.Rows.Count == 3);
+                list.ClearSelection();
+                list.Rows[2].Selected = true;
+                Application.DoEvents();
+                Assert.Equal("S-3", text.Text);
             }
         });
     }
