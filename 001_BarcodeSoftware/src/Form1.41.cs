@@ -1059,12 +1059,13 @@ namespace Barcode_Software
                                         string dbval = shapePicture.DataSetName2_Val;
                                         // Index 0 is set first, so picking dbname afterwards
                                         // always raises a change. When dbname is not listed,
-                                        // SelectedItem leaves index 0 as it is.
+                                        // index 0 stays (Mono's SelectedItem setter would clear
+                                        // it, so dbname is set only when listed).
                                         cmbImgDataSet.SelectedIndex = 0;
 
                                         try
                                         {
-                                            cmbImgDataSet.SelectedItem = dbname;
+                                            if (cmbImgDataSet.Items.Contains(dbname)) cmbImgDataSet.SelectedItem = dbname;
                                             groupBoxImgProcessing.Enabled = true;
                                         }
                                         catch
@@ -1075,7 +1076,7 @@ namespace Barcode_Software
                                         }
                                         if (cmbImgDataSet.Items.Count > 0)
                                         {
-                                            cmbImgDataSet.SelectedItem = dbname;
+                                            if (cmbImgDataSet.Items.Contains(dbname)) cmbImgDataSet.SelectedItem = dbname;
                                         }
                                         else
                                         {

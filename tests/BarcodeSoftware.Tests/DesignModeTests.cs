@@ -665,6 +665,57 @@ public class DesignModeTests
     }
 
     [Fact]
+    public void SeriesMadeWithManageListBindsTheImageElement()
+    {
+        Run_In_Temp_Folder(folder =>
+        {
+            for (int i = 1; i <= 2; i++)
+                using (Bitmap bmp = new Bitmap(10 * i, 10)) bmp.Save(Path.Combine(folder, "p" + i + ".png"), ImageFormat.Png);
+            using (Form1 form = Design_Mode(folder))
+            {
+                Ui.Answer = f => File_Dialog(f, Path.Combine(folder, "p1.png"));
+                Click(form, "_imageBrowse_Click");
+                Pic_Sign_Control.Pic_Sign_Control picture = Elements<Pic_Sign_Control.Pic_Sign_Control>(form).Single();
+                form.Selct_new_control_on_mouse_click(picture, picture);
+                Ui.Find<CheckBox>(form, "checkBox_enable_batch_IMAGE").Checked = true;
+                // Manage List -> New Series... makes the list "Pictures" of the paths p1.png, p2.png.
+                Ui.Answer = f =>
+                {
+                    if (f is Barcode_Software.Forms.CreateDataSet)
+                    {
+                        if (f.Tag == null)
+                        {
+                            f.Tag = f;
+                            f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "button_new").PerformClick()));
+                            return true;
+                        }
+                        return Application.OpenForms.OfType<CreateList>().Any();
+                    }
+                    Ui.Find<TextBox>(f, "textBox_list_name").Text = "Pictures";
+                    Ui.Find<TextBox>(f, "textBox_prefix").Text = Path.Combine(folder, "p");
+                    Ui.Find<TextBox>(f, "textBox_suffix").Text = ".png";
+                    Ui.Find<NumericUpDown>(f, "numericUpDown_count").Value = 2;
+                    Ui.Find<Button>(f, "button_ok").PerformClick();
+                    return true;
+                };
+                Click(form, "button_DES_MAN_List_Click");
+
+                // The image element's Select List offers the new series; each row shows its image.
+                ComboBox lists = Ui.Find<ComboBox>(form, "cmbImgDataSet");
+                Assert.Contains("Pictures", lists.Items.Cast<object>().Select(o => o.ToString()));
+                lists.SelectedItem = "Pictures";
+                Assert.Equal(new Size(10, 10), picture.Image.Size);
+                DataGridView list = Ui.Find<DataGridView>(form, "dataGridView_Card_Data");
+                Wait_For(() => list.Rows.Count == 2);
+                list.ClearSelection();
+                list.Rows[1].Selected = true;
+                Application.DoEvents();
+                Assert.Equal(new Size(20, 10), picture.Image.Size);
+            }
+        });
+    }
+
+    [Fact]
     public void DesignIsSavedAndOpenedAgainWithItsElements()
     {
         Run_In_Temp_Folder(folder =>
