@@ -375,6 +375,54 @@ public class DesignModeTests
         });
     }
 
+    /// <summary>
+    /// The share of the element's pixels that the screen shows otherwise than the element draws
+    /// itself (light for dark or dark for light): near 0 when it is in front, large when another
+    /// element's window covers it. Waits for the window to be painted.
+    /// </summary>
+    private static double Covered(Control element)
+    {
+        double covered = 1;
+        Wait_For(() =>
+        {
+            using (Bitmap own = new Bitmap(element.Width, element.Height))
+            using (Bitmap shown = new Bitmap(element.Width, element.Height))
+            {
+                element.DrawToBitmap(own, new Rectangle(Point.Empty, own.Size));
+                using (Graphics g = Graphics.FromImage(shown))
+                    g.CopyFromScreen(element.PointToScreen(Point.Empty), Point.Empty, shown.Size);
+                covered = Enumerable.Range(0, own.Width * own.Height).Count(i =>
+                    (own.GetPixel(i % own.Width, i / own.Width).GetBrightness() < 0.5f) != (shown.GetPixel(i % own.Width, i / own.Width).GetBrightness() < 0.5f)) / (double)(own.Width * own.Height);
+            }
+            return covered < 0.02;
+        });
+        return covered;
+    }
+
+    [Fact]
+    public void UndoAndRedoOfAPasteKeepTheFrontElementInFrontOnScreen()
+    {
+        Ui.Run(() =>
+        {
+            using (Form1 form = Design_Mode())
+            {
+                // The text lies over the barcode; the pasted copy lies over the text.
+                Click(form, "_barcode_Click");
+                Click(form, "_text_Click");
+                DrawBarCode barcode = Elements<DrawBarCode>(form).Single();
+                form.Selct_new_control_on_mouse_click(barcode, barcode);
+                Click(form, "_copy_Click");
+                Click(form, "_paste_Click");
+                // Undo and redo rebuild the canvas; what is in front stays in front on screen.
+                Click(form, "_undo_Click");
+                Assert.InRange(Covered(Elements<Text_Control>(form).Single()), 0, 0.02);
+                Click(form, "_redo_Click");
+                Assert.Equal(2, Elements<DrawBarCode>(form).Length);
+                Assert.InRange(Covered(form.panel_DrawingArea1.Controls[0]), 0, 0.02);
+            }
+        });
+    }
+
     [Fact]
     public void UndoLeavesTheLabelSizeBoxesAtTheLabelsSize()
     {
