@@ -795,6 +795,8 @@ public class DesignModeTests
                 Assert.True(!form.panel_DrawingArea1.Controls.Cast<Control>().Any(c => !(c is Label)), string.Join("\n", Ui.Modals));
                 Click(form, "openToolStripMenuItem_Click");
                 Assert.Equal(saved, Design());
+                // What is in front in the design is in front on screen.
+                Assert.InRange(Covered(form.panel_DrawingArea1.Controls[0]), 0, 0.02);
                 Assert.Contains(Elements<Text_Control>(form), t => t.Text == "Saved text");
                 Assert.All(Elements<DrawBarCode>(form), b => Assert.Equal("CODE_128:SAVE42", Decode(b.Ibarcode)));
             }
