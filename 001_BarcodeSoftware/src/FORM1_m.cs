@@ -893,10 +893,7 @@ namespace Barcode_Software
                         }
                         // The canvas is shown again only after every control has been added.
                         panel_DrawingArea1.Visible = panel_shadow.Visible = true;
-                        // Mono stacks the element windows made while the canvas was hidden in
-                        // reverse order. Bringing the back one to the front, once per element,
-                        // restacks them on screen and leaves their order as it was.
-                        for (int i = 0; i < panel_DrawingArea1.Controls.Count; i++) panel_DrawingArea1.Controls[panel_DrawingArea1.Controls.Count - 1].BringToFront();
+                        Restack_Canvas_Elements();
 
                         if (Size_Changed == true)
                         {

@@ -1030,10 +1030,7 @@ namespace Barcode_Software
                         // The canvas is shown again only after all controls have been added.
                         panel_DrawingArea1.Visible = true;
                         panel_shadow.Visible = true;
-                        // Mono stacks the element windows made while the canvas was hidden in
-                        // reverse order. Bringing the back one to the front, once per element,
-                        // restacks them on screen and leaves their order as it was.
-                        for (int i = 0; i < panel_DrawingArea1.Controls.Count; i++) panel_DrawingArea1.Controls[panel_DrawingArea1.Controls.Count - 1].BringToFront();
+                        Restack_Canvas_Elements();
                         // The canvas is re-centred only when the restored size differs from the
                         // size before the undo.
                         if (shape_sizechange == true)

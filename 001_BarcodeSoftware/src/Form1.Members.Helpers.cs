@@ -185,6 +185,16 @@ namespace Barcode_Software
         }
 
         /// <summary>
+        /// Restacks the canvas's elements on screen after the canvas is rebuilt while hidden (undo,
+        /// redo, open): Mono stacks the element windows made then in reverse order. Bringing the
+        /// back one to the front, once per element, leaves their order as it was.
+        /// </summary>
+        private void Restack_Canvas_Elements()
+        {
+            for (int i = 0; i < panel_DrawingArea1.Controls.Count; i++) panel_DrawingArea1.Controls[panel_DrawingArea1.Controls.Count - 1].BringToFront();
+        }
+
+        /// <summary>
         /// Factor from the unit the size boxes were last written in (textBox_Last_Unit_2) to the
         /// unit they show now.
         /// </summary>

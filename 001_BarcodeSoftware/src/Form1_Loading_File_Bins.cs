@@ -50,7 +50,7 @@ namespace Barcode_Software
                         Center_Canvas();
                         this.panel_DrawingArea1.Visible = true;
                         this.panel_shadow.Visible = true;
-                        for (int i = 0; i < panel_DrawingArea1.Controls.Count; i++) panel_DrawingArea1.Controls[panel_DrawingArea1.Controls.Count - 1].BringToFront();
+                        Restack_Canvas_Elements();
                         Set_App_Title_Name(pathSave);
                         lblTitleProperties.Text = "Label  Properties";
                         panel_DrawingArea1_Click(panel_DrawingArea1, null);
