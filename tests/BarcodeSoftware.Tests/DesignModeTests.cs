@@ -664,6 +664,30 @@ public class DesignModeTests
         });
     }
 
+    /// <summary>Answers Manage List: New Series... makes the series list of name, prefix + 1..count + suffix.</summary>
+    private static Func<Form, bool> New_Series(string name, string prefix, string suffix, int count)
+    {
+        return f =>
+        {
+            if (f is Barcode_Software.Forms.CreateDataSet)
+            {
+                if (f.Tag == null)
+                {
+                    f.Tag = f;
+                    f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "button_new").PerformClick()));
+                    return true;
+                }
+                return Application.OpenForms.OfType<CreateList>().Any();
+            }
+            Ui.Find<TextBox>(f, "textBox_list_name").Text = name;
+            Ui.Find<TextBox>(f, "textBox_prefix").Text = prefix;
+            Ui.Find<TextBox>(f, "textBox_suffix").Text = suffix;
+            Ui.Find<NumericUpDown>(f, "numericUpDown_count").Value = count;
+            Ui.Find<Button>(f, "button_ok").PerformClick();
+            return true;
+        };
+    }
+
     [Fact]
     public void SeriesMadeWithManageListBindsTheTextElement()
     {
@@ -676,24 +700,7 @@ public class DesignModeTests
                 form.Selct_new_control_on_mouse_click(text, text);
                 Ui.Find<CheckBox>(form, "checkBox_enable_batch_TEXT").Checked = true;
                 // Manage List -> New Series... makes the list "Serials": S-1, S-2, S-3.
-                Ui.Answer = f =>
-                {
-                    if (f is Barcode_Software.Forms.CreateDataSet)
-                    {
-                        if (f.Tag == null)
-                        {
-                            f.Tag = f;
-                            f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "button_new").PerformClick()));
-                            return true;
-                        }
-                        return Application.OpenForms.OfType<CreateList>().Any();
-                    }
-                    Ui.Find<TextBox>(f, "textBox_list_name").Text = "Serials";
-                    Ui.Find<TextBox>(f, "textBox_prefix").Text = "S-";
-                    Ui.Find<NumericUpDown>(f, "numericUpDown_count").Value = 3;
-                    Ui.Find<Button>(f, "button_ok").PerformClick();
-                    return true;
-                };
+                Ui.Answer = New_Series("Serials", "S-", "", 3);
                 Click(form, "button_DES_MAN_List_Click");
 
                 // The element's Select List offers the new series; choosing it binds the text.
@@ -727,25 +734,7 @@ public class DesignModeTests
                 form.Selct_new_control_on_mouse_click(picture, picture);
                 Ui.Find<CheckBox>(form, "checkBox_enable_batch_IMAGE").Checked = true;
                 // Manage List -> New Series... makes the list "Pictures" of the paths p1.png, p2.png.
-                Ui.Answer = f =>
-                {
-                    if (f is Barcode_Software.Forms.CreateDataSet)
-                    {
-                        if (f.Tag == null)
-                        {
-                            f.Tag = f;
-                            f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "button_new").PerformClick()));
-                            return true;
-                        }
-                        return Application.OpenForms.OfType<CreateList>().Any();
-                    }
-                    Ui.Find<TextBox>(f, "textBox_list_name").Text = "Pictures";
-                    Ui.Find<TextBox>(f, "textBox_prefix").Text = Path.Combine(folder, "p");
-                    Ui.Find<TextBox>(f, "textBox_suffix").Text = ".png";
-                    Ui.Find<NumericUpDown>(f, "numericUpDown_count").Value = 2;
-                    Ui.Find<Button>(f, "button_ok").PerformClick();
-                    return true;
-                };
+                Ui.Answer = New_Series("Pictures", Path.Combine(folder, "p"), ".png", 2);
                 Click(form, "button_DES_MAN_List_Click");
 
                 // The image element's Select List offers the new series; each row shows its image.

@@ -268,20 +268,7 @@ namespace BarcodeSoftware.Tests
         /// <summary>The bounds of the light red pixels of a page.</summary>
         private static Rectangle Reddish_Area(Bitmap page)
         {
-            int left = int.MaxValue, top = int.MaxValue, right = -1, bottom = -1;
-            for (int y = 0; y < page.Height; y++)
-            {
-                for (int x = 0; x < page.Width; x++)
-                {
-                    Color c = page.GetPixel(x, y);
-                    if (c.R > 200 && c.G < 230 && c.R - c.G > 30 && Math.Abs(c.G - c.B) < 20)
-                    {
-                        left = Math.Min(left, x); top = Math.Min(top, y);
-                        right = Math.Max(right, x); bottom = Math.Max(bottom, y);
-                    }
-                }
-            }
-            return right < 0 ? Rectangle.Empty : Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
+            return Area(page, c => c.R > 200 && c.G < 230 && c.R - c.G > 30 && Math.Abs(c.G - c.B) < 20);
         }
 
         /// <summary>The x of the leftmost dark pixel in an area of a page, or -1.</summary>
@@ -342,8 +329,12 @@ namespace BarcodeSoftware.Tests
             }).SelectMany(t => t).OrderBy(t => t).ToArray();
         }
 
-        [Fact]
-        public void Print_sends_one_label_per_row_to_the_printer()
+        /// <summary>
+        /// Prints from the main window, made ready by setup, through Print2 (fill sees the dialog
+        /// before Print is pressed) to the PDF printer; check is given the printed PDF, which is
+        /// then deleted.
+        /// </summary>
+        private static void Print_To_Pdf(Action<Form1> setup, Action<Print2> fill, Action<string> check)
         {
             Ui.Run(() =>
             {
@@ -354,66 +345,8 @@ namespace BarcodeSoftware.Tests
                     main.App_startup_Path = Program_Folder;
                     main.Show();
                     Application.DoEvents();
-                    Fill_Batch_List("PRN-", 3);
-                    main.checkBox_Enable_Batch_Process.Checked = true;
-                    int dark_in_preview = 0;
-                    var print = new Press_Then_Close<Print2>("btn_print", f =>
-                    {
-                        using (Bitmap sheet = new Bitmap(Ui.Find<PictureBox>(f, "PictureBox3").Image))
-                        {
-                            for (int y = 0; y < sheet.Height; y++)
-                            {
-                                for (int x = 0; x < sheet.Width; x++)
-                                {
-                                    dark_in_preview += sheet.GetPixel(x, y).GetBrightness() < 0.5f ? 1 : 0;
-                                }
-                            }
-                        }
-                    });
-                    Ui.Answer = print.Answer;
-                    Call(main, "printToolStripMenuItem_Click");
-                    print.Assert_Done();
-                    // The sheet preview shows the labels on the chosen label stock.
-                    Assert.True(dark_in_preview > 100, dark_in_preview.ToString());
-                }
-                string[] pdfs = New_Pdfs(pdf_folder, before, 60);
-                Assert.Single(pdfs);
-                try
-                {
-                    Assert.Equal(new[] { "PRN-1", "PRN-2", "PRN-3" }, Barcodes_In_Pdf(pdfs[0]));
-                    // Full size in the stock's cells: the second column starts one label and one
-                    // gap (3.902 + 0.098 in) right of the first, 800 pixels at 200 dpi.
-                    int[] lefts = Pdf_Pages(pdfs[0], page =>
-                    {
-                        int first = Dark_Left(page, new Rectangle(0, 0, page.Width, page.Height / 4));
-                        return Dark_Left(page, Rectangle.FromLTRB(first + 400, 0, page.Width, page.Height / 4)) - first;
-                    });
-                    Assert.InRange(lefts[0], 795, 805);
-                }
-                finally
-                {
-                    File.Delete(pdfs[0]);
-                }
-            });
-        }
-
-        [Fact]
-        public void Print_of_a_designed_label_gives_readable_barcodes_and_its_text()
-        {
-            Ui.Run(() =>
-            {
-                string pdf_folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
-                DateTime before = DateTime.Now.AddSeconds(-1);
-                using (Form1 main = new Form1())
-                {
-                    main.App_startup_Path = Program_Folder;
-                    main.Show();
-                    Application.DoEvents();
-                    main.Open_Designing_Mode(EventArgs.Empty);
-                    Call(main, "_barcode_Click");
-                    Call(main, "_text_Click");
-                    main.panel_DrawingArea1.Controls.OfType<Text_Control>().Single().Location = new Point(200, 120);
-                    var print = new Press_Then_Close<Print2>("btn_print");
+                    setup(main);
+                    var print = new Press_Then_Close<Print2>("btn_print", fill);
                     Ui.Answer = print.Answer;
                     Call(main, "printToolStripMenuItem_Click");
                     print.Assert_Done();
@@ -421,15 +354,66 @@ namespace BarcodeSoftware.Tests
                 string pdf = Assert.Single(New_Pdfs(pdf_folder, before, 60));
                 try
                 {
-                    Assert.Contains("123456789012", Barcodes_In_Pdf(pdf));
-                    // The text of the first label: the label at the stock's margins (0.181 in,
-                    // 0.594 in), the text 200 x 120 of its 96-dpi pixels in, at 200 dpi.
-                    Assert.True(Pdf_Pages(pdf, page => Dark_Left(page, new Rectangle(36 + 417, 119 + 250, 160, 50)))[0] >= 0);
+                    check(pdf);
                 }
                 finally
                 {
                     File.Delete(pdf);
                 }
+            });
+        }
+
+        [Fact]
+        public void Print_sends_one_label_per_row_to_the_printer()
+        {
+            int dark_in_preview = 0;
+            Print_To_Pdf(main =>
+            {
+                Fill_Batch_List("PRN-", 3);
+                main.checkBox_Enable_Batch_Process.Checked = true;
+            }, f =>
+            {
+                using (Bitmap sheet = new Bitmap(Ui.Find<PictureBox>(f, "PictureBox3").Image))
+                {
+                    for (int y = 0; y < sheet.Height; y++)
+                    {
+                        for (int x = 0; x < sheet.Width; x++)
+                        {
+                            dark_in_preview += sheet.GetPixel(x, y).GetBrightness() < 0.5f ? 1 : 0;
+                        }
+                    }
+                }
+            }, pdf =>
+            {
+                // The sheet preview shows the labels on the chosen label stock.
+                Assert.True(dark_in_preview > 100, dark_in_preview.ToString());
+                Assert.Equal(new[] { "PRN-1", "PRN-2", "PRN-3" }, Barcodes_In_Pdf(pdf));
+                // Full size in the stock's cells: the second column starts one label and one
+                // gap (3.902 + 0.098 in) right of the first, 800 pixels at 200 dpi.
+                int[] lefts = Pdf_Pages(pdf, page =>
+                {
+                    int first = Dark_Left(page, new Rectangle(0, 0, page.Width, page.Height / 4));
+                    return Dark_Left(page, Rectangle.FromLTRB(first + 400, 0, page.Width, page.Height / 4)) - first;
+                });
+                Assert.InRange(lefts[0], 795, 805);
+            });
+        }
+
+        [Fact]
+        public void Print_of_a_designed_label_gives_readable_barcodes_and_its_text()
+        {
+            Print_To_Pdf(main =>
+            {
+                main.Open_Designing_Mode(EventArgs.Empty);
+                Call(main, "_barcode_Click");
+                Call(main, "_text_Click");
+                main.panel_DrawingArea1.Controls.OfType<Text_Control>().Single().Location = new Point(200, 120);
+            }, null, pdf =>
+            {
+                Assert.Contains("123456789012", Barcodes_In_Pdf(pdf));
+                // The text of the first label: the label at the stock's margins (0.181 in,
+                // 0.594 in), the text 200 x 120 of its 96-dpi pixels in, at 200 dpi.
+                Assert.True(Pdf_Pages(pdf, page => Dark_Left(page, new Rectangle(36 + 417, 119 + 250, 160, 50)))[0] >= 0);
             });
         }
 
@@ -686,14 +670,17 @@ namespace BarcodeSoftware.Tests
             });
         }
 
-        [Fact]
-        public void Export_image_writes_the_designed_label()
+        /// <summary>
+        /// Design mode with the element the tool adds, exported as one PNG image at the dpi; the
+        /// check is made by measure from the label as it shows before the export, and is given
+        /// the image while the window is still open.
+        /// </summary>
+        private static void Export_Designed_Label(string tool, int dpi, Func<Form1, Action<Bitmap>> measure)
         {
             Ui.Run(() =>
             {
                 string folder = Path.Combine(Path.GetTempPath(), "output_tests_" + Guid.NewGuid().ToString("N"));
                 Directory.CreateDirectory(folder);
-                int label_width;
                 try
                 {
                     using (Form1 main = new Form1())
@@ -701,29 +688,25 @@ namespace BarcodeSoftware.Tests
                         main.Show();
                         Application.DoEvents();
                         main.Open_Designing_Mode(EventArgs.Empty);
-                        Call(main, "_barcode_Click");
+                        Call(main, tool);
                         Application.DoEvents();
+                        Action<Bitmap> check = measure(main);
                         var export = new Press_Then_Close<Export_Image>("button_export", f =>
                         {
                             Ui.Find<ComboBox>(f, "comboBox_format").SelectedIndex = 0;
-                            Ui.Find<NumericUpDown>(f, "numericUpDown_dpi").Value = 200;
+                            Ui.Find<NumericUpDown>(f, "numericUpDown_dpi").Value = dpi;
                             Ui.Find<TextBox>(f, "textBox_path").Text = folder;
                         });
                         Ui.Answer = export.Answer;
                         Call(main, "Export_as_Image_Click");
                         export.Assert_Done();
-                        label_width = (int)Math.Ceiling(main.resizePanel2.Width * 200 / 96f);
-                    }
-                    string[] images = Directory.GetFiles(folder);
-                    Assert.True(images.Length == 1, string.Join("\n", images.Concat(Ui.Modals)));
-                    Assert.Equal(".png", Path.GetExtension(images[0]));
-                    using (Bitmap label = new Bitmap(images[0]))
-                    {
-                        // The label at 200 dpi.
-                        Assert.Equal(label_width, label.Width);
-                        BarcodeReader reader = new BarcodeReader();
-                        reader.Options.TryHarder = true;
-                        Assert.Equal("123456789012", reader.Decode(label).Text);
+                        string[] images = Directory.GetFiles(folder);
+                        Assert.True(images.Length == 1, string.Join("\n", images.Concat(Ui.Modals)));
+                        Assert.Equal(".png", Path.GetExtension(images[0]));
+                        using (Bitmap label = new Bitmap(images[0]))
+                        {
+                            check(label);
+                        }
                     }
                 }
                 finally
@@ -734,43 +717,30 @@ namespace BarcodeSoftware.Tests
         }
 
         [Fact]
+        public void Export_image_writes_the_designed_label()
+        {
+            Export_Designed_Label("_barcode_Click", 200, main => label =>
+            {
+                // The label at 200 dpi (resizePanel2: the export's copy of the label).
+                Assert.Equal((int)Math.Ceiling(main.resizePanel2.Width * 200 / 96f), label.Width);
+                BarcodeReader reader = new BarcodeReader();
+                reader.Options.TryHarder = true;
+                Assert.Equal("123456789012", reader.Decode(label).Text);
+            });
+        }
+
+        [Fact]
         public void Export_image_shows_the_text_element_as_on_the_label()
         {
-            Ui.Run(() =>
+            Export_Designed_Label("_text_Click", 192, main =>
             {
-                string folder = Path.Combine(Path.GetTempPath(), "output_tests_" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(folder);
-                Rectangle text;
-                try
+                Rectangle text = Canvas_Area(main, Dark);
+                return label =>
                 {
-                    using (Form1 main = new Form1())
-                    {
-                        main.Show();
-                        Application.DoEvents();
-                        main.Open_Designing_Mode(EventArgs.Empty);
-                        Call(main, "_text_Click");
-                        Application.DoEvents();
-                        text = Canvas_Area(main, Dark);
-                        var export = new Press_Then_Close<Export_Image>("button_export", f =>
-                        {
-                            Ui.Find<NumericUpDown>(f, "numericUpDown_dpi").Value = 192;
-                            Ui.Find<TextBox>(f, "textBox_path").Text = folder;
-                        });
-                        Ui.Answer = export.Answer;
-                        Call(main, "Export_as_Image_Click");
-                        export.Assert_Done();
-                    }
-                    using (Bitmap label = new Bitmap(Assert.Single(Directory.GetFiles(folder))))
-                    {
-                        // The text at twice its place and size on the canvas (192 dpi).
-                        Rectangle shown = Area(label, Dark);
-                        Assert.True(Math.Abs(shown.X - text.X * 2) < 5 && Math.Abs(shown.Y - text.Y * 2) < 5 && Math.Abs(shown.Width - text.Width * 2) < 5 && Math.Abs(shown.Height - text.Height * 2) < 5, shown + " " + text);
-                    }
-                }
-                finally
-                {
-                    Directory.Delete(folder, true);
-                }
+                    // The text at twice its place and size on the canvas (192 dpi).
+                    Rectangle shown = Area(label, Dark);
+                    Assert.True(Math.Abs(shown.X - text.X * 2) < 5 && Math.Abs(shown.Y - text.Y * 2) < 5 && Math.Abs(shown.Width - text.Width * 2) < 5 && Math.Abs(shown.Height - text.Height * 2) < 5, shown + " " + text);
+                };
             });
         }
     }

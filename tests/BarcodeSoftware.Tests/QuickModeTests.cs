@@ -340,7 +340,7 @@ namespace BarcodeSoftware.Tests
         }
 
         /// <summary>
-        /// Job 5: Export as Image writes one file named with the chosen prefix / suffix and
+        /// Job 5: Export as Image writes one file (here at 150 dpi) named with the chosen prefix / suffix and
         /// extension; with the batch list in use, one file for each row.
         /// </summary>
         [Fact]
@@ -353,14 +353,17 @@ namespace BarcodeSoftware.Tests
                 {
                     using (Form1 main = Open_Main())
                     {
-                        Find<TextBox>(main, "txt_barcodevalue").Text = "EXP-42";
-                        Ui.Answer = f => Export_Options(f, folder);
+                        // At 150 dpi the 0.03 cm module is 1.77 pixels: the picture is at least as
+                        // wide, in inches, as the barcode at 96 dpi, and reads back.
+                        Find<TextBox>(main, "txt_barcodevalue").Text = "INSP-0505";
+                        Ui.Answer = f => Export_Options(f, folder, 150);
                         Call(main, "Export_as_Image_Click");
                         string single = Path.Combine(folder, "ELTETIX Barcode", "pre_Barcode0_suf.png");
                         Assert.True(File.Exists(single));
                         using (Image image = Image.FromFile(single))
                         {
-                            Assert.Equal("EXP-42", Decode(image));
+                            Assert.Equal("INSP-0505", Decode(image));
+                            Assert.True(image.Width * 96 / 150 >= Find<LinearBarCode.Barcode>(main, "Barcode1").IndependentEMF.Width, image.Width + " px");
                         }
                         File.Delete(single);
 
@@ -447,37 +450,6 @@ namespace BarcodeSoftware.Tests
                         Assert.Empty(List_Column(main, 0));
                         Find<Button>(main, "button_imp_from_excel").PerformClick();
                         Assert.Equal(kept, List_Column(main, 0));
-                    }
-                });
-            }
-            finally
-            {
-                Directory.Delete(folder, true);
-            }
-        }
-
-        /// <summary>
-        /// Job 5 at 150 dpi, where the 0.03 cm module is 1.77 pixels: the picture is at least as wide,
-        /// in inches, as the barcode at 96 dpi, and reads back.
-        /// </summary>
-        [Fact]
-        public void Export_as_Image_at_150_dpi_keeps_the_barcode_width()
-        {
-            string folder = New_Folder();
-            try
-            {
-                Ui.Run(() =>
-                {
-                    using (Form1 main = Open_Main())
-                    {
-                        Find<TextBox>(main, "txt_barcodevalue").Text = "INSP-0505";
-                        Ui.Answer = f => Export_Options(f, folder, 150);
-                        Call(main, "Export_as_Image_Click");
-                        using (Image image = Image.FromFile(Path.Combine(folder, "ELTETIX Barcode", "pre_Barcode0_suf.png")))
-                        {
-                            Assert.Equal("INSP-0505", Decode(image));
-                            Assert.True(image.Width * 96 / 150 >= Find<LinearBarCode.Barcode>(main, "Barcode1").IndependentEMF.Width, image.Width + " px");
-                        }
                     }
                 });
             }
