@@ -148,34 +148,11 @@ namespace Barcode_Software
         private Bitmap Label_Image(int index, int dpi)
         {
             Fill_Label_From_Row(index);
-            float scale = dpi / 96f;
-            Bitmap bmp = new Bitmap(Math.Max(1, (int)Math.Ceiling(panel2.Width * scale)), Math.Max(1, (int)Math.Ceiling(panel2.Height * scale)));
-            using (Graphics g = Graphics.FromImage(bmp))
-            using (Label_Painter painter = new Label_Painter())
+            // Print2 paints every element the label holds (text, pictures, signatures, font
+            // shapes, shapes, lines and barcodes).
+            using (Print2 painter = new Print2())
             {
-                g.Clear(Color.White);
-                painter.Paint(g, panel2, scale);
-            }
-            // Set after painting: the fonts then take the label's own size, at the scale alone,
-            // whether or not the platform draws text by the bitmap's resolution.
-            bmp.SetResolution(dpi, dpi);
-            return bmp;
-        }
-
-        /// <summary>
-        /// The label painted by Print2's ControlPrint, which draws every element the label holds
-        /// (text, pictures, signatures, font shapes, shapes, lines and barcodes).
-        /// </summary>
-        private sealed class Label_Painter : Print2
-        {
-            public void Paint(Graphics g, ShapeControl.ShapeControl label, float scale)
-            {
-                x = 0;
-                y = 0;
-                S_X = scale;
-                S_Y = scale;
-                flip180Image = 0;
-                PanelPrint(g, label);
+                return (Bitmap)painter.CreateImage(panel2, index, dpi);
             }
         }
 

@@ -452,7 +452,6 @@ namespace Barcode_Software.Forms
             ShapeControl.ShapeControl label = panel ?? panel2;
             float scale = dpi / 96f;
             Bitmap bmp = new Bitmap(Math.Max(1, (int)Math.Ceiling(label.Width * scale)), Math.Max(1, (int)Math.Ceiling(label.Height * scale)));
-            bmp.SetResolution(dpi, dpi);
             float save_x = x, save_y = y, save_sx = S_X, save_sy = S_Y;
             try
             {
@@ -475,6 +474,9 @@ namespace Barcode_Software.Forms
                 S_X = save_sx;
                 S_Y = save_sy;
             }
+            // Set after painting: the fonts then take the label's own size, at the scale alone,
+            // whether or not the platform draws text by the bitmap's resolution.
+            bmp.SetResolution(dpi, dpi);
             return bmp;
         }
 
