@@ -949,6 +949,7 @@ namespace Barcode_Software.Class_Folder
             this.Style = Style;
             this.SelectImage = SelectImage;
             this.PenColor = PenColor;
+            this.BackcolorStyle = BackStyleColor;
             this.BackColors = backcolors;
             this.FillCount = FillCount;
             this.SelectColor = SelectColor;
