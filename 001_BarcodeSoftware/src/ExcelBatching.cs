@@ -113,7 +113,7 @@ namespace Barcode_Software
             int index = MyExcel_Table.Columns.Count;
             index--;
             int rowNum = 0;
-            for (int inputRow = 0; inputRow < input.Length; inputRow++)
+            for (int inputRow = 0; inputRow < input.Length && rowNum < MyExcel_Table.Rows.Count; inputRow++)
             {
                 MyExcel_Table.Rows[rowNum][index] = input[inputRow];
                 rowNum++;
