@@ -335,16 +335,17 @@ namespace Barcode_Software
                         dt.Columns.Add(column.HeaderText);
                 }
 
-                // The buffer is sized for all columns, hidden ones too, and is reused from row to
-                // row. Each row is filled by column index, so when a column is hidden the values
-                // no longer line up with the table's visible-only columns. If the buffer is longer
-                // than the table's column count, Rows.Add throws.
-                var cells = new object[dgv.Columns.Count];
+                // The buffer is sized for the visible columns only and is reused from row to
+                // row. Each row is filled from the visible columns in order, so the values line
+                // up with the table's columns.
+                var cells = new object[dt.Columns.Count];
                 foreach (DataGridViewRow row in dgv.Rows)
                 {
+                    int j = 0;
                     for (int i = 0; i < row.Cells.Count; i++)
                     {
-                        cells[i] = row.Cells[i].Value;
+                        if (dgv.Columns[i].Visible)
+                            cells[j++] = row.Cells[i].Value;
                     }
 
                     dt.Rows.Add(cells);
