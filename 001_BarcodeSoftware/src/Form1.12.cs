@@ -381,8 +381,8 @@ namespace Barcode_Software
                         objBob.VBARCODE_FOOTER = txt_Footer.Text;
                         objBob.VALIGN_HEADER = CB_Align_Header.Text;
                         objBob.VALIGN_FOOTER = CB_Align_Footer.Text;
-                        objBob.HIDE_FOOTER = Convert.ToString(chck_Box_Hide_Hdr_Cap.Checked);
-                        objBob.HIDE_HEADER = Convert.ToString(Chk_hidebelow_caption.Checked);
+                        objBob.HIDE_FOOTER = Convert.ToString(Chk_hidebelow_caption.Checked);
+                        objBob.HIDE_HEADER = Convert.ToString(chck_Box_Hide_Hdr_Cap.Checked);
                         objBob.VBar_Density = Convert.ToString(pdf417_XDimention.Value);
                         objBob.VXTOYRATIO = Convert.ToString(pdf_xyratio.Value);
                         objBob.VTruncated_PDF = pdf_truncated.Checked;
