@@ -581,6 +581,7 @@ private void InitializeComponentPart16()
             "V14",
             "V15",
             "V16",
+            "V17",
             "V18",
             "V19",
             "V20",
