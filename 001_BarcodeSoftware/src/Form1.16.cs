@@ -536,7 +536,7 @@ namespace Barcode_Software
                 // differs from the last selection. Picture and signature controls share one type,
                 // so they count as the same only when both are named "sign".
                 bool same_Prop_Flag = false;
-                if (last_Selected_Control != null && last_Selected_Control.GetType() == Sel_Control.GetType())
+                if (last_Selected_Control != null && Sel_Control != null && last_Selected_Control.GetType() == Sel_Control.GetType())
                 {
                     if (Sel_Control is Pic_Sign_Control.Pic_Sign_Control)
                     {
@@ -1009,11 +1009,11 @@ namespace Barcode_Software
                         ctrlLine.Size = new System.Drawing.Size(ctrlLine.Width, ctrlLine.Height);
                     }
 
-                    // A hit on the stroke only refreshes the property panel. It does not re-run
-                    // the full selection.
-                    if (Is_Point_Near_To_Line(sel_point, pt1, pt2))
+                    // A hit on the stroke selects the line, as a click on any other element
+                    // selects it.
+                    if (Is_Point_Near_To_Line(new Point(e.X + ctrlLine_X, e.Y + ctrlLine_Y), pt1, pt2))
                     {
-                        Show_RightSide_Properties(selected_Control, sender);
+                        Selct_new_control_on_mouse_click(selected_Control, sender);
                     } else
                     {
                         selected_Control.SendToBack();
