@@ -592,7 +592,7 @@ namespace Barcode_Software
                 {
                     // Only linear barcodes store a caption alignment. Left, Center and Right map
                     // to Near, Center and Far, and any other text leaves the property unchanged.
-                    switch (CB_Align_Header.Text)
+                    switch (comboBox_HDR_Align_DES.Text)
                     {
                         case "Left":
                             idauto_Des.CaptionTopAlignment = StringAlignment.Near;
