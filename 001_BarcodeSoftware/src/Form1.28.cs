@@ -746,9 +746,10 @@ namespace Barcode_Software
                             }
                             break;
                         case "PDF417 Font":
-                            // ApplyTilde is not copied to the PDF417 copy, so decoding uses the
-                            // new control's default setting and not the one on screen.
+                            // ApplyTilde is copied to the PDF417 copy, so decoding follows the
+                            // setting on screen.
                             PDF417Barcode PDF417Barcode1 = new PDF417Barcode();
+                            PDF417Barcode1.ApplyTilde = this.PdF417Barcode1.ApplyTilde;
                             PDF417Barcode1.BackColor = this.PdF417Barcode1.BackColor;
                             PDF417Barcode1.ForeColor = this.PdF417Barcode1.ForeColor;
                             PDF417Barcode1.CaptionAbove = this.PdF417Barcode1.CaptionAbove;
@@ -1095,10 +1096,14 @@ namespace Barcode_Software
                             }
                             break;
                         case "MICR Font":
-                            // MICR uses the form's own control. The settings below are assigned to
-                            // themselves, and the data is put back from the text box after the
-                            // loop.
-                            MICRControl MicrControl1 = this.MicrControl1;
+                            // MICR uses a detached copy of the form's control. The settings below
+                            // are copied from the on-screen control, and its data is set from the
+                            // text box after the loop.
+                            MICRControl MicrControl1 = new MICRControl();
+                            MicrControl1.DataToEncode = this.MicrControl1.DataToEncode;
+                            MicrControl1.BackColor = this.MicrControl1.BackColor;
+                            MicrControl1.ForeColor = this.MicrControl1.ForeColor;
+                            MicrControl1.FitControlToBarcode = this.MicrControl1.FitControlToBarcode;
                             MicrControl1.PrintIntensity = this.MicrControl1.PrintIntensity;
                             MicrControl1.CharacterSpacing = this.MicrControl1.CharacterSpacing;
                             MicrControl1.RotationAngle = this.MicrControl1.RotationAngle;
@@ -1194,11 +1199,11 @@ namespace Barcode_Software
                                     }
                                 }
                             }
-                            // This puts the on-screen MICR value back after the loop has
-                            // overwritten it for every record.
+                            // This sets the on-screen MICR value from the text box on the UI
+                            // thread.
                             try
                             {
-                                this.MicrControl1.DataToEncode = txt_barcodevalue.Text;
+                                this.Invoke((MethodInvoker)delegate { this.MicrControl1.DataToEncode = txt_barcodevalue.Text; });
                             }
                             catch (Exception ex)
                             {
