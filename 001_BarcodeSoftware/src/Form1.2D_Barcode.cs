@@ -291,6 +291,7 @@ namespace Barcode_Software
                             panel_expended_stacked_segment.Visible = false;
                             databar_stacked_segment.Enabled = false;
                             Panel4_databar.Visible = true;
+                            cmb_databarCG.Enabled = true;
                             if (DatabarBarcode1 != null)
                             {
                                 DatabarBarcode1.Code128Set = DatabarSettings.Code128CharacterSets.SetB; // SetA , SetB , SetC, Automatic
