@@ -754,9 +754,10 @@ namespace Barcode_Software
                         barcode.ResolutionCustomDPI = dpi.ToString();
                         packingimg = Comvert_Barcode_EMF_to_BMP(barcode.IndependentEMF, dpi);
                         save_jpg_image(FileName, packingimg);
+                        packingimg.Dispose();
                         // Barcode1 is reset to the full-screen resolution even though only the
-                        // copy was used to render. The bitmap in packingimg is not disposed on
-                        // this path.
+                        // copy was used to render. The bitmap in packingimg is disposed once it
+                        // is saved.
                         Barcode1.Resolution = LinearBarCode.Barcode.Resolutions.ResolutionScreenUsingFullscreen;
                         return true;
                     }
