@@ -288,7 +288,7 @@ namespace Barcode_Software
                             panel_DrawingArea1.Location = new Point(Convert.ToInt32((panel_DrawingArea1.Location.X * float.Parse(res)) / res1), Convert.ToInt32((panel_DrawingArea1.Location.Y * float.Parse(res)) / res1));
                             try
                             {
-                                panel_DrawingArea1.WatermarkFont = new Font(panel_DrawingArea1.WatermarkFont.Name, Convert.ToInt32((float.Parse(res) * panel_DrawingArea1.WatermarkFont.Size / res1)), panel_DrawingArea1.WatermarkFont.Style);
+                                panel_DrawingArea1.WatermarkFont = new Font(panel_DrawingArea1.WatermarkFont.Name, float.Parse(res) * panel_DrawingArea1.WatermarkFont.Size / res1, panel_DrawingArea1.WatermarkFont.Style);
                             }
                             catch (Exception ex)
                             {
@@ -356,10 +356,10 @@ namespace Barcode_Software
                                         }
                                         if (cntrl is Text_Control)
                                         {
-                                            // Text fonts scale with the zoom ratio but are rounded
-                                            // to whole points by Convert.ToInt32. For example, 10
-                                            // pt at 100 to 150 becomes 15 pt.
-                                            cntrl.Font = new Font(cntrl.Font.Name, Convert.ToInt32((float.Parse(res) * cntrl.Font.Size) / res1), cntrl.Font.Style);
+                                            // Text fonts scale with the zoom ratio, keeping
+                                            // fractional points. For example, 10 pt at 100 to
+                                            // 150 becomes 15 pt.
+                                            cntrl.Font = new Font(cntrl.Font.Name, (float.Parse(res) * cntrl.Font.Size) / res1, cntrl.Font.Style);
                                         }
                                     }
                                     Invalidate_Designing_Panel();
