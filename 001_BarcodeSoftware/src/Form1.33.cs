@@ -1076,14 +1076,15 @@ namespace Barcode_Software
                             Create_Control_Menu_List();
                         }
                     }
-                    catch
+                    catch (System.Exception X)
                     {                        
                         // On any failure during the rebuild, the canvas and shadow are shown again
-                        // so the designer is not left blank. The exception is dropped without
-                        // being logged, and the canvas may hold only part of the snapshot, which
-                        // has already moved to the redo stack.
+                        // so the designer is not left blank. The exception is logged, and the
+                        // canvas may hold only part of the snapshot, which has already moved to
+                        // the redo stack.
                         panel_DrawingArea1.Visible = true;
-                        panel_shadow.Visible = true;                        
+                        panel_shadow.Visible = true;
+                        mainobj.Message_Box_Log(X.Message);
                     }
                 }
             }
