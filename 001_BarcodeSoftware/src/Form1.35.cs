@@ -25,9 +25,9 @@ namespace Barcode_Software
                 {
                     try
                     {
-                        // Clear removes the old buttons from the panel but does not dispose them.
-                        // Every change of selection therefore leaves the previous set's buttons
-                        // and their handlers for the garbage collector.
+                        // The old buttons are disposed before Clear, so their window handles and
+                        // handlers are released on every change of selection.
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         // The loop runs over codes 65 to 85, because the upper bound is exclusive.
@@ -73,6 +73,7 @@ namespace Barcode_Software
                 {
                     try
                     {
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         // Codes 33 to 240 are listed, except 38 and the range 127 to 165. That
@@ -103,6 +104,7 @@ namespace Barcode_Software
                 {
                     try
                     {
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         // The loop runs over codes 98 to 120. Codes 104, 105 and 116 are skipped,
@@ -135,6 +137,7 @@ namespace Barcode_Software
                 {
                     try
                     {
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         // No codes are skipped here. The loop covers 97 to 111, which is 15
@@ -162,6 +165,7 @@ namespace Barcode_Software
                 {
                     try
                     {
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         // The loop runs over codes 65 to 122. It skips the range 77 to 96 and the
@@ -195,6 +199,7 @@ namespace Barcode_Software
                 {
                     try
                     {
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         // The loop runs over codes 65 to 122. It skips the range 67 to 97 and the
@@ -229,6 +234,7 @@ namespace Barcode_Software
                 {
                     try
                     {
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         // Every code from 39 to 74 gets a button, which makes 36 buttons.
@@ -256,6 +262,7 @@ namespace Barcode_Software
                 {
                     try
                     {
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         // This branch fills the panel from two fonts in turn. The first loop
@@ -302,6 +309,7 @@ namespace Barcode_Software
                 {
                     try
                     {
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         // The loop runs over codes 65 to 104 without 87 to 96, which leaves 30
@@ -335,6 +343,7 @@ namespace Barcode_Software
                 {
                     try
                     {
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         // Unlike the other symbol-font branches, this loop goes up to 255 and also
@@ -367,6 +376,7 @@ namespace Barcode_Software
                 {
                     try
                     {
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         for (int i = 33; i < 256; i++)
@@ -394,6 +404,7 @@ namespace Barcode_Software
                 {
                     try
                     {
+                        DisposeCustomShapeButtons();
                         flowLayoutCustomShape.Controls.Clear();
                         flowLayoutCustomShape.Visible = true;
                         // The loop stops at 249, a lower bound than the other two symbol fonts
@@ -417,6 +428,11 @@ namespace Barcode_Software
                 }
             }
             catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
+        }
+        private void DisposeCustomShapeButtons()
+        {
+            for (int i = flowLayoutCustomShape.Controls.Count - 1; i >= 0; i--)
+                flowLayoutCustomShape.Controls[i].Dispose();
         }
         /// <summary>
         /// Adds a new barcode control with its default size and then hands it to Control_Adder.
