@@ -38,12 +38,12 @@ namespace Barcode_Software
                 // updates cheap. modulo_value must be non-zero, or the % below throws and is only
                 // logged.
                 int modulo_value = mainobj.Get_Jump_Modulo_Value(len);
+                List<string> combo_items = new List<string>(len);
                 for (int i = 0; i < len; i++)
                 {
-                    // This runs on the wait window's worker, yet it adds items straight to
-                    // combo_passed. Only the horizontal extent update below is marshalled through
-                    // Invoke.
-                    combo_passed.Items.Add(combo_ds.Tables[0].Rows[i][0].ToString());
+                    // This runs on the wait window's worker, so items are gathered here and
+                    // added to combo_passed below through Invoke.
+                    combo_items.Add(combo_ds.Tables[0].Rows[i][0].ToString());
                     if (i % modulo_value == 0)
                     {
                         e.Window.Delay_Dilivery_Message = "Fill Batch List Data : [ " + i.ToString() + " / " + len.ToString() + " ]";
@@ -59,6 +59,7 @@ namespace Barcode_Software
                 // through Invoke.
                 MethodInvoker set_extent = () =>
                      {
+                         combo_passed.Items.AddRange(combo_items.ToArray());
                          combo_passed.SetHorizontalExtent();
                      };
                 Invoke(set_extent);
