@@ -338,12 +338,12 @@ namespace Barcode_Software
             }
 
             // Empty page number means list everything, so no retry is needed then.
-            if (pagenumber != "" && prod_list.Count == 0)
+            if (pagenumber != "" && prod_list.Count == 0 && !manual_paper_name_chk)
             {
                 // When no product matched by locName, a second pass retries matching on the
                 // composed "descGroup - productID" name; the flag set to true means this branch
-                // cannot recurse again once that pass also finds nothing, because
-                // manual_paper_name_chk only changes which key is compared.
+                // cannot recurse again once that pass also finds nothing, because the condition
+                // above requires manual_paper_name_chk to be false.
                 Read_XML_File(file_path, pagenumber, vendor, true);
             }
         }
