@@ -708,8 +708,14 @@ namespace Barcode_Software
                             current_count = i + 1;
                             strStatusMessage = current_count.ToString() + " / " + tot_files.ToString();
 
-                            alert.Message = msg + " ( " + strStatusMessage + " ) ";
-                            alert.progressBar_alert.Value = current_count;
+                            this.Invoke((MethodInvoker)delegate ()
+                            {
+                                if(alert != null)
+                                {
+                                    alert.Message = msg + " ( " + strStatusMessage + " ) ";
+                                    alert.progressBar_alert.Value = current_count;
+                                }
+                            });
                         }
                         #endregion
                     }
@@ -737,8 +743,11 @@ namespace Barcode_Software
         {
             // The modal alert is hidden so the modeless Show in the fill can reuse the same form
             // for progress.
-            if(alert != null)
-                alert.Hide();
+            this.Invoke((MethodInvoker)delegate ()
+            {
+                if(alert != null)
+                    alert.Hide();
+            });
             Fill_Card_Data_List_In_Grid_Thread_Do();
         }
 
