@@ -14,9 +14,10 @@ namespace Barcode_Software
         public static class XmlHelper
         {
             /// <summary>
-            /// Lazily yields one productDetails per "product" element. The file is opened only when
-            /// enumeration starts, and closed when enumeration ends or the enumerator is disposed.
-            /// An empty pagenumber selects the locName text as paper_number.
+            /// Lazily yields one productDetails per "product" element that gives a paper number.
+            /// The file is opened only when enumeration starts, and closed when enumeration ends or
+            /// the enumerator is disposed. An empty pagenumber selects the locName text as
+            /// paper_number.
             /// </summary>
             public static IEnumerable<productDetails> StreamBooks(string uri, string pagenumber,string vendor)
             {
@@ -32,11 +33,13 @@ namespace Barcode_Software
                         {
                             while (reader.Read())
                             {
+                                if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "product")
+                                    break;
                                 if (pagenumber != "")
                                 {
                                     if (reader.NodeType == XmlNodeType.Element && reader.ReadString() == pagenumber)
                                     {
-                                        paper_number = reader.ReadString();
+                                        paper_number = pagenumber;
                                         break;
                                     }
                                 }
@@ -51,10 +54,16 @@ namespace Barcode_Software
                                 }
                                 
                             }
+                            // A product that gave no paper number ended the scan on its closing
+                            // tag, and is skipped.
+                            if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "product")
+                                continue;
                             // Scanning stops at sheetGrid, so sheet and masterPanel are read only
                             // when they come before sheetGrid within the product.
                             while (reader.Read())
                             {
+                                if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "product")
+                                    break;
                                 if (reader.NodeType == XmlNodeType.Element && reader.Name == "sheetGrid")
                                 {
                                     // With no vendor, label size comes from the grid cell; with a
