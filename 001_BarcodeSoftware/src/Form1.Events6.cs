@@ -166,9 +166,8 @@ namespace Barcode_Software
                         // The smaller of the two changes sets the font scale, so a label that gets
                         // narrower but taller does not enlarge the watermark.
                         float zoomChange = System.Math.Min(Width_pre, Height_pre);
-                        float new_WatermarkFontSize = (panel_DrawingArea1.WatermarkFont.Size * zoomChange) / 100;
-                        // The watermark font never goes below 8 points, which also covers a
-                        // negative result from a large shrink.
+                        float new_WatermarkFontSize = panel_DrawingArea1.WatermarkFont.Size + (panel_DrawingArea1.WatermarkFont.Size * zoomChange) / 100;
+                        // The watermark font never goes below 8 points.
                         if (new_WatermarkFontSize < 8)
                         {
                             new_WatermarkFontSize = 8;
@@ -349,6 +348,7 @@ namespace Barcode_Software
             {
                 // I added this message because there is no need to have the message box by user.
                 mainobj.Message_Box_Log(ex.Message);
+                Label_Dimension_Set_Flag = false;
             }
         }
         public void Reset_Back_Image_Parameter()
