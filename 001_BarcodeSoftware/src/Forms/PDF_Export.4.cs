@@ -604,13 +604,15 @@ namespace Barcode_Software.Forms
 
 
             // The preview is drawn at one third of the page pixel size. For example, 816 px wide
-            // gives 272.
-            image2 = printImage.GetThumbnailImage((int)(pageWidth / divFactor), (int)(pageHeight / divFactor), null, System.IntPtr.Zero);
-            PictureBox3.Image = image2;
-            // This runs after the catch as well. If the method returned early, printImage may
-            // still be null here.
-            printImage.Dispose();
-            printImage = null;
+            // gives 272. This runs after the catch as well; printImage is still null when the
+            // exception came before it was made, and the previous preview then stays.
+            if (printImage != null)
+            {
+                image2 = printImage.GetThumbnailImage((int)(pageWidth / divFactor), (int)(pageHeight / divFactor), null, System.IntPtr.Zero);
+                PictureBox3.Image = image2;
+                printImage.Dispose();
+                printImage = null;
+            }
             PictureBox3.Refresh();
 
             Center_Previewer();
