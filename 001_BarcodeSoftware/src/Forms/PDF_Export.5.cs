@@ -490,12 +490,12 @@ namespace Barcode_Software.Forms
                 this.tempCount = 0;
 
 
-                // Throws on empty text. The exception is only logged, so the G_ fields can keep
-                // older values.
-                float topM = float.Parse(txtTop.Text);
-                float bottomM = float.Parse(txtBottom.Text);
-                float leftM = float.Parse(txtLeft.Text);
-                float rightM = float.Parse(txtRight.Text);
+                // Empty text counts as zero. Other invalid text throws; the exception is only
+                // logged, so the G_ fields can keep older values.
+                float topM = txtTop.Text == "" ? 0 : float.Parse(txtTop.Text);
+                float bottomM = txtBottom.Text == "" ? 0 : float.Parse(txtBottom.Text);
+                float leftM = txtLeft.Text == "" ? 0 : float.Parse(txtLeft.Text);
+                float rightM = txtRight.Text == "" ? 0 : float.Parse(txtRight.Text);
 
                 G_topM = topM;
                 G_leftM = leftM;
