@@ -42,10 +42,11 @@ namespace Barcode_Software.Forms
                 if (radioButton_Manual.Checked)
                 {
 
-                    // In manual mode nothing is done while allow is false. allow_draw_barcode has
-                    // already been cleared at this point and stays false.
+                    // In manual mode nothing is done while allow is false. allow_draw_barcode is
+                    // set back to true before returning.
                     if (allow == false)
                     {
+                        allow_draw_barcode = true;
                         return;
                     }
                     PrinterSettings ps1;
@@ -143,11 +144,12 @@ namespace Barcode_Software.Forms
                 }
                 else
                 {
+                    bool allow_before = allow;
                     if (printer != "")
                     {
                         // Predefined mode sets allow to false for any non-empty printer name.
-                        // Nothing in this branch sets it back, so other handlers guarded by allow
-                        // stay inactive afterward.
+                        // It is set back to its earlier value at the end of this branch, so other
+                        // handlers guarded by allow stay inactive only while the page is rebuilt.
                         allow = false;
                     }
                     PrinterSettings ps2 = new PrinterSettings();
@@ -201,6 +203,7 @@ namespace Barcode_Software.Forms
 
                         Call_Predefine_Template();
                     }
+                    allow = allow_before;
                 }
             }
             catch (Exception ex)
@@ -683,9 +686,9 @@ namespace Barcode_Software.Forms
                 }
                 if (cps1.ShowDialog(this) == DialogResult.OK)
                 {
-                    // SelectedItem is read as last_name. This throws if nothing is selected, and
-                    // the exception is only logged.
-                    Sace_Custom_Label_File(false, add_edit, cmb_productNumber.SelectedItem.ToString());
+                    // SelectedItem is read as last_name, or an empty name when nothing is
+                    // selected.
+                    Sace_Custom_Label_File(false, add_edit, cmb_productNumber.SelectedIndex > -1 ? cmb_productNumber.SelectedItem.ToString() : "");
                 }
                 cps1.Dispose();
                 if (cmb_productNumber.Items.Count > 1)
