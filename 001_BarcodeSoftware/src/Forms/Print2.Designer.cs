@@ -595,10 +595,13 @@ namespace Barcode_Software.Forms
             System.Drawing.Image thumbnail = null;
 
             divFactor = 3;
-            thumbnail = printImage.GetThumbnailImage((int)pageWidth / divFactor, (int)pageHeight / divFactor, null, System.IntPtr.Zero);
-            PictureBox3.Image = thumbnail;
-            printImage.Dispose();
-            printImage = null;
+            if (printImage != null)
+            {
+                thumbnail = printImage.GetThumbnailImage((int)pageWidth / divFactor, (int)pageHeight / divFactor, null, System.IntPtr.Zero);
+                PictureBox3.Image = thumbnail;
+                printImage.Dispose();
+                printImage = null;
+            }
             PictureBox3.Refresh();
             Center_Previewer();
         }
