@@ -386,24 +386,27 @@ namespace Barcode_Software.Forms
                     // The text fields are written in inches here. They are read back below and
                     // scaled by the unit converter, so the rest of the method works from the
                     // fields, not the locals.
-                    txt_PaperWidth.Text = pageWidth.ToString();
-                    txt_PaperHeight.Text = pageHeight.ToString();
+                    this.Invoke((System.Windows.Forms.MethodInvoker)delegate
+                    {
+                        txt_PaperWidth.Text = pageWidth.ToString();
+                        txt_PaperHeight.Text = pageHeight.ToString();
 
-                    txt_TopM.Text = topM.ToString();
-                    txt_LeftM.Text = leftM.ToString();
-                    txt_rows.Text = rows.ToString();
-                    txt_columns.Text = cols.ToString();
-                    Set_tot_number();
-                    txt_Orientation.Text = orinta;
+                        txt_TopM.Text = topM.ToString();
+                        txt_LeftM.Text = leftM.ToString();
+                        txt_rows.Text = rows.ToString();
+                        txt_columns.Text = cols.ToString();
+                        Set_tot_number();
+                        txt_Orientation.Text = orinta;
 
-                    txt_labelW.Text = lblW.ToString();
-                    txt_labelH.Text = lblH.ToString();
+                        txt_labelW.Text = lblW.ToString();
+                        txt_labelH.Text = lblH.ToString();
 
-                    txt_VerticalM.Text = ver.ToString();
-                    txt_HorizontalM.Text = hor.ToString();
-                    // The paper name is looked up from the size just written, height first, then
-                    // width.
-                    this.txt_Paper.Text = Find_paper_Name_From_Size(this.txt_PaperHeight.Text, this.txt_PaperWidth.Text);
+                        txt_VerticalM.Text = ver.ToString();
+                        txt_HorizontalM.Text = hor.ToString();
+                        // The paper name is looked up from the size just written, height first, then
+                        // width.
+                        this.txt_Paper.Text = Find_paper_Name_From_Size(this.txt_PaperHeight.Text, this.txt_PaperWidth.Text);
+                    });
                 }
                 allow = false;
                 pageWidth = ((float)(float)txt_PaperWidth.Value);
@@ -426,7 +429,10 @@ namespace Barcode_Software.Forms
                     PD_P_HT = ((decimal)(float)pageHeight * 96);
                     // Passes the inch values so the fields can be shown in the selected display
                     // unit. That is why the fields are read back again below.
-                    Apply_unit_Conversion_On_Predefined_Template(pageWidth, pageHeight, topM, leftM, bottomM, rightM, hor, ver, lblW, lblH);
+                    this.Invoke((System.Windows.Forms.MethodInvoker)delegate
+                    {
+                        Apply_unit_Conversion_On_Predefined_Template(pageWidth, pageHeight, topM, leftM, bottomM, rightM, hor, ver, lblW, lblH);
+                    });
 
                 }
 
