@@ -149,9 +149,9 @@ namespace Barcode_Software
 				catch (Exception exception)
 				{
 				}
-				// The data is reset to the raw text box value for every type, including
-				// UCC/EAN-128. Whatever the second draw shows uses the unconverted text.
-				this.idauto1.DataToEncode = this.tbText.Text;
+				// The data is reset to the text box value for every type. UCC/EAN-128 passes it
+				// through UCC128 again, so the second draw uses the converted text.
+				this.idauto1.DataToEncode = this.comboBox3.Text == "UCC/EAN-128 Font" ? this.UCC128(this.tbText.Text) : this.tbText.Text;
 				this.idauto1.ApplyTilde = false;
 				this.idauto2.DataToEncode = this.idauto1.DataToEncode;
 				this.idauto2.ApplyTilde = this.idauto1.ApplyTilde;
