@@ -567,7 +567,7 @@ namespace Barcode_Software
             }
         }
 
-        [Category("Gradient"), Description("The second gradient color."), DefaultValue(typeof(Color), "Blue")]
+        [Category("Gradient"), Description("The second gradient color."), DefaultValue(typeof(Color), "White")]
         public Color GradientColorTwo
         {
             set
