@@ -26,6 +26,10 @@ namespace Barcode_Software
                 this.x = 0f;
                 this.y = 0f;
                 this.i = 0;
+                if (result != DialogResult.OK)
+                {
+                    return;
+                }
                 this.currentSetting = new PageSettings();
                 this.currentSetting.Margins.Bottom = 0;
                 this.currentSetting.Margins.Left = 0;
@@ -46,7 +50,10 @@ namespace Barcode_Software
                     this.SetDefaultValue();
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Form1.mainobj.Show_Exeception_MessageBox(ex.Message);
+            }
         }
 
         private void tsmiprintPreview_Click(object sender, EventArgs e)
