@@ -381,6 +381,7 @@ namespace Barcode_Software
                             switch (st)
                             {
                                 case "cm":
+                                    convertor = 1;
                                     break;
 
                                 case "mm":
@@ -445,6 +446,7 @@ namespace Barcode_Software
                                     break;
 
                                 case "in":
+                                    convertor = 1;
                                     break;
 
                                 case "px":
@@ -477,6 +479,7 @@ namespace Barcode_Software
                                     break;
 
                                 case "px":
+                                    convertor = 1;
                                     break;
 
                                 case "pt":
@@ -509,6 +512,7 @@ namespace Barcode_Software
                                     break;
 
                                 case "pt":
+                                    convertor = 1;
                                     break;
 
                                 case "pc":
@@ -541,6 +545,7 @@ namespace Barcode_Software
                                     break;
 
                                 case "pc":
+                                    convertor = 1;
                                     break;
                             }
                             break;
@@ -691,10 +696,10 @@ namespace Barcode_Software
                     {
                         SetPageSize();
                         // pageWidth and pageHeight are in hundredths of an inch, so dividing by
-                        // 100 gives inches. For example, 850 becomes 8.5. This path does not
-                        // convert to the selected unit.
-                        this.txt_PaperWidth.Value = (decimal)(float)(this.pageWidth / 100f);
-                        this.txt_PaperHeight.Value = (decimal)(float)(this.pageHeight / 100f);
+                        // 100 gives inches. For example, 850 becomes 8.5. The inches are then
+                        // converted to the selected unit.
+                        this.txt_PaperWidth.Value = (decimal)(float)(this.pageWidth / 100f * Get_Unit_Convertor_Value_for_Convertion());
+                        this.txt_PaperHeight.Value = (decimal)(float)(this.pageHeight / 100f * Get_Unit_Convertor_Value_for_Convertion());
                         if (this.currentSetting.Landscape)
                         {
                             this.txt_Orientation.Text = "Landscape";
