@@ -417,6 +417,19 @@ partial class Form1
 							return;
 						}
 					insert_in_UNDO();
+					if(SelectedControl is Pic_Sign_Control.Pic_Sign_Control){
+						((Pic_Sign_Control.Pic_Sign_Control)SelectedControl).IndexCount = comboBox_zoom.SelectedIndex;
+					}else if(SelectedControl is DrawBarCode){
+						((DrawBarCode)SelectedControl).IndexCount = comboBox_zoom.SelectedIndex;
+					}else if(SelectedControl is Barcode_Software.CustomControls.Drawing_Shape_Control){
+						((Barcode_Software.CustomControls.Drawing_Shape_Control)SelectedControl).IndexCount = comboBox_zoom.SelectedIndex;
+					}else if(SelectedControl is LineControl){
+						((LineControl)SelectedControl).IndexCount = comboBox_zoom.SelectedIndex;
+					}else if(SelectedControl is OrientAbleTextControls.Cus_Font_Shapes){
+						((OrientAbleTextControls.Cus_Font_Shapes)SelectedControl).IndexCount = comboBox_zoom.SelectedIndex;
+					}else if(SelectedControl is Text_Control){
+						((Text_Control)SelectedControl).IndexCount = comboBox_zoom.SelectedIndex;
+					}
 					CtrlCloneTst.ControlFactory.CopyCtrl2ClipBoard(SelectedControl);
 					this.Controls.Remove(SelectedControl);
 					SelectedControl.Dispose();
