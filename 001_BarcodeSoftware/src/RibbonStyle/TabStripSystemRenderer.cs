@@ -23,13 +23,13 @@ namespace RibbonStyle
 
                 TabItemState state = TabItemState.Normal;
    
-                // A checked tab draws as Selected, and a highlighted one adds Hot, so a
-                // highlighted checked tab carries both flags.
+                // A checked tab draws as Selected, and a highlighted unchecked one draws
+                // as Hot.
                 if (tab.Checked) {
-                    state |= TabItemState.Selected;
+                    state = TabItemState.Selected;
                 }
-                if (tab.Selected) {
-                    state |= TabItemState.Hot;
+                else if (tab.Selected) {
+                    state = TabItemState.Hot;
                 }
 
                 TabRenderer.DrawTabItem(e.Graphics, bounds, state);
