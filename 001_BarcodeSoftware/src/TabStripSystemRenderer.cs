@@ -19,12 +19,12 @@ namespace Barcode_Software
             {
                 System.Windows.Forms.VisualStyles.TabItemState state =
                     System.Windows.Forms.VisualStyles.TabItemState.Normal;
-                // A checked tab is drawn as selected and a highlighted tab as hot; both flags can
-                // be combined.
+                // A checked tab is drawn as selected and a highlighted tab as hot; a checked tab
+                // stays selected when highlighted.
                 if (tab.Checked)
-                    state |= System.Windows.Forms.VisualStyles.TabItemState.Selected;
-                if (tab.Selected)
-                    state |= System.Windows.Forms.VisualStyles.TabItemState.Hot;
+                    state = System.Windows.Forms.VisualStyles.TabItemState.Selected;
+                else if (tab.Selected)
+                    state = System.Windows.Forms.VisualStyles.TabItemState.Hot;
 
                 // TabRenderer needs visual styles to be enabled; without them this call throws.
                 TabRenderer.DrawTabItem(e.Graphics, r, state);
