@@ -262,6 +262,7 @@ namespace Barcode_Software.barcode_Designing.Forms
         private void comboBox_Theme_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetStyle(comboBox_Theme.SelectedItem.ToString()); //change every colors according to the selected one
+            panel_banner.Invalidate();
         }
         /// <summary>
         /// Derives both preview colours from one base RGB. Each result must stay within 0–255 or
