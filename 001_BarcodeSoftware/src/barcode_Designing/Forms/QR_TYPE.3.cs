@@ -9,6 +9,9 @@ namespace Barcode_Software.barcode_Designing.Forms
 {
     public partial class QR_TYPE : Form
     {
+        // The last final value built while the crypto kind was checked, used to restore its coin.
+        private string AQR_CRYPTO_FINAL_STR = "";
+
         /// <summary>
         /// Shows the input panel for the checked QR kind, restores that kind's saved input, then
         /// refreshes the title and the value. It runs for both the button being cleared and the
@@ -402,10 +405,11 @@ namespace Barcode_Software.barcode_Designing.Forms
                     }
                     else
                     {
-                        // Pick the coin from the scheme before the first colon of the final value.
+                        // Pick the coin from the scheme before the first colon of the last value
+                        // saved in crypto mode, or of the final value if none was saved yet.
                         // For example, "ethereum:0xabc" gives "ethereum", which checks the ether
                         // button.
-                        string step1 = SEL_QR_FINAL_VALUE;
+                        string step1 = string.IsNullOrEmpty(AQR_CRYPTO_FINAL_STR) ? SEL_QR_FINAL_VALUE : AQR_CRYPTO_FINAL_STR;
                         int indexOfColon = step1.IndexOf(":");
 
                         // With no colon, or a prefix not in this list, USDT is checked. The
@@ -733,6 +737,7 @@ namespace Barcode_Software.barcode_Designing.Forms
                         AQR_CRYPTO_AMOUNT_STR = textBox_bitcoin_amount.Text;
                         AQR_CRYPTO_RECP_STR = textBox_bitcoin_recver.Text;
                         AQR_CRYPTO_MSG_STR = textBox_bitcoin_message.Text;
+                        AQR_CRYPTO_FINAL_STR = passed_value;
                     }
                 }
             }
