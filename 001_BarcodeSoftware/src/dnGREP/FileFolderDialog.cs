@@ -103,7 +103,7 @@ namespace dnGREP
                                 return System.IO.Path.GetDirectoryName(dialog.FileName);
                         }
                     }
-                    return System.IO.Path.GetDirectoryName(dialog.FileName);
+                    return dialog.FileName;
                 }
                 catch (Exception ex)
                 {
