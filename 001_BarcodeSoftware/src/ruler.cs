@@ -228,7 +228,7 @@ namespace Barcode_Software
 			if(Unit==MeasureUnit.cm)
 				Scale = (float) 0.3937007874;
 			else if(Unit==MeasureUnit.Inch)
-				Scale =  (float) 660;
+				Scale =  (float) 1;
 			else
 				Scale = (float) 1;
 			// Call the OnPaint method of the base class.
@@ -279,6 +279,14 @@ namespace Barcode_Software
 
 		private void PaintV(PaintEventArgs e)
 		{
+			// calculate default scale factor 
+			if(Unit==MeasureUnit.cm)
+				Scale = (float) 0.3937007874;
+			else if(Unit==MeasureUnit.Inch)
+				Scale =  (float) 1;
+			else
+				Scale = (float) 1;
+
 			// Display unit
 			int fact = Convert.ToInt32(Scale * ZoomFactor * dpiY);
 
