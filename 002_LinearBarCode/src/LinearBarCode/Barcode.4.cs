@@ -1278,20 +1278,20 @@ namespace LinearBarCode
 					string[] parityTable = this.c_string_array;
 					string parityPattern = string.Empty;
 					int charIndex = 0;
-					// The AUTO choice made here is always replaced by the if/else that follows, so
-					// only d_string == "1" decides the parity table.
+					// With AUTO, the number system digit that starts builder1 picks the parity
+					// table, as in the drawing. Otherwise d_string == "1" decides the parity table.
 					if (this.d_string.ToUpper().Equals("AUTO"))
 					{
-						if (this.a_string.Substring(0, 1) == "0")
+						if (builder1.ToString().Substring(0, 1) == "0")
 						{
 							parityTable = this.c_string_array;
 						}
-						else if (this.a_string.Substring(0, 1) == "1")
+						else if (builder1.ToString().Substring(0, 1) == "1")
 						{
 							parityTable = this.d_string_array;
 						}
 					}
-					if (this.d_string == "1")
+					else if (this.d_string == "1")
 					{
 						parityTable = this.d_string_array;
 					}
