@@ -951,13 +951,14 @@ namespace Barcode_Software
                         #endregion Excel_Data_linking_preparation_module
 
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                        // Any failure in the rebuild is swallowed here. This only makes the canvas
+                        // Any failure in the rebuild is logged here, and the canvas is made
                         // visible again, so the user is never left with a hidden canvas. The
                         // stacks keep the state they had when the failure happened.
                         panel_DrawingArea1.Visible = true;
                         panel_shadow.Visible = true;
+                        mainobj.Message_Box_Log(ex.Message);
                     }
                 }
             }
