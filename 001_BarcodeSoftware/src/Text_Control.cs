@@ -472,11 +472,7 @@ namespace Barcode_Software
             get { return gradientColorOne; }
             set { gradientColorOne = value; Invalidate(); }
         }
-        /// <summary>
-        /// The designer default says Blue, but the field starts as White. A value of White
-        /// therefore counts as non-default and is serialized.
-        /// </summary>
-        [DefaultValue(typeof(Color), "Blue")]
+        [DefaultValue(typeof(Color), "White")]
         [Category("Gradient")]
         [Description("The second gradient color.")]
         public Color GradientColorTwo
