@@ -337,6 +337,15 @@ public class DesignModeTests
                 Assert.True(text.PrintControl_is_Block);
                 Click(form, "_allow_print_Click");
                 Assert.False(text.PrintControl_is_Block);
+
+                // A click on a line's stroke selects the line, also where it lies over the text.
+                Click(form, "_line_Click");
+                LineControl line = Elements<LineControl>(form).Single();
+                line.Location = new Point(text.Left + text.Width / 2 - line.Width / 2, text.Top + text.Height / 2 - line.Height / 2);
+                form.Selct_new_control_on_mouse_click(text, text);
+                Mouse(line, "Down", line.Width / 2, line.Height / 2);
+                Mouse(line, "Up", line.Width / 2, line.Height / 2);
+                Assert.Same(line, Selected(form));
             }
         });
     }
@@ -494,11 +503,18 @@ public class DesignModeTests
             {
                 ShapeControl.ShapeControl card = form.panel_DrawingArea1;
                 Assert.Equal("Milimeters (mm)", Ui.Find<ComboBox>(form, "comboBox_UNITS_2").Text);
+                Click(form, "_text_Click");
+                Text_Control text = Elements<Text_Control>(form).Single();
+                // A label made wider but not higher keeps its watermark font.
+                float mark = card.WatermarkFont.Size;
+                Ui.Find<NumericUpDown>(form, "numericPanel2Width").Value = 120;
+                Assert.Equal(mark, card.WatermarkFont.Size);
                 Ui.Find<NumericUpDown>(form, "numericPanel2Width").Value = 80;
                 Ui.Find<NumericUpDown>(form, "numericPanel2Height").Value = 30;
                 Ui.Find<Button>(form, "btnPanel2SizeApply").PerformClick();
-                // 80 x 30 mm at 96 dpi and 100%.
+                // 80 x 30 mm at 96 dpi and 100%; the text font follows the width: 12, 14, 10 pt.
                 Assert.Equal(new Size(302, 113), card.Size);
+                Assert.Equal(10f, text.Font.Size);
 
                 Ui.Find<RadioButton>(form, "rbtnPanel2RoundedRectangle").Checked = true;
                 Ui.Find<NumericUpDown>(form, "numericUpDown_Card_Crnr_Radius").Value = 10;
@@ -528,6 +544,8 @@ public class DesignModeTests
                 Assert.Equal("75%", Ui.Find<ComboBox>(form, "comboBox_zoom").Text);
                 Click(form, "_actualSize_Click");
                 Assert.Equal("100%", Ui.Find<ComboBox>(form, "comboBox_zoom").Text);
+                // Through 125% and 75% and back, the text keeps its 10 pt.
+                Assert.Equal(10f, text.Font.Size);
                 Click(form, "_fitTowindow_Click");
                 Control area = Ui.Find<Control>(form, "panel_design_area");
                 Assert.True(card.Width <= area.Width && card.Width > 302);
