@@ -303,6 +303,13 @@ namespace BarcodeSoftware.Tests
                     Ui.Modals.Clear();
                     Find<Button>(main, "Button_pdf_col").PerformClick();
                     Assert.Contains(Ui.Modals, m => m.StartsWith("Help:") && m.Contains("Column"));
+
+                    // MicroPDF417 turns the Databar grouping and height off; Set B turns them on.
+                    Find<ComboBox>(main, "cmb_2dbarcodefont").SelectedItem = "Databar MicroPDF417 Font";
+                    Find<ComboBox>(main, "cmb_2dbarcodefont").SelectedItem = "Databar Code 128 Set B Font";
+                    Application.DoEvents();
+                    Assert.True(Find<ComboBox>(main, "cmb_databarCG").Enabled);
+                    Assert.True(Find<NumericUpDown>(main, "databar_height").Enabled);
                 }
             });
         }
