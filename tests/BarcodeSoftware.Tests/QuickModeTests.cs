@@ -523,6 +523,18 @@ namespace BarcodeSoftware.Tests
                         Assert.Contains(Ui.Modals, m => m.Contains("Do you want to save the changes?"));
                         Assert.False(main.IsDisposed);
                         Assert.True(main.Visible);
+
+                        // A PDF417 project keeps "hide footer" as the footer's choice.
+                        answer = "No";
+                        Find<RadioButton>(main, "Enable_2dfont").Checked = true;
+                        Find<ComboBox>(main, "cmb_2dbarcodefont").SelectedItem = "PDF417 Font";
+                        CheckBox hide_footer = Find<CheckBox>(main, "Chk_hidebelow_caption");
+                        hide_footer.Checked = true;
+                        Call(main, "saveToolStripMenuItem_Click");
+                        Call(main, "newToolStripMenuItem_Click");
+                        Call(main, "openToolStripMenuItem_Click");
+                        Assert.Equal("PDF417 Font", Find<ComboBox>(main, "cmb_2dbarcodefont").Text);
+                        Assert.True(hide_footer.Checked);
                     }
                 });
             }
