@@ -455,7 +455,7 @@ namespace Barcode_Software
             this.comboBox_QR_Ver_DES.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_QR_Ver_DES.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.comboBox_QR_Ver_DES.FormattingEnabled = true;
-            this.comboBox_QR_Ver_DES.Items.AddRange(new object[] { "Auto", "V01", "V02", "V03", "V04", "V05", "V06", "V07", "V08", "V09", "V10", "V11", "V12", "V13", "V14", "V15", "V16", "V18", "V19", "V20", "V21", "V22", "V23", "V24", "V25", "V26", "V27", "V28", "V29", "V30", "V31", "V32", "V33", "V34", "V35", "V36", "V37", "V38", "V39", "V40" });
+            this.comboBox_QR_Ver_DES.Items.AddRange(new object[] { "Auto", "V01", "V02", "V03", "V04", "V05", "V06", "V07", "V08", "V09", "V10", "V11", "V12", "V13", "V14", "V15", "V16", "V17", "V18", "V19", "V20", "V21", "V22", "V23", "V24", "V25", "V26", "V27", "V28", "V29", "V30", "V31", "V32", "V33", "V34", "V35", "V36", "V37", "V38", "V39", "V40" });
             this.comboBox_QR_Ver_DES.Location = new System.Drawing.Point(308, 19);
             this.comboBox_QR_Ver_DES.Name = "comboBox_QR_Ver_DES";
             this.comboBox_QR_Ver_DES.Size = new System.Drawing.Size(54, 21);
