@@ -400,9 +400,8 @@ namespace Barcode_Software
                     panel_QR_COUPON.Visible = false;
                     // Checking a coin here sets the coin that Get_name_According_QR_Type reads a
                     // few lines later, so the title shows that coin. Bitcoin is fixed to the
-                    // bitcoin option and the coin list is hidden. Crypto starts on USDT with the
-                    // list shown, which resets any coin picked earlier each time the user switches
-                    // to it.
+                    // bitcoin option and the coin list is hidden. Crypto gets back the coin last
+                    // used with its restored address, USDT at first, with the list shown.
                     if (radioButton_QR_BITCOIN.Checked)
                     {
                         radioButton_bitcoin.Checked = true;
@@ -410,7 +409,7 @@ namespace Barcode_Software
                     }
                     else
                     {
-                        radioButton_USDT.Checked = true;
+                        (AQR_CRYPTO_COIN ?? radioButton_USDT).Checked = true;
                         panel_CRYPTO_OPT.Visible = true;
                     }
                     panel_QR_BITCOIN.Visible = true;
@@ -677,6 +676,7 @@ namespace Barcode_Software
                         AQR_CRYPTO_AMOUNT_STR = textBox_bitcoin_amount.Text;
                         AQR_CRYPTO_RECP_STR = textBox_bitcoin_recver.Text;
                         AQR_CRYPTO_MSG_STR = textBox_bitcoin_message.Text;
+                        AQR_CRYPTO_COIN = panel_CRYPTO_OPT.Controls.OfType<RadioButton>().FirstOrDefault(r => r.Checked);
                     }
                 }
             }

@@ -801,6 +801,7 @@ namespace Barcode_Software
                 AQR_CRYPTO_AMOUNT_STR = "";
                 AQR_CRYPTO_RECP_STR = "";
                 AQR_CRYPTO_MSG_STR = "";
+                AQR_CRYPTO_COIN = null;
                 Show_Hide_Qr_Type_Panel(radioButton_QR_TXT);
                 New_AQR();
                 Assign_Qr_Value_Text_Acc_Type();

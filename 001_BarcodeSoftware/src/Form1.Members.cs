@@ -229,6 +229,7 @@ namespace Barcode_Software
         public string AQR_CRYPTO_AMOUNT_STR = "";
         public string AQR_CRYPTO_RECP_STR = "";
         public string AQR_CRYPTO_MSG_STR = "";
+        public RadioButton AQR_CRYPTO_COIN = null;
         #endregion
 
         #region QR logo settings of the design and the marketing modes
