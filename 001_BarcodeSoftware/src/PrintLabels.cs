@@ -856,15 +856,16 @@ namespace Barcode_Software
                         {
                             while (reader.Read())
                             {
+                                if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "product")
+                                    break;
                                 // With a pagenumber, the first element whose text equals it marks
-                                // the product. ReadString moves the reader on, so the second
-                                // ReadString reads the content that follows. With no pagenumber,
-                                // the product's locName text is used as paper_number.
+                                // the product, and that text is the paper_number. With no
+                                // pagenumber, the product's locName text is used as paper_number.
                                 if (pagenumber != "")
                                 {
                                     if (reader.NodeType == XmlNodeType.Element && reader.ReadString() == pagenumber)
                                     {
-                                        paper_number = reader.ReadString();
+                                        paper_number = pagenumber;
                                         break;
                                     }
                                 }
@@ -877,11 +878,17 @@ namespace Barcode_Software
                                     }
                                 }
                             }
+                            // A product that gave no paper number ended the scan on its closing
+                            // tag, and is skipped.
+                            if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "product")
+                                continue;
                             // Only sheet and masterPanel elements that come before sheetGrid are
                             // picked up, because sheetGrid ends the scan. Values from an earlier
                             // product remain in place when a later one lacks them.
                             while (reader.Read())
                             {
+                                if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "product")
+                                    break;
                                 if (reader.NodeType == XmlNodeType.Element && reader.Name == "sheetGrid")
                                 {
                                     // Without a vendor, the label size comes from sheetGrid's cell
@@ -911,8 +918,9 @@ namespace Barcode_Software
                                     labelWidth = reader.GetAttribute("width");
                                 }
                             }
-                            // Each product element gives one result. Any attribute that is missing
-                            // stays null, or keeps the value from the previous product.
+                            // Each product that gives a paper number gives one result. Any
+                            // attribute that is missing stays null, or keeps the value from the
+                            // previous product.
                             yield return new productDetails
                             {
                                 paperHeight = paperHeight,
