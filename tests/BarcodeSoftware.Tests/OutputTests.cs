@@ -453,6 +453,16 @@ namespace BarcodeSoftware.Tests
                         Call(main, "Export_As_PDF_Click");
                         export.Assert_Done();
 
+                        // An emptied margin box counts as no margin: the labels are still laid out.
+                        string empty_margin_folder = Path.Combine(folder, "empty_margin");
+                        Directory.CreateDirectory(empty_margin_folder);
+                        export = new Press_Then_Close<PDF_Export>("button1", f => Ui.Find<TextBox>(f, "txtTop").Text = "");
+                        Ui.Answer = f => export.Answer(f) || f is ELTETIX_Rich_Snippet_Generator.AlertForm || Answer_Folder_Dialog(f, empty_margin_folder);
+                        Call(main, "Export_As_PDF_Click");
+                        export.Assert_Done();
+                        Assert.Equal(new[] { "PDF-1", "PDF-2", "PDF-3" }, Barcodes_In_Pdf(Assert.Single(Directory.GetFiles(empty_margin_folder, "*.pdf", SearchOption.AllDirectories))));
+                        Directory.Delete(empty_margin_folder, true);
+
                         main.Open_Designing_Mode(EventArgs.Empty);
                         export = new Press_Then_Close<PDF_Export>("button1");
                         string design_folder = Path.Combine(folder, "design");
