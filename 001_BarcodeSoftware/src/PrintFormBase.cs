@@ -10,7 +10,7 @@ namespace Barcode_Software
 {
     /// <summary>
     /// The rest of the shared field block (see Print.cs): the fields that the older Print form kept
-    /// in Print.2.cs, and the layout, range and image fields that Print2, PDF_Export and Mail
+    /// in Print.PrintDocument.cs, and the layout, range and image fields that Print2, PDF_Export and Mail
     /// read and write alike.
     /// </summary>
     public partial class PrintFormBase : Form
