@@ -5,7 +5,7 @@ namespace Barcode_Software
 {
     /// <summary>
     /// Unit conversion and page margins shared by the label output forms. These stood in
-    /// PDF_Export (Forms/PDF_Export.7.cs); Print2 calls them as well.
+    /// PDF_Export (Forms/PDF_Export.SizeBoxesAndUnits.cs); Print2 calls them as well.
     /// </summary>
     public partial class PrintFormBase
     {
