@@ -680,13 +680,13 @@ namespace Barcode_Software
 
                         // Sizes are panel values multiplied into centimetres and narrowed to
                         // float. For example, a value of 0.03 with a factor of 1 gives 0.03 cm.
-                        Databar_Des.XDimensionCM = (float)(float)(databar_2d_X_Dim_DES.Value * unit_convertor_BAR_DES);
-                        Databar_Des.TopMarginCM = (float)(float)(numericUpDown_top_btm_mar_DES.Value * unit_convertor_BAR_DES);
-                        Databar_Des.LeftMarginCM = (float)(float)(numericUpDown_left_rite_mar_DES.Value * unit_convertor_BAR_DES);
-                        Databar_Des.CaptionTopSpace = (float)(float)(numericUpDown_hdr_Mar_DES.Value * unit_convertor_BAR_DES);
-                        Databar_Des.CaptionBottomSpace = (float)(float)(numericUpDown_ftr_mar_DES.Value * unit_convertor_BAR_DES);
-                        Databar_Des.TextMarginCM = (float)(float)(numericUpDown_val_mar_DES.Value * unit_convertor_BAR_DES);
-                        Databar_Des.BarHeightCM = (float)(float)(numericUpDown_databar_height_DES.Value * unit_convertor_BAR_DES);
+                        Databar_Des.XDimensionCM = (float)(databar_2d_X_Dim_DES.Value * unit_convertor_BAR_DES);
+                        Databar_Des.TopMarginCM = (float)(numericUpDown_top_btm_mar_DES.Value * unit_convertor_BAR_DES);
+                        Databar_Des.LeftMarginCM = (float)(numericUpDown_left_rite_mar_DES.Value * unit_convertor_BAR_DES);
+                        Databar_Des.CaptionTopSpace = (float)(numericUpDown_hdr_Mar_DES.Value * unit_convertor_BAR_DES);
+                        Databar_Des.CaptionBottomSpace = (float)(numericUpDown_ftr_mar_DES.Value * unit_convertor_BAR_DES);
+                        Databar_Des.TextMarginCM = (float)(numericUpDown_val_mar_DES.Value * unit_convertor_BAR_DES);
+                        Databar_Des.BarHeightCM = (float)(numericUpDown_databar_height_DES.Value * unit_convertor_BAR_DES);
 
 
                         uc.Databar_Height_CM = Databar_Des.BarHeightCM.ToString();

@@ -41,10 +41,10 @@ namespace Barcode_Software
                 }
                 //[[ Last Widget Width And Last Widget Height start
                 float last_Widget_Width = (float)(numericPanel2Width.Value);
-                float last_Widget_Height = (float)(float)numericPanel2Height.Value;
+                float last_Widget_Height = (float)numericPanel2Height.Value;
                 unit_convertor = Get_Unit_Convertor_Value_for_All_Last_Unit();
-                last_Widget_Width = last_Widget_Width * (float)(float)unit_convertor;
-                last_Widget_Height = last_Widget_Height * (float)(float)unit_convertor;
+                last_Widget_Width = last_Widget_Width * (float)unit_convertor;
+                last_Widget_Height = last_Widget_Height * (float)unit_convertor;
                 //]] Last Widget Width And Last Widget Height stop
 
                 //[[ Last Widget Width And Last Widget Height start
@@ -75,13 +75,13 @@ namespace Barcode_Software
                 New_Panel_W_H = Get_Unit_Convertor_Value_for_All_Last_Unit_of_Drawing_Panel();
                 //[[ Last Widget Width And Last Widget Height stop
 
-                float nue_Width = (float)(float)panel_DrawingArea1.CardWidth;
-                float nue_Height = (float)(float)panel_DrawingArea1.CardHeight;
+                float nue_Width = (float)panel_DrawingArea1.CardWidth;
+                float nue_Height = (float)panel_DrawingArea1.CardHeight;
                 // now calculate the "Last_Widget_Width" and "Last_Widget_Height" in the coresponding unit to calculate the percentage
                 if (panel_DrawingArea1.Card_UNIT != comboBox_UNITS_2.SelectedIndex)
                 {
-                    nue_Width = nue_Width * (float)(float)New_Panel_W_H;
-                    nue_Height = nue_Height * (float)(float)New_Panel_W_H;
+                    nue_Width = nue_Width * (float)New_Panel_W_H;
+                    nue_Height = nue_Height * (float)New_Panel_W_H;
                     string using_unit2 = Get_Conv_Into_2();
                     switch (using_unit2)
                     {
@@ -147,8 +147,8 @@ namespace Barcode_Software
                     panel_DrawingArea1.Card_UNIT_TEXT = comboBox_UNITS_2.SelectedItem.ToString();
 
                     unit_convertor = Get_Unit_Convertor_Value_for_MM();
-                    panel_DrawingArea1.Height = (int)System.Math.Round((decimal)(float)last_Widget_Height * unit_convertor);
-                    panel_DrawingArea1.Width = (int)System.Math.Round((decimal)(float)last_Widget_Width * unit_convertor);
+                    panel_DrawingArea1.Height = (int)System.Math.Round((decimal)last_Widget_Height * unit_convertor);
+                    panel_DrawingArea1.Width = (int)System.Math.Round((decimal)last_Widget_Width * unit_convertor);
                     // The unscaled pixel size is kept next to Width and Height as a base for later
                     // zoom changes.
                     panel_DrawingArea1.Width2_in_PX = panel_DrawingArea1.Width;
@@ -226,8 +226,8 @@ namespace Barcode_Software
                     // nothing was happen
                     panel_DrawingArea1.Card_UNIT = comboBox_UNITS_2.SelectedIndex;
                     panel_DrawingArea1.Card_UNIT_TEXT = comboBox_UNITS_2.SelectedItem.ToString();
-                    panel_DrawingArea1.CardWidth = (decimal)(float)last_Widget_Width;
-                    panel_DrawingArea1.CardHeight = (decimal)(float)last_Widget_Height;
+                    panel_DrawingArea1.CardWidth = (decimal)last_Widget_Width;
+                    panel_DrawingArea1.CardHeight = (decimal)last_Widget_Height;
                 }
                 // Undo and the title update run in both branches, but not on the early returns for
                 // a zero size.

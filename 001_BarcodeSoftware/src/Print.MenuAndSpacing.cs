@@ -792,8 +792,8 @@ namespace Barcode_Software
 	                                        txtWidth1.Text = paperheight.ToString();
 	                                        paaperWidthForLoop = paperWidthValidate;
 	                                    }
-	                                    heightPanel = (double)(double) panel2.CardHeight;
-	                                    widthPanel = (double)(double) panel2.CardWidth;
+	                                    heightPanel = (double) panel2.CardHeight;
+	                                    widthPanel = (double) panel2.CardWidth;
 	                                    t = currentSetting.Margins.Top;
 	                                    l = currentSetting.Margins.Left;
 	                                    r = currentSetting.Margins.Right;

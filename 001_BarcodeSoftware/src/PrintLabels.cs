@@ -64,7 +64,7 @@ namespace Barcode_Software
                         // The two zero arguments are the between-label spacing, matching the
                         // predefined-template call, where the gaps go through the horizontal and
                         // vertical margin fields.
-                        save.Add(new Class_Folder.LabelControlSettings((float)(float)txt_PaperWidth.Value, (float)(float)txt_PaperHeight.Value, (float)(float)txt_TopM.Value, (float)(float)txt_LeftM.Value, 0, 0, (float)(float)txt_rows.Value, (float)(float)txt_columns.Value, txt_Orientation.Text, txt_Paper.Text, (float)(float)txt_labelW.Value, (float)(float)txt_labelH.Value, (float)(float)txt_HorizontalM.Value, (float)(float)txt_VerticalM.Value, fileNameCustomSave, "P", "Custom", fileNameCustomSave));
+                        save.Add(new Class_Folder.LabelControlSettings((float)txt_PaperWidth.Value, (float)txt_PaperHeight.Value, (float)txt_TopM.Value, (float)txt_LeftM.Value, 0, 0, (float)txt_rows.Value, (float)txt_columns.Value, txt_Orientation.Text, txt_Paper.Text, (float)txt_labelW.Value, (float)txt_labelH.Value, (float)txt_HorizontalM.Value, (float)txt_VerticalM.Value, fileNameCustomSave, "P", "Custom", fileNameCustomSave));
                         serializer.Serialize(SaveFileStream, save);
                         SaveFileStream.Close();
                         SaveFileStream.Dispose();
@@ -592,21 +592,21 @@ namespace Barcode_Software
                             // turns the current unit into inches, for example 210 mm times
                             // 0.03937008 gives about 8.27 in.
                             unit_convertor = Get_Unit_Convertor_Value_for_Inch();
-                            paper_width = (float)(float)this.txt_PaperWidth.Value * unit_convertor;
-                            paper_height = (float)(float)this.txt_PaperHeight.Value * unit_convertor;
-                            marginTop = (float)(float)this.txt_TopM.Value * unit_convertor;
-                            marginLeft = (float)(float)this.txt_LeftM.Value * unit_convertor;
+                            paper_width = (float)this.txt_PaperWidth.Value * unit_convertor;
+                            paper_height = (float)this.txt_PaperHeight.Value * unit_convertor;
+                            marginTop = (float)this.txt_TopM.Value * unit_convertor;
+                            marginLeft = (float)this.txt_LeftM.Value * unit_convertor;
                             // The gaps between labels are passed as zero here. The actual spacing
                             // goes through horizotal_margin and vertical_margin below.
                             marginBetweenH = 0;
                             marginBetweenV = 0;
-                            rows = (float)(float)this.txt_rows.Value;
-                            columns = (float)(float)this.txt_columns.Value;
+                            rows = (float)this.txt_rows.Value;
+                            columns = (float)this.txt_columns.Value;
 
-                            LabelWidth = (float)(float)this.txt_labelW.Value * unit_convertor;
-                            LabelHeight = (float)(float)this.txt_labelH.Value * unit_convertor;
-                            horizotal_margin = (float)(float)this.txt_HorizontalM.Value * unit_convertor;
-                            vertical_margin = (float)(float)this.txt_VerticalM.Value * unit_convertor;
+                            LabelWidth = (float)this.txt_labelW.Value * unit_convertor;
+                            LabelHeight = (float)this.txt_labelH.Value * unit_convertor;
+                            horizotal_margin = (float)this.txt_HorizontalM.Value * unit_convertor;
+                            vertical_margin = (float)this.txt_VerticalM.Value * unit_convertor;
 
                             // Orientation is inferred only from which side is longer. A square
                             // page counts as Portrait.
@@ -698,8 +698,8 @@ namespace Barcode_Software
                         // pageWidth and pageHeight are in hundredths of an inch, so dividing by
                         // 100 gives inches. For example, 850 becomes 8.5. The inches are then
                         // converted to the selected unit.
-                        this.txt_PaperWidth.Value = (decimal)(float)(this.pageWidth / 100f * Get_Unit_Convertor_Value_for_Convertion());
-                        this.txt_PaperHeight.Value = (decimal)(float)(this.pageHeight / 100f * Get_Unit_Convertor_Value_for_Convertion());
+                        this.txt_PaperWidth.Value = (decimal)(this.pageWidth / 100f * Get_Unit_Convertor_Value_for_Convertion());
+                        this.txt_PaperHeight.Value = (decimal)(this.pageHeight / 100f * Get_Unit_Convertor_Value_for_Convertion());
                         if (this.currentSetting.Landscape)
                         {
                             this.txt_Orientation.Text = "Landscape";

@@ -989,8 +989,8 @@ namespace Barcode_Software.Forms
                         lbl_bbatchpro.Visible = true;
                         num_totalBarcode.Visible = true;
 
-                        verticalmargin = (double)(double)num_verti_space.Value * 96d;
-                        horizontalmargin = (double)(double)num_horizon_space.Value * 96d;
+                        verticalmargin = (double)num_verti_space.Value * 96d;
+                        horizontalmargin = (double)num_horizon_space.Value * 96d;
 
                         string[] MyPath = Form1.mainobj.GetFileNames_DATASET(Form1.mainobj.Data_Set_Folder_Path, "*");
 

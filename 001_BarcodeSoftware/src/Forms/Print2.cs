@@ -14,8 +14,8 @@ namespace Barcode_Software.Forms
         /// </summary>
         private void Call_Predefine_Template()
         {
-            float row_step_1 = ((float)(float)this.txt_rows.Value);
-            float col_step_1 = ((float)(float)this.txt_columns.Value);
+            float row_step_1 = ((float)this.txt_rows.Value);
+            float col_step_1 = ((float)this.txt_columns.Value);
             float tot_step_1 = row_step_1 * col_step_1;
 
             if (BarcodeSide || cmb_labelProduct.Text == "Custom")
@@ -202,25 +202,25 @@ namespace Barcode_Software.Forms
                         unit_convertor = (float)Get_Unit_Convertor_Value_for_Inch();
                         if (this.cmb_labelProduct.Text == "Custom")
                         {
-                            cwidth = (float)(float)txt_PaperWidth.Value * unit_convertor;
-                            cheight = (float)(float)txt_PaperHeight.Value * unit_convertor;
+                            cwidth = (float)txt_PaperWidth.Value * unit_convertor;
+                            cheight = (float)txt_PaperHeight.Value * unit_convertor;
                         }
                         else
                         {
-                            cwidth = (float)(float)txt_PaperWidth.Value * unit_convertor;
-                            cheight = (float)(float)txt_PaperHeight.Value * unit_convertor;
+                            cwidth = (float)txt_PaperWidth.Value * unit_convertor;
+                            cheight = (float)txt_PaperHeight.Value * unit_convertor;
                         }
 
-                        topM = (float)(float)txt_TopM.Value * unit_convertor;
-                        leftM = (float)(float)txt_LeftM.Value * unit_convertor;
+                        topM = (float)txt_TopM.Value * unit_convertor;
+                        leftM = (float)txt_LeftM.Value * unit_convertor;
                         bottomM = 0;
                         rightM = 0;
-                        rows = (float)(float)txt_rows.Value;
-                        cols = (float)(float)txt_columns.Value;
-                        lblW = (float)(float)txt_labelW.Value * unit_convertor;
-                        lblH = (float)(float)txt_labelH.Value * unit_convertor;
-                        hor = (float)(float)txt_HorizontalM.Value * unit_convertor;
-                        ver = (float)(float)txt_VerticalM.Value * unit_convertor;
+                        rows = (float)txt_rows.Value;
+                        cols = (float)txt_columns.Value;
+                        lblW = (float)txt_labelW.Value * unit_convertor;
+                        lblH = (float)txt_labelH.Value * unit_convertor;
+                        hor = (float)txt_HorizontalM.Value * unit_convertor;
+                        ver = (float)txt_VerticalM.Value * unit_convertor;
                        
                         // Orientation comes only from the paper's aspect. A wider-than-tall page
                         // is Landscape, and a square page counts as Portrait.
@@ -409,8 +409,8 @@ namespace Barcode_Software.Forms
                     });
                 }
                 allow = false;
-                pageWidth = ((float)(float)txt_PaperWidth.Value);
-                pageHeight= ((float)(float)txt_PaperHeight.Value);
+                pageWidth = ((float)txt_PaperWidth.Value);
+                pageHeight= ((float)txt_PaperHeight.Value);
 
                 
 
@@ -419,14 +419,14 @@ namespace Barcode_Software.Forms
 
                     // The PD_ values hold the template in pixels at 96 per inch. For example, a
                     // 0.5 in margin gives 48, and an 8.5 in page gives 816.
-                    PD_LM = ((decimal)(float)leftM * 96);
-                    PD_TM = ((decimal)(float)topM * 96);
-                    PD_HM = ((decimal)(float)hor * 96);
-                    PD_VM = ((decimal)(float)ver * 96);
-                    PD_L_WD = ((decimal)(float)lblW * 96);
-                    PD_L_HT = ((decimal)(float)lblH * 96);
-                    PD_P_WD = ((decimal)(float)pageWidth * 96);
-                    PD_P_HT = ((decimal)(float)pageHeight * 96);
+                    PD_LM = ((decimal)leftM * 96);
+                    PD_TM = ((decimal)topM * 96);
+                    PD_HM = ((decimal)hor * 96);
+                    PD_VM = ((decimal)ver * 96);
+                    PD_L_WD = ((decimal)lblW * 96);
+                    PD_L_HT = ((decimal)lblH * 96);
+                    PD_P_WD = ((decimal)pageWidth * 96);
+                    PD_P_HT = ((decimal)pageHeight * 96);
                     // Passes the inch values so the fields can be shown in the selected display
                     // unit. That is why the fields are read back again below.
                     this.Invoke((System.Windows.Forms.MethodInvoker)delegate
@@ -437,16 +437,16 @@ namespace Barcode_Software.Forms
                 }
 
 
-                topM = ((float)(float)txt_TopM.Value);
-                leftM = ((float)(float)txt_LeftM.Value);
+                topM = ((float)txt_TopM.Value);
+                leftM = ((float)txt_LeftM.Value);
                 bottomM = 0;
                 rightM = 0;
-                rows = ((float)(float)txt_rows.Value);
-                cols = ((float)(float)txt_columns.Value);
-                lblW = ((float)(float)txt_labelW.Value);
-                lblH = ((float)(float)txt_labelH.Value);
-                hor = ((float)(float)txt_HorizontalM.Value);
-                ver = ((float)(float)txt_VerticalM.Value);
+                rows = ((float)txt_rows.Value);
+                cols = ((float)txt_columns.Value);
+                lblW = ((float)txt_labelW.Value);
+                lblH = ((float)txt_labelH.Value);
+                hor = ((float)txt_HorizontalM.Value);
+                ver = ((float)txt_VerticalM.Value);
 
 
                 // Factor from the displayed unit back to inches. It is used for every length
@@ -455,13 +455,13 @@ namespace Barcode_Software.Forms
 
                 if (this.cmb_labelProduct.Text == "Custom")
                 {
-                    pageWidth = (float)(float)txt_PaperWidth.Value * unit_convertor;
-                    pageHeight = (float)(float)txt_PaperHeight.Value * unit_convertor;
+                    pageWidth = (float)txt_PaperWidth.Value * unit_convertor;
+                    pageHeight = (float)txt_PaperHeight.Value * unit_convertor;
                 }
                 else
                 {
-                    pageWidth = (float)(float)txt_PaperWidth.Value * unit_convertor;
-                    pageHeight = (float)(float)txt_PaperHeight.Value * unit_convertor;
+                    pageWidth = (float)txt_PaperWidth.Value * unit_convertor;
+                    pageHeight = (float)txt_PaperHeight.Value * unit_convertor;
                 }
 
                 // A zero page size is replaced by 10 so the bitmap and the fit division below
@@ -469,17 +469,17 @@ namespace Barcode_Software.Forms
                 if (pageWidth == 0) { pageWidth = 10; }
                 if (pageHeight == 0) { pageHeight = 10; }
 
-                topM = ((float)(float)txt_TopM.Value) * unit_convertor;
-                leftM = ((float)(float)txt_LeftM.Value) * unit_convertor;
+                topM = ((float)txt_TopM.Value) * unit_convertor;
+                leftM = ((float)txt_LeftM.Value) * unit_convertor;
                 bottomM = 0;
                 rightM = 0;
 
-                rows = ((float)(float)txt_rows.Value);
-                cols = ((float)(float)txt_columns.Value);
-                lblW = ((float)(float)txt_labelW.Value) * unit_convertor;
-                lblH = ((float)(float)txt_labelH.Value) * unit_convertor;
-                hor = ((float)(float)txt_HorizontalM.Value) * unit_convertor;
-                ver = ((float)(float)txt_VerticalM.Value) * unit_convertor; ;
+                rows = ((float)txt_rows.Value);
+                cols = ((float)txt_columns.Value);
+                lblW = ((float)txt_labelW.Value) * unit_convertor;
+                lblH = ((float)txt_labelH.Value) * unit_convertor;
+                hor = ((float)txt_HorizontalM.Value) * unit_convertor;
+                ver = ((float)txt_VerticalM.Value) * unit_convertor; ;
 
                 allow = true;
                 CreatePrint_For_PreDefine_Templates(pageWidth, pageHeight, topM, leftM, bottomM, rightM, rows, cols, orinta, lblW, lblH, hor, ver);
@@ -518,8 +518,8 @@ namespace Barcode_Software.Forms
                 //Draw Preview
                 // Have to adapt dpi from 96(Bitmap class) to 100(QR/Data) .
                 decimal screen_dpixy = get_unit_conv_value("px", "in");
-                screenDpiX = (float)(float)screen_dpixy;
-                screenDpiY = (float)(float)screen_dpixy;
+                screenDpiX = (float)screen_dpixy;
+                screenDpiY = (float)screen_dpixy;
 
                 // Both branches overwrite the value from get_unit_conv_value. QR/data images are
                 // laid out at 100 pixels per inch and bitmap images at 96, so X and Y always
