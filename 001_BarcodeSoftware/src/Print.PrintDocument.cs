@@ -100,7 +100,7 @@ namespace Barcode_Software
                 IntPtr a = FindWindowByCaption(IntPtr.Zero, "Printing");
                 if (a != IntPtr.Zero)
                 {
-                    SendMessage(a, WW_Code, IntPtr.Zero, IntPtr.Zero);
+                    SendMessage(a, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
                     a = IntPtr.Zero;
 
                 }

@@ -43,7 +43,7 @@ namespace Barcode_Software
 		String lpWindowName // exact title bar text to search for 
 		);		
 
-		protected const uint WW_Code = 0x0010;
+		protected const uint WM_CLOSE = 0x0010;
 
 		/// <summary>
 		/// No CharSet is given, so the printer name is marshalled as ANSI and the call binds to the

@@ -143,7 +143,7 @@ namespace Barcode_Software
         }
 
         /// <summary>
-        /// Looks for a window titled "Printing" and sends it WW_Code. Nothing is done when no such
+        /// Looks for a window titled "Printing" and sends it WM_CLOSE. Nothing is done when no such
         /// window is found. That window is Windows' print status window: elsewhere (Mono) there
         /// is none, nor user32 to look for it.
         /// </summary>
@@ -159,7 +159,7 @@ namespace Barcode_Software
                 hWnd = FindWindowByCaption(IntPtr.Zero, "Printing");
                 if (hWnd != IntPtr.Zero)
                 {
-                    SendMessage(hWnd, WW_Code, IntPtr.Zero, IntPtr.Zero);
+                    SendMessage(hWnd, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
                     hWnd = IntPtr.Zero;
                 }
             }
