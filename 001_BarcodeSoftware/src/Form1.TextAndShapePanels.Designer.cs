@@ -1095,7 +1095,7 @@ namespace Barcode_Software
             label249.BackColor = System.Drawing.Color.Gold;
             label249.Font = new System.Drawing.Font("Verdana", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             label249.ForeColor = System.Drawing.Color.DarkRed;
-            label249.Location = new System.Drawing.Point(WM_NCLBUTTONDOWN, 17);
+            label249.Location = new System.Drawing.Point(161, 17);
             label249.Name = "label249";
             label249.Size = new System.Drawing.Size(54, 13);
             label249.TabIndex = 281;
