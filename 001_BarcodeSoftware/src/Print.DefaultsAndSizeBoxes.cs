@@ -159,13 +159,13 @@ try
 string val1 = txtCardWidth.Text.Trim();
 
 
- string[] dfd = val1.Split('.');
+ string[] strs = val1.Split('.');
 
- if (dfd.Length > 1)
+ if (strs.Length > 1)
  {
-     string ddfdf = dfd[1];
+     string up_to_decimal = strs[1];
 
-     if (ddfdf.Length > 3)
+     if (up_to_decimal.Length > 3)
      {
          txtCardWidth.Text = Math.Round(Convert.ToDecimal(txtCardWidth.Text), 3).ToString();
      
@@ -191,13 +191,13 @@ try
 string val2 = txtCardHeight.Text.Trim();
 
 
-string[] dfd = val2.Split('.');
+string[] strs = val2.Split('.');
 
-if (dfd.Length > 1)
+if (strs.Length > 1)
 {
-    string ddfdf = dfd[1];
+    string up_to_decimal = strs[1];
 
-    if (ddfdf.Length > 3)
+    if (up_to_decimal.Length > 3)
     {
         txtCardHeight.Text = Math.Round(Convert.ToDecimal(txtCardHeight.Text), 3).ToString();
 
@@ -262,13 +262,13 @@ try
 string val1 = txtHelght1.Text.Trim();
 
 
-string[] dfd = val1.Split('.');
+string[] strs = val1.Split('.');
 
-if (dfd.Length > 1)
+if (strs.Length > 1)
 {
-    string ddfdf = dfd[1];
+    string up_to_decimal = strs[1];
 
-    if (ddfdf.Length > 3)
+    if (up_to_decimal.Length > 3)
     {
         txtHelght1.Text = Math.Round(Convert.ToDecimal(txtHelght1.Text), 3).ToString();
 
@@ -290,13 +290,13 @@ try
 string val1 = txtWidth1.Text.Trim();
 
 
-string[] dfd = val1.Split('.');
+string[] strs = val1.Split('.');
 
-if (dfd.Length > 1)
+if (strs.Length > 1)
 {
-    string ddfdf = dfd[1];
+    string up_to_decimal = strs[1];
 
-    if (ddfdf.Length > 3)
+    if (up_to_decimal.Length > 3)
     {
         txtWidth1.Text = Math.Round(Convert.ToDecimal(txtWidth1.Text), 3).ToString();
 
@@ -318,13 +318,13 @@ try
 string val1 = txtTop.Text.Trim();
 
 
-string[] dfd = val1.Split('.');
+string[] strs = val1.Split('.');
 
-if (dfd.Length > 1)
+if (strs.Length > 1)
 {
-    string ddfdf = dfd[1];
+    string up_to_decimal = strs[1];
 
-    if (ddfdf.Length > 3)
+    if (up_to_decimal.Length > 3)
     {
         txtTop.Text = Math.Round(Convert.ToDecimal(txtTop.Text), 3).ToString();
 
@@ -346,13 +346,13 @@ try
 string val1 = txtBottom.Text.Trim();
 
 
-string[] dfd = val1.Split('.');
+string[] strs = val1.Split('.');
 
-if (dfd.Length > 1)
+if (strs.Length > 1)
 {
-    string ddfdf = dfd[1];
+    string up_to_decimal = strs[1];
 
-    if (ddfdf.Length > 3)
+    if (up_to_decimal.Length > 3)
     {
         txtBottom.Text = Math.Round(Convert.ToDecimal(txtBottom.Text), 3).ToString();
 
@@ -375,13 +375,13 @@ try
 string val1 = txtRight.Text.Trim();
 
 
-string[] dfd = val1.Split('.');
+string[] strs = val1.Split('.');
 
-if (dfd.Length > 1)
+if (strs.Length > 1)
 {
-    string ddfdf = dfd[1];
+    string up_to_decimal = strs[1];
 
-    if (ddfdf.Length > 3)
+    if (up_to_decimal.Length > 3)
     {
         txtRight.Text = Math.Round(Convert.ToDecimal(txtRight.Text), 3).ToString();
 
@@ -403,13 +403,13 @@ try
 string val1 = txtLeft.Text.Trim();
 
 
-string[] dfd = val1.Split('.');
+string[] strs = val1.Split('.');
 
-if (dfd.Length > 1)
+if (strs.Length > 1)
 {
-    string ddfdf = dfd[1];
+    string up_to_decimal = strs[1];
 
-    if (ddfdf.Length > 3)
+    if (up_to_decimal.Length > 3)
     {
         txtLeft.Text = Math.Round(Convert.ToDecimal(txtLeft.Text), 3).ToString();
 

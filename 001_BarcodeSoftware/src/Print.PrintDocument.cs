@@ -97,11 +97,11 @@ namespace Barcode_Software
                 // Look for the progress window by its exact caption "Printing" and close it
                 // through SendMessage once the job ends; if no such window exists, nothing is
                 // sent.
-                IntPtr a = FindWindowByCaption(IntPtr.Zero, "Printing");
-                if (a != IntPtr.Zero)
+                IntPtr hWnd = FindWindowByCaption(IntPtr.Zero, "Printing");
+                if (hWnd != IntPtr.Zero)
                 {
-                    SendMessage(a, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
-                    a = IntPtr.Zero;
+                    SendMessage(hWnd, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
+                    hWnd = IntPtr.Zero;
 
                 }
 

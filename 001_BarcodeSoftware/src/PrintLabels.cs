@@ -152,8 +152,8 @@ namespace Barcode_Software
         {
             try
             {
-                string ssss = txt_w.Text.Trim();
-                string[] strs = ssss.Split('.');
+                string text_value = txt_w.Text.Trim();
+                string[] strs = text_value.Split('.');
                 // Anything beyond three decimal places is rounded to three. For example, "1.23456"
                 // becomes "1.235". Setting Text raises this handler again, but the new text passes
                 // the check and no further rounding happens. Text that does not parse is left as
@@ -182,8 +182,8 @@ namespace Barcode_Software
         {
             try
             {
-                string ssss = txt_h.Text.Trim();
-                string[] strs = ssss.Split('.');
+                string text_value = txt_h.Text.Trim();
+                string[] strs = text_value.Split('.');
                 if (strs.Length > 1)
                 {
                     string up_to_decimal = strs[1];

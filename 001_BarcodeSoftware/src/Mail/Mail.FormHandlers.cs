@@ -878,10 +878,10 @@ namespace Barcode_Software.Mail
                 string[] str = checkForValue.Split('.');
                 if (str.Length > 1)
                 {
-                    string strrr = str[1];
-                    if (strrr.Length > 2)
+                    string up_to_decimal = str[1];
+                    if (up_to_decimal.Length > 2)
                     {
-                        txtSize.Text = str[0] + "." + strrr.Substring(0, 2);
+                        txtSize.Text = str[0] + "." + up_to_decimal.Substring(0, 2);
                     }
                 }
             }

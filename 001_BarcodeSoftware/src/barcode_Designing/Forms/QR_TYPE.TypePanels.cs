@@ -409,8 +409,8 @@ namespace Barcode_Software.barcode_Designing.Forms
                         // saved in crypto mode, or of the final value if none was saved yet.
                         // For example, "ethereum:0xabc" gives "ethereum", which checks the ether
                         // button.
-                        string step1 = string.IsNullOrEmpty(AQR_CRYPTO_FINAL_STR) ? SEL_QR_FINAL_VALUE : AQR_CRYPTO_FINAL_STR;
-                        int indexOfColon = step1.IndexOf(":");
+                        string crypto_value = string.IsNullOrEmpty(AQR_CRYPTO_FINAL_STR) ? SEL_QR_FINAL_VALUE : AQR_CRYPTO_FINAL_STR;
+                        int indexOfColon = crypto_value.IndexOf(":");
 
                         // With no colon, or a prefix not in this list, USDT is checked. The
                         // comparison is exact, so "Ethereum" with a capital also falls back to
@@ -418,42 +418,42 @@ namespace Barcode_Software.barcode_Designing.Forms
                         if (indexOfColon != -1)
                         {
                             // Extract the substring from the start to the colon
-                            string step_2 = step1.Substring(0, indexOfColon);
+                            string coin_prefix = crypto_value.Substring(0, indexOfColon);
                             // In crypto mode a "bitcoin" prefix maps to USDT, matching the
                             // fallback above, because bitcoin belongs to its own kind.
-                            if (step_2 == "bitcoin")
+                            if (coin_prefix == "bitcoin")
                             {
                                 radioButton_USDT.Checked = true;
                             }
-                            else if (step_2 == "bitcoincash")
+                            else if (coin_prefix == "bitcoincash")
                             {
                                 radioButton_bitcin_cash.Checked = true;
                             }
-                            else if (step_2 == "ethereum")
+                            else if (coin_prefix == "ethereum")
                             {
                                 radioButton_ether.Checked = true;
                             }
-                            else if (step_2 == "litecoin")
+                            else if (coin_prefix == "litecoin")
                             {
                                 radioButton_lite_coin.Checked = true;
                             }
-                            else if (step_2 == "dash")
+                            else if (coin_prefix == "dash")
                             {
                                 radioButton_dash.Checked = true;
                             }
-                            else if (step_2 == "dogecoin")
+                            else if (coin_prefix == "dogecoin")
                             {
                                 radioButton_dogecoin.Checked = true;
                             }
-                            else if (step_2 == "usdt")
+                            else if (coin_prefix == "usdt")
                             {
                                 radioButton_USDT.Checked = true;
                             }
-                            else if (step_2 == "bnb")
+                            else if (coin_prefix == "bnb")
                             {
                                 radioButton_BNB.Checked = true;
                             }
-                            else if (step_2 == "xrp")
+                            else if (coin_prefix == "xrp")
                             {
                                 radioButton_XRP.Checked = true;
                             }
