@@ -67,8 +67,7 @@ namespace Barcode_Software
                     barcode_size_text = "[ Label Size : ";
                     barcode_size_text = barcode_size_text + "Width = " + label_width + "  ";
 
-                    string Second_String = barcode_size_text;
-                    barcode_size_text = Second_String + "Height = " + label_height + " (" + unit + ") ]";
+                    barcode_size_text = barcode_size_text + "Height = " + label_height + " (" + unit + ") ]";
 
                     label_AQR_size.Text = barcode_size_text;
 
@@ -105,8 +104,7 @@ namespace Barcode_Software
 
                 barcode_size_text = "[ Label Size : ";
                 barcode_size_text = barcode_size_text + "Width = " + label_width + "  ";
-                string First_String = barcode_size_text;
-                barcode_size_text = First_String + "Height = " + label_height + " (" + unit + ") ]";
+                barcode_size_text = barcode_size_text + "Height = " + label_height + " (" + unit + ") ]";
 
                 label_barcode_size.Text = barcode_size_text;
             }

@@ -1033,8 +1033,7 @@ namespace Barcode_Software.Forms
                         // The dataset flag is cleared for a moment, so the base image is made from
                         // the design itself and not from a record. The flag is restored afterward.
                         _enableDataset = false;
-                        int tmp_dpi = (int)numericUpDown_dpi.Value;
-                        Form1.mainobj.pass_print_image = CreateImage(null, 0, tmp_dpi, false);
+                        Form1.mainobj.pass_print_image = CreateImage(null, 0, (int)numericUpDown_dpi.Value, false);
                         Hight_DPI_print_image = (System.Drawing.Image)Form1.mainobj.pass_print_image.Clone();
                         _enableDataset = tmp_btch_Enabled;
                         PDF_Image = (Image)Form1.mainobj.pass_print_image.Clone();

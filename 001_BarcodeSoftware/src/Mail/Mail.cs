@@ -281,8 +281,7 @@ namespace Barcode_Software.Mail
                                 // The angle of the inner diagonal. For example, w = h gives 45
                                 // degrees. "Diagonal Up" negates it so the text rises to the
                                 // right.
-                                double temp = Math.Atan2(h, w);
-                                theta = temp * 180 / Math.PI;
+                                theta = Math.Atan2(h, w) * 180 / Math.PI;
                                 if (panel2.watermarkAligment != "Diagonal Down")
                                 { theta = -theta; }
 

@@ -893,8 +893,7 @@ namespace LinearBarCode
 
                 if (c_char != 'C')
                 {
-                    string tempstr = set128B[i];
-                    checkText.Append(tempstr);
+                    checkText.Append(set128B[i]);
                 }
                 else
                 {
