@@ -142,7 +142,7 @@ namespace BarcodeSoftware.Tests
         #endregion
 
         /// <summary>
-        /// Job 1: a symbology and a value give the barcode in the preview; a value the symbology
+        /// A symbology and a value give the barcode in the preview; a value the symbology
         /// can't take gives the error picture, and a good value afterwards takes it away again (the
         /// rulers followed both pictures at once before and repainted without end). Every font of
         /// the list ends in exactly one of the two pictures.
@@ -199,7 +199,7 @@ namespace BarcodeSoftware.Tests
         }
 
         /// <summary>
-        /// Job 2: the Linear/2D switch and the 2D font list; QR Code, Data Matrix, Aztec and PDF417 read
+        /// The Linear/2D switch and the 2D font list; QR Code, Data Matrix, Aztec and PDF417 read
         /// back as the typed text from PictureBox2. Back on Linear, the linear barcode returns.
         /// </summary>
         [Fact]
@@ -244,7 +244,7 @@ namespace BarcodeSoftware.Tests
         }
 
         /// <summary>
-        /// Job 3: footer, bar height, rotation and the bar colour (through the colour dialog)
+        /// Footer, bar height, rotation and the bar colour (through the colour dialog)
         /// change the linear barcode; the header stays the demo's; a PDF417 setting changes the 2D
         /// picture; a "?" button shows its help.
         /// </summary>
@@ -315,7 +315,7 @@ namespace BarcodeSoftware.Tests
         }
 
         /// <summary>
-        /// Job 4: Copy Barcode puts the barcode picture on the clipboard (under X11 the X clipboard
+        /// Copy Barcode puts the barcode picture on the clipboard (under X11 the X clipboard
         /// as image/png, read back with xclip).
         /// </summary>
         [Fact]
@@ -347,7 +347,7 @@ namespace BarcodeSoftware.Tests
         }
 
         /// <summary>
-        /// Job 5: Export as Image writes one file (here at 150 dpi) named with the chosen prefix / suffix and
+        /// Export as Image writes one file (here at 150 dpi) named with the chosen prefix / suffix and
         /// extension; with the batch list in use, one file for each row.
         /// </summary>
         [Fact]
@@ -405,7 +405,7 @@ namespace BarcodeSoftware.Tests
         }
 
         /// <summary>
-        /// Job 6, the steps the data-list and dialog tests leave out: a text import longer than the
+        /// The steps the data-list and dialog tests leave out: a text import longer than the
         /// demo's 10 rows keeps 10 and Add Row is refused with the notice; Delete Selected Rows and
         /// Clear Barcode Footer; Export List as .txt and as .xlsx (written by a worker whose
         /// progress window has to close from the window's thread), and the .xlsx read back through
@@ -467,7 +467,7 @@ namespace BarcodeSoftware.Tests
         }
 
         /// <summary>
-        /// Job 7: Save As writes the quick project (Program_Setting("LOG_FILE_EXT")), New resets the window,
+        /// Save As writes the quick project (Program_Setting("LOG_FILE_EXT")), New resets the window,
         /// Open brings the settings back, Save keeps later changes, and closing with unsaved
         /// changes asks first (Cancel keeps the window).
         /// </summary>
