@@ -3,7 +3,6 @@ using IDAutomation.Windows.Forms.PDF417Barcode;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
 using IDAutomation.Windows.Forms.AztecBarcode;
 using IDAutomation.Windows.Forms.DataMatrixBarcode;
-using DatabarSettings = IDAutomation.Windows.Forms.Databar_Barcode.Databar;
 
 #region TO CONVERT AS SVG IMAGE
 using System;
@@ -207,17 +206,17 @@ namespace Barcode_Software
                             Panel4_databar.Visible = true;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.DataBar;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.DataBar;
                                 // When showbarcodeintop is checked, the control is told to draw no
                                 // human-readable text itself. Otherwise it draws the text above
                                 // the bars. The same mapping is repeated in every Databar case.
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();
@@ -235,15 +234,15 @@ namespace Barcode_Software
                             checkBoxHidetxt.Visible = true;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.Code128Set = DatabarSettings.Code128CharacterSets.Automatic;
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.Code128;
+                                DatabarBarcode1.Code128Set = Databar.Code128CharacterSets.Automatic;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.Code128;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
 
                             }
@@ -263,15 +262,15 @@ namespace Barcode_Software
                             panel_expended_stacked_segment.Visible = false;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.Code128Set = DatabarSettings.Code128CharacterSets.SetA; // SetA , SetB , SetC, Automatic
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.Code128;
+                                DatabarBarcode1.Code128Set = Databar.Code128CharacterSets.SetA; // SetA , SetB , SetC, Automatic
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.Code128;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();
@@ -294,15 +293,15 @@ namespace Barcode_Software
                             cmb_databarCG.Enabled = true;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.Code128Set = DatabarSettings.Code128CharacterSets.SetB; // SetA , SetB , SetC, Automatic
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.Code128;
+                                DatabarBarcode1.Code128Set = Databar.Code128CharacterSets.SetB; // SetA , SetB , SetC, Automatic
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.Code128;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();
@@ -322,15 +321,15 @@ namespace Barcode_Software
                             databar_stacked_segment.Enabled = false;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.Code128Set = DatabarSettings.Code128CharacterSets.SetC;
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.Code128;
+                                DatabarBarcode1.Code128Set = Databar.Code128CharacterSets.SetC;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.Code128;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();
@@ -355,8 +354,8 @@ namespace Barcode_Software
                             cmb_databarCG.Enabled = true;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.DataBarExpanded;
-                                DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.DataBarExpanded;
+                                DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                             }
                             DRAW_Databar_Image();
                             break;
@@ -374,14 +373,14 @@ namespace Barcode_Software
                             databar_stacked_segment.Enabled = false;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.DataBarLimited;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.DataBarLimited;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();
@@ -401,14 +400,14 @@ namespace Barcode_Software
                             cmb_databarCG.Enabled = true;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.DataBarStacked;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.DataBarStacked;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();
@@ -428,14 +427,14 @@ namespace Barcode_Software
                             cmb_databarCG.Enabled = true;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.DataBarStackedOmniDirectional;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.DataBarStackedOmniDirectional;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();
@@ -455,14 +454,14 @@ namespace Barcode_Software
                             cmb_databarCG.Enabled = true;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.DataBarTruncated;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.DataBarTruncated;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();
@@ -482,14 +481,14 @@ namespace Barcode_Software
                             cmb_databarCG.Enabled = true;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.DataBarEAN13;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.DataBarEAN13;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();
@@ -509,14 +508,14 @@ namespace Barcode_Software
                             cmb_databarCG.Enabled = true;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.DataBarEAN8;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.DataBarEAN8;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();
@@ -540,14 +539,14 @@ namespace Barcode_Software
                             cmb_databarCG.Enabled = false;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.MicroPDF417;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.MicroPDF417;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             DRAW_Databar_Image();
@@ -565,14 +564,14 @@ namespace Barcode_Software
                             cmb_databarCG.Enabled = false;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.PDF417;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.PDF417;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             DRAW_Databar_Image();
@@ -591,14 +590,14 @@ namespace Barcode_Software
                             cmb_databarCG.Enabled = true;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.DataBarUPCA;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.DataBarUPCA;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();
@@ -618,14 +617,14 @@ namespace Barcode_Software
                             databar_stacked_segment.Enabled = false;
                             if (DatabarBarcode1 != null)
                             {
-                                DatabarBarcode1.SymbologyID = DatabarSettings.Symbologies.DataBarUPCE;
+                                DatabarBarcode1.SymbologyID = Databar.Symbologies.DataBarUPCE;
                                 if (showbarcodeintop.Checked == true)
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.DoNotShowHRText;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.DoNotShowHRText;
                                 }
                                 else
                                 {
-                                    DatabarBarcode1.ShowTextLocation = DatabarSettings.HRTextPositions.AboveBarcode;
+                                    DatabarBarcode1.ShowTextLocation = Databar.HRTextPositions.AboveBarcode;
                                 }
                             }
                             Databar_Avoid_Expended_Show_In_Top();

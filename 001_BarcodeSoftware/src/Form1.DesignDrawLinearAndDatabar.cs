@@ -13,8 +13,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Media;
 using ClosedXML.Excel;
-using DatabarPDF417 = IDAutomation.Windows.Forms.Databar_Barcode.PDF417;
-using DatabarMicroPDF417 = IDAutomation.Windows.Forms.Databar_Barcode.MicroPDF417;
 
 namespace Barcode_Software
 {
@@ -515,22 +513,22 @@ namespace Barcode_Software
                         // unchanged.
                         switch (numericUpDown_databar_pdf_EC_DES.Text)
                         {
-                            case "0": Databar_Des.PDFErrorCorrectionLevel = DatabarPDF417.ErrorCorrectionLevels.ChoiceZero; break;
-                            case "1": Databar_Des.PDFErrorCorrectionLevel = DatabarPDF417.ErrorCorrectionLevels.ChoiceOne; break;
-                            case "2": Databar_Des.PDFErrorCorrectionLevel = DatabarPDF417.ErrorCorrectionLevels.ChoiceTwo; break;
-                            case "3": Databar_Des.PDFErrorCorrectionLevel = DatabarPDF417.ErrorCorrectionLevels.ChoiceThree; break;
-                            case "4": Databar_Des.PDFErrorCorrectionLevel = DatabarPDF417.ErrorCorrectionLevels.ChoiceFour; break;
-                            case "5": Databar_Des.PDFErrorCorrectionLevel = DatabarPDF417.ErrorCorrectionLevels.ChoiceFive; break;
-                            case "6": Databar_Des.PDFErrorCorrectionLevel = DatabarPDF417.ErrorCorrectionLevels.ChoiceSix; break;
-                            case "7": Databar_Des.PDFErrorCorrectionLevel = DatabarPDF417.ErrorCorrectionLevels.ChoiceSeven; break;
-                            case "8": Databar_Des.PDFErrorCorrectionLevel = DatabarPDF417.ErrorCorrectionLevels.ChoiceEight; break;
+                            case "0": Databar_Des.PDFErrorCorrectionLevel = PDF417.ErrorCorrectionLevels.ChoiceZero; break;
+                            case "1": Databar_Des.PDFErrorCorrectionLevel = PDF417.ErrorCorrectionLevels.ChoiceOne; break;
+                            case "2": Databar_Des.PDFErrorCorrectionLevel = PDF417.ErrorCorrectionLevels.ChoiceTwo; break;
+                            case "3": Databar_Des.PDFErrorCorrectionLevel = PDF417.ErrorCorrectionLevels.ChoiceThree; break;
+                            case "4": Databar_Des.PDFErrorCorrectionLevel = PDF417.ErrorCorrectionLevels.ChoiceFour; break;
+                            case "5": Databar_Des.PDFErrorCorrectionLevel = PDF417.ErrorCorrectionLevels.ChoiceFive; break;
+                            case "6": Databar_Des.PDFErrorCorrectionLevel = PDF417.ErrorCorrectionLevels.ChoiceSix; break;
+                            case "7": Databar_Des.PDFErrorCorrectionLevel = PDF417.ErrorCorrectionLevels.ChoiceSeven; break;
+                            case "8": Databar_Des.PDFErrorCorrectionLevel = PDF417.ErrorCorrectionLevels.ChoiceEight; break;
                         }
                         switch (comboBox_databar_pdf_Mode_DES.Text)
                         {
                             // "Binary" in the panel maps to Byte compaction.
-                            case "Numeric": Databar_Des.PDFMode = DatabarMicroPDF417.MicroPDF417_CompactionModes.Numeric; break;
-                            case "Text": Databar_Des.PDFMode = DatabarMicroPDF417.MicroPDF417_CompactionModes.Text; break;
-                            case "Binary": Databar_Des.PDFMode = DatabarMicroPDF417.MicroPDF417_CompactionModes.Byte; break;
+                            case "Numeric": Databar_Des.PDFMode = MicroPDF417.MicroPDF417_CompactionModes.Numeric; break;
+                            case "Text": Databar_Des.PDFMode = MicroPDF417.MicroPDF417_CompactionModes.Text; break;
+                            case "Binary": Databar_Des.PDFMode = MicroPDF417.MicroPDF417_CompactionModes.Byte; break;
                         }
                         uc.Databar_PDF_MODE = comboBox_databar_pdf_Mode_DES.Text;
                         Databar_Des.TruncatePDF417 = checkBox_databar_pdf_truncated_DES.Checked;
@@ -546,8 +544,8 @@ namespace Barcode_Software
                         // truncation.
                         Databar_Des.PDFColumns = Convert.ToInt32(3);
                         Databar_Des.PDFRows = Convert.ToInt32(1);
-                        Databar_Des.PDFErrorCorrectionLevel = DatabarPDF417.ErrorCorrectionLevels.ChoiceOne;
-                        Databar_Des.PDFMode = DatabarMicroPDF417.MicroPDF417_CompactionModes.Text;
+                        Databar_Des.PDFErrorCorrectionLevel = PDF417.ErrorCorrectionLevels.ChoiceOne;
+                        Databar_Des.PDFMode = MicroPDF417.MicroPDF417_CompactionModes.Text;
                         Databar_Des.XtoYRatio = Convert.ToInt32(2);
                         Databar_Des.TruncatePDF417 = false;
                         uc.Databar_PDF_Column = Databar_Des.PDFColumns.ToString();

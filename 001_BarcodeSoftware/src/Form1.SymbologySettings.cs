@@ -10,7 +10,6 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
 using Image = System.Drawing.Image;
-using Id = IDAutomation.Windows.Forms.DataMatrixBarcode;
 namespace Barcode_Software
 {
     public partial class Form1 : Form
@@ -112,27 +111,27 @@ namespace Barcode_Software
                         // which aborts the remaining settings through the catch below. The text
                         // comparisons are exact and case-sensitive. Text that matches none of the
                         // five names leaves the encoding mode the control already had.
-                        set_data_mtrx.EncodingMode = Id.DataMatrixBarcode.EncodingModes.Ascii;
+                        set_data_mtrx.EncodingMode = DataMatrixBarcode.EncodingModes.Ascii;
                     }
 
                     if (datamatrix_enc_mode.SelectedItem.ToString() == "Auto")
                     {
-                        set_data_mtrx.EncodingMode = Id.DataMatrixBarcode.EncodingModes.Auto;
+                        set_data_mtrx.EncodingMode = DataMatrixBarcode.EncodingModes.Auto;
                     }
 
                     if (datamatrix_enc_mode.SelectedItem.ToString() == "C40")
                     {
-                        set_data_mtrx.EncodingMode = Id.DataMatrixBarcode.EncodingModes.C40;
+                        set_data_mtrx.EncodingMode = DataMatrixBarcode.EncodingModes.C40;
                     }
 
                     if (datamatrix_enc_mode.SelectedItem.ToString() == "Text")
                     {
-                        set_data_mtrx.EncodingMode = Id.DataMatrixBarcode.EncodingModes.Text;
+                        set_data_mtrx.EncodingMode = DataMatrixBarcode.EncodingModes.Text;
                     }
 
                     if (datamatrix_enc_mode.SelectedItem.ToString() == "Base256")
                     {
-                        set_data_mtrx.EncodingMode = Id.DataMatrixBarcode.EncodingModes.Base256;
+                        set_data_mtrx.EncodingMode = DataMatrixBarcode.EncodingModes.Base256;
                     }
 
                     /// <summary>
@@ -174,16 +173,16 @@ namespace Barcode_Software
                         // Indexes 0 to 3 give 0, 90, 180 and 270 degrees. Any other index keeps
                         // the current rotation.
                         case 0:
-                            set_data_mtrx.RotationAngle = Id.DataMatrixBarcode.RotationAngles.Rotate0;
+                            set_data_mtrx.RotationAngle = DataMatrixBarcode.RotationAngles.Rotate0;
                             break;
                         case 1:
-                            set_data_mtrx.RotationAngle = Id.DataMatrixBarcode.RotationAngles.Rotate90;
+                            set_data_mtrx.RotationAngle = DataMatrixBarcode.RotationAngles.Rotate90;
                             break;
                         case 2:
-                            set_data_mtrx.RotationAngle = Id.DataMatrixBarcode.RotationAngles.Rotate180;
+                            set_data_mtrx.RotationAngle = DataMatrixBarcode.RotationAngles.Rotate180;
                             break;
                         case 3:
-                            set_data_mtrx.RotationAngle = Id.DataMatrixBarcode.RotationAngles.Rotate270;
+                            set_data_mtrx.RotationAngle = DataMatrixBarcode.RotationAngles.Rotate270;
                             break;
                     }
 
