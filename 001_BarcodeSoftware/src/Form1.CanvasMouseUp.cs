@@ -10,7 +10,6 @@ using PdfSharp.Pdf;
 using PdfSharp.Drawing.Layout;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Excel = ClosedXML.Excel;
 using Barcode_Software.barcode_Designing.Controls;
 using static Barcode_Software.ExcelBatching;
 

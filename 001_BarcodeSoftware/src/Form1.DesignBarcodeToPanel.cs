@@ -14,7 +14,6 @@ using System.IO.Compression;
 
 using Size = System.Drawing.Size;
 using Point = System.Drawing.Point;
-using DT = System.Data;
 
 
 namespace Barcode_Software

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CtrlCloneTst;
-using pdf = PdfSharp.Pdf;
 using System.Security.Cryptography;
 using PdfSharp.Pdf.IO;
 

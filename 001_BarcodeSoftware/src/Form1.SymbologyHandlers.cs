@@ -7,7 +7,6 @@ using System.Drawing.Text;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using Excel = ClosedXML.Excel;
 using IDAutomation.Windows.Forms;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
 using IDAutomation.Windows.Forms.PDF417Barcode;

@@ -3,7 +3,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using OFFICE = Microsoft.Office.Core;
 using Size = System.Drawing.Size;
 
 namespace Barcode_Software

@@ -11,7 +11,6 @@ namespace Barcode_Software
 	using System.Runtime.InteropServices;
 	using System.ComponentModel;
 
-	using Excel = System.Data.OleDb;
 
 	/// <summary>
 	/// The field block shared by the label output forms: the older Print form, Print2, PDF_Export
