@@ -292,7 +292,7 @@ namespace Barcode_Software
             }
         }
 
-        public static bool abcxyz(object sender, KeyPressEventArgs e)
+        public static bool validation_letters(object sender, KeyPressEventArgs e)
         {
             bool isBlocked = false;
             checked
