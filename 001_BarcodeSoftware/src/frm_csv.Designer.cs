@@ -260,12 +260,12 @@ namespace Barcode_Software
         {
             get
             {
-                return jugni;
+                return pass_array;
             }
 
             set
             {
-                jugni = value;
+                pass_array = value;
             }
         }
 
@@ -342,7 +342,7 @@ namespace Barcode_Software
             }
         }
 
-        private string[] jugni;
+        private string[] pass_array;
         private void button2_Click(object sender, EventArgs e)
         {
             int colcnt, z;
