@@ -163,12 +163,24 @@ namespace BarcodeSoftware.Tests
                         generate.PerformClick();
                         Assert.Equal("BEGIN:VCARD\nVERSION:3.0\nN:Lee;Ann\nFN:Ann Lee\nTEL;CELL;VOICE:+15551234\nADR:;;;Oslo;;;\nEND:VCARD", Decode(preview.Image));
 
+                        Ui.Find<RadioButton>(main, "radioButton_QR_CRYPTO").PerformClick();
+                        Ui.Find<RadioButton>(main, "radioButton_ether").PerformClick();
+                        Ui.Find<TextBox>(main, "textBox_bitcoin_Walled_Address").Text = "0xabc";
+                        generate.PerformClick();
+                        string crypto = Decode(preview.Image);
+                        Assert.StartsWith("ethereum:0xabc", crypto);
+
                         Ui.Find<RadioButton>(main, "radioButton_QR_UPI").PerformClick();
                         Ui.Find<TextBox>(main, "textBox_UPI_ID").Text = " shop@bank ";
                         Ui.Find<TextBox>(main, "textBox_UPI_NAME").Text = "Shop";
                         Ui.Find<TextBox>(main, "textBox_UPI_AMOUNT").Text = "10";
                         generate.PerformClick();
                         Assert.Equal("upi://pay?pa=shop@bank&pn=Shop&am=10&tn=", Decode(preview.Image));
+
+                        // Back to Crypto: the address comes back with its own coin.
+                        Ui.Find<RadioButton>(main, "radioButton_QR_CRYPTO").PerformClick();
+                        generate.PerformClick();
+                        Assert.Equal(crypto, Decode(preview.Image));
 
                         Ui.Find<RadioButton>(main, "radioButton_Insta").PerformClick();
                         Ui.Find<TextBox>(main, "textBox_Social_Link").Text = "www.some_user";
