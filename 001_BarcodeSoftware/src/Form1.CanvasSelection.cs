@@ -963,7 +963,6 @@ namespace Barcode_Software
                 // selected control.
                 mainobj.Clear_Canvas_Multi_Control_Selection();   //multi select multi control_clear
                 Control selected_Control = (Control)sender;
-                Point sel_point = new Point(e.X, e.Y);
                 // A line control's rectangle is larger than the stroke drawn inside it. A click is
                 // therefore tested against the stroke itself before the line is taken as the
                 // target.
@@ -1009,15 +1008,15 @@ namespace Barcode_Software
                         ctrlLine.Size = new System.Drawing.Size(ctrlLine.Width, ctrlLine.Height);
                     }
 
-                    // A hit on the stroke selects the line, as a click on any other element
-                    // selects it.
-                    if (Is_Point_Near_To_Line(new Point(e.X + ctrlLine_X, e.Y + ctrlLine_Y), pt1, pt2))
+                    // The click in the canvas's coordinates, like the end points. A hit on the
+                    // stroke selects the line, as a click on any other element selects it.
+                    Point pt = new Point(e.X + ctrlLine_X, e.Y + ctrlLine_Y);
+                    if (Is_Point_Near_To_Line(pt, pt1, pt2))
                     {
                         Selct_new_control_on_mouse_click(selected_Control, sender);
                     } else
                     {
                         selected_Control.SendToBack();
-                        Point pt = new Point(e.X + ctrlLine_X, e.Y + ctrlLine_Y);
                         Control ctrl = Get_Control_On_Mouse_Click_Area(pt, false);
 
                         // The line is brought forward and selected only when nothing else lies
