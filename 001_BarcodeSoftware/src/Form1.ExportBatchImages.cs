@@ -25,6 +25,13 @@ namespace Barcode_Software
         /// </summary>
         private void BackgroundWorker_Export_Batch_IMage_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Mono's libgdiplus breaks when two threads draw text at once, and the progress window
+            // draws its text meanwhile: there the labels are drawn on the window's thread.
+            if (Type.GetType("Mono.Runtime") != null && InvokeRequired)
+            {
+                Invoke((MethodInvoker)delegate { BackgroundWorker_Export_Batch_IMage_DoWork(sender, e); });
+                return;
+            }
             try
             {
                 Assign_Start_Time();

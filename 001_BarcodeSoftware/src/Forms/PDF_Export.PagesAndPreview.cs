@@ -26,6 +26,13 @@ namespace Barcode_Software.Forms
         /// </summary>
         public void Print_Barcode_Page(object sender, EventArgs e)
         {
+            // Mono's libgdiplus breaks when two threads draw text at once, and the progress window
+            // draws its text meanwhile: there the labels are drawn on the window's thread.
+            if (Type.GetType("Mono.Runtime") != null && InvokeRequired)
+            {
+                Invoke((MethodInvoker)delegate { Print_Barcode_Page(sender, e); });
+                return;
+            }
             int Sheet_No = 1;
             string file_path = "";
             string tempVal2 = "";
