@@ -144,6 +144,7 @@ namespace Barcode_Software.barcode_Designing.Class_Folder
                 try
                 {
                     BinaryFormatter bf = new BinaryFormatter();
+                    bf.Binder = new BindChanger();
                     List<LabelControlSettings> dt = (List<LabelControlSettings>)bf.Deserialize(fs);
 
                     Myfile_name = File_name;
