@@ -1085,6 +1085,10 @@ namespace Barcode_Software
             {
                 throw;
             }
+            catch (System.Runtime.Serialization.SerializationException)
+            {
+                throw;
+            }
             catch (Exception ex)
             {
                 mainobj.Message_Box_Log(ex.Message);

@@ -1176,6 +1176,7 @@ namespace Barcode_Software
                         }
                         catch (Exception ex)
                         {
+                            Log_File_Loading_In_Progress = false;
                             if (fs != null)
                             {
                                 fs.Close();
