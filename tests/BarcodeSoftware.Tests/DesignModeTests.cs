@@ -1,11 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Barcode_Software;
+using Barcode_Software.Class_Folder;
 using Xunit;
 
 /// <summary>
@@ -806,8 +809,32 @@ public class DesignModeTests
                 Assert.InRange(Covered(form.panel_DrawingArea1.Controls[0]), 0, 0.02);
                 Assert.Contains(Elements<Text_Control>(form), t => t.Text == "Saved text");
                 Assert.All(Elements<DrawBarCode>(form), b => Assert.Equal("CODE_128:SAVE42", Decode(b.Ibarcode)));
+
+                // The same design in a list of another assembly's type is not opened.
+                string foreign = Path.Combine(folder, "foreign" + (string)Program_Field("LOG_FILE_EXT"));
+                using (FileStream stream = File.OpenRead(file))
+                using (FileStream copy = File.Create(foreign))
+                {
+                    new BinaryFormatter().Serialize(copy, new Foreign_Design((List<LabelControlSettings>)new BinaryFormatter().Deserialize(stream)));
+                }
+                Click(form, "newToolStripMenuItem_Click");
+                Ui.Modals.Clear();
+                Ui.Answer = f => File_Dialog(f, foreign);
+                Click(form, "openToolStripMenuItem_Click");
+                Assert.Empty(Elements<DrawBarCode>(form));
+                Assert.DoesNotContain("foreign", form.Text);
+                Assert.Contains(Ui.Modals, m => m.StartsWith((string)Program_Field("SOFTWARE_NAME") + ":"));
             }
         });
+    }
+
+    /// <summary>A design list of a type that the program does not write.</summary>
+    [Serializable]
+    public class Foreign_Design : List<LabelControlSettings>
+    {
+        public Foreign_Design(List<LabelControlSettings> design) : base(design)
+        {
+        }
     }
 
     [Fact]

@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Barcode_Software;
 using Barcode_Software.Forms;
@@ -20,6 +21,12 @@ namespace BarcodeSoftware.Tests
     /// </summary>
     public class QuickModeTests
     {
+        /// <summary>A quick project of a type that the program does not write.</summary>
+        [Serializable]
+        public class Foreign_Project : Linear_Barcode
+        {
+        }
+
         #region Helpers
         private static T Find<T>(Control root, string name) where T : Control
         {
@@ -515,6 +522,28 @@ namespace BarcodeSoftware.Tests
                         Call(main, "newToolStripMenuItem_Click");
                         Call(main, "openToolStripMenuItem_Click");
                         Assert.Equal("PROJ-8", value.Text);
+
+                        // The same project with a type of another assembly in it is not opened.
+                        Foreign_Project foreign = new Foreign_Project();
+                        using (FileStream stream = File.OpenRead(saved))
+                        {
+                            object own = new BinaryFormatter().Deserialize(stream);
+                            foreach (FieldInfo field in typeof(Linear_Barcode).GetFields())
+                            {
+                                field.SetValue(foreign, field.GetValue(own));
+                            }
+                        }
+                        foreign.BARCODE_VALUE = "PROJ-9";
+                        file = Path.Combine(folder, "foreign" + Program_Setting("LOG_FILE_EXT"));
+                        using (FileStream stream = File.Create(file))
+                        {
+                            new BinaryFormatter().Serialize(stream, foreign);
+                        }
+                        Ui.Modals.Clear();
+                        Call(main, "openToolStripMenuItem_Click");
+                        Assert.Equal("PROJ-8", value.Text);
+                        Assert.True(Ui.Modals.Any(m => m.StartsWith(Program_Setting("SOFTWARE_NAME") + ":")), string.Join("\n", Ui.Modals));
+                        file = saved;
 
                         value.Text = "UNSAVED";
                         Ui.Modals.Clear();
