@@ -1381,6 +1381,10 @@ namespace Barcode_Software
                     mainobj.UserName = Convert.ToString(mail_lines[0]);
                     mainobj.EmailId = Convert.ToString(mail_lines[1]);
                     mainobj.Password = Convert.ToString(mail_lines[2]);
+                    // The password is saved encrypted; a line that does not decrypt (a file
+                    // saved by an earlier version, in plain text) is taken as it is.
+                    try { mainobj.Password = System.Text.Encoding.UTF8.GetString(System.Security.Cryptography.ProtectedData.Unprotect(Convert.FromBase64String(mail_lines[2]), null, System.Security.Cryptography.DataProtectionScope.CurrentUser)); }
+                    catch (Exception) { }
                     mainobj.SmptServer = Convert.ToString(mail_lines[3]);
                     mainobj.PortNo = Convert.ToString(mail_lines[4]);
                     // Lines 6 and 7 must parse as an int and a bool, or the read stops there.

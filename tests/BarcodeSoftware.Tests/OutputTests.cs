@@ -685,6 +685,21 @@ namespace BarcodeSoftware.Tests
                         Assert.Equal(new[] { "MAIL-1", "MAIL-2" }, values);
                         // The success message of the send.
                         Assert.Equal(new[] { edition + ": OK" }, Ui.Modals);
+
+                        // The saved settings keep the password out of plain text, and the main
+                        // window reads it back; a file with the password in plain text still gives it.
+                        main.App_data_Path = Path.Combine(Path.GetTempPath(), "mail_settings_" + Guid.NewGuid().ToString("N"));
+                        Directory.CreateDirectory(main.App_data_Path);
+                        string settings = Path.Combine(main.App_data_Path, "Mail_Settings.eltetix");
+                        mail.Password = "Secret-42";
+                        mail.Set_Email_Settings();
+                        Assert.DoesNotContain("Secret-42", File.ReadAllText(settings));
+                        main.Get_Email_Settings();
+                        Assert.Equal("Secret-42", main.Password);
+                        File.WriteAllLines(settings, new[] { "", "labels@example.com", "Plain777", "127.0.0.1", "25", "0", "False", "" });
+                        main.Get_Email_Settings();
+                        Assert.Equal("Plain777", main.Password);
+                        Directory.Delete(main.App_data_Path, true);
                     }
                 }
                 // The attached images, drawn by the form into the temporary folder.

@@ -162,7 +162,8 @@ namespace Barcode_Software.Mail
                 {
                     temptext = _mail.UserName; sw.WriteLine(temptext);
                     temptext = _mail.EmailId; sw.WriteLine(temptext);
-                    temptext = _mail.Password; sw.WriteLine(temptext);
+                    // The password is kept encrypted for the current user (Base64 of DPAPI).
+                    temptext = Convert.ToBase64String(System.Security.Cryptography.ProtectedData.Protect(System.Text.Encoding.UTF8.GetBytes(_mail.Password), null, System.Security.Cryptography.DataProtectionScope.CurrentUser)); sw.WriteLine(temptext);
                     temptext = _mail.SmptServer; sw.WriteLine(temptext);
                     temptext = _mail.PortNo; sw.WriteLine(temptext);
                     temptext = _mail.TypeOfEncrypted.ToString(); sw.WriteLine(temptext);
