@@ -385,10 +385,10 @@ namespace Barcode_Software
                             table_create_cmd += table_str;
                         }
                     }// for data columns
-                    table_create_cmd = table_create_cmd.Trim();
+                    table_create_cmd = table_create_cmd.Trim().TrimEnd(',');
                     table_create_cmd += ")";
 
-                    ins_cmd_header = "(" + ins_cmd_header + ")";
+                    ins_cmd_header = "(" + ins_cmd_header.Trim().TrimEnd(',') + ")";
 
                         try
                         {
@@ -439,7 +439,7 @@ namespace Barcode_Software
                             }
                         }// for data columns
                         
-                        table_ins_cmd += ")";
+                        table_ins_cmd = table_ins_cmd.TrimEnd(',') + ")";
                         
                         try
                         {
