@@ -449,6 +449,7 @@ namespace Barcode_Software
                         catch (Exception ex)
                         {
                             mainobj.Message_Box_Log(ex.Message);
+                            throw;
                         }
                     }//for rows
 
