@@ -651,11 +651,13 @@ namespace Barcode_Software
                     {
                         mainobj.Message_Box_Log("Row - col not fetched");
                         result = false;
+                        return result;
                     }
                 }
                 else if (Excel_Data == null)
                 {
                     result = false;
+                    return result;
                 }
             }
             catch (Exception ex)
