@@ -451,9 +451,11 @@ namespace Barcode_Software
                     else
                     {
                         // When only the header or footer is list-bound, the image is rendered
-                        // without checking for null and the result is Yes.
+                        // without checking for null, and a fixed value that passed its check
+                        // gives Yes.
                         pass_print_image = Print_Barcode_Image(false);
-                        result = System.Windows.Forms.DialogResult.Yes;
+                        if (result == System.Windows.Forms.DialogResult.OK)
+                            result = System.Windows.Forms.DialogResult.Yes;
                     }
                 }
 

@@ -402,6 +402,16 @@ namespace BarcodeSoftware.Tests
                             using (Image image = Image.FromFile(p)) return Path.GetFileName(p) + "=" + Decode(image);
                         }).ToArray();
                         Assert.Equal(new[] { "pre_Barcode1_suf.png=B5-X", "pre_Barcode2_suf.png=B10-X", "pre_Barcode3_suf.png=B15-X" }, values);
+
+                        // With only the footer from the list, a fixed value the symbology can't
+                        // take is refused before the export window opens.
+                        Find<CheckBox>(main, "chk_barcodevalue").Checked = false;
+                        Find<CheckBox>(main, "chk_barcodeFooter").Checked = true;
+                        Find<ComboBox>(main, "cmb_barcodefont").Text = "EAN13 Font";
+                        Find<TextBox>(main, "txt_barcodevalue").Text = "ABC";
+                        Ui.Modals.Clear();
+                        Call(main, "Export_as_Image_Click");
+                        Assert.Equal(new[] { Program_Setting("SOFTWARE_NAME") + ": OK" }, Ui.Modals);
                     }
                 });
             }
