@@ -340,7 +340,6 @@ namespace Barcode_Software
                         mainobj.Message_Box_Show("Design Log has been saved successfully.");
                         Set_App_Title_Name(fileName);
                     }
-                    rr = true;
                 }
             }
             catch (Exception ex)

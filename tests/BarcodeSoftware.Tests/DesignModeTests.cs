@@ -817,6 +817,11 @@ public class DesignModeTests
                 {
                     new BinaryFormatter().Serialize(copy, new Foreign_Design((List<LabelControlSettings>)new BinaryFormatter().Deserialize(stream)));
                 }
+                // Save to the opened file's place reports a failed write as not saved.
+                Assert.True(form.Save_design_log());
+                File.Delete(file);
+                Directory.CreateDirectory(file);
+                Assert.False(form.Save_design_log());
                 Click(form, "newToolStripMenuItem_Click");
                 Ui.Modals.Clear();
                 Ui.Answer = f => File_Dialog(f, foreign);
