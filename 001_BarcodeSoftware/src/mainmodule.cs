@@ -282,11 +282,12 @@ namespace Barcode_Software
                         break;
                     }
                     bool matches = Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 982872092), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 55201659), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 1127994022), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 259144887), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 372220880), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 639273216), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 971170068), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 130420481), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 226097856), false) == 0 | Operators.CompareString(str1.Substring(i, 1), Module.DecodeString("", 207816227), false) == 0;
-                    if (matches)
+                    if (!matches)
                     {
-                        result = true;
+                        result = false;
                         break;
                     }
+                    result = true;
                 }
                 return result;
             }
