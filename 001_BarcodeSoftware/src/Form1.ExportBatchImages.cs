@@ -303,12 +303,11 @@ namespace Barcode_Software
                         case "Databar PDF417 Font":
                         case "Databar UPCA Font":
                         case "Databar UPCE Font":
-                            // Databar works on the form's own control instance, not a copy. Its
-                            // data and captions are changed in place and are not restored, so the
-                            // on-screen control ends up showing the last exported record.
-                            Databar DatabarBarcode1 = this.DatabarBarcode1;
+                            // Databar works on a fresh control set up like the on-screen one, so
+                            // the export never changes what the user sees.
+                            Databar DatabarBarcode1 = Set_Databar_Settings(new Databar());
                             // Starting values come from the on-screen text boxes. A hidden header
-                            // or footer keeps whatever caption the control already had.
+                            // or footer keeps the caption Set_Databar_Settings gave it.
                             DatabarBarcode1.DataToEncode = barcode_2d_value.Text;
                             if (chck_Box_Hide_Hdr_Cap.Checked == false)
                             {

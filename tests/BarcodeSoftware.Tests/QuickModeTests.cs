@@ -412,6 +412,16 @@ namespace BarcodeSoftware.Tests
                         Ui.Modals.Clear();
                         Call(main, "Export_as_Image_Click");
                         Assert.Equal(new[] { Program_Setting("SOFTWARE_NAME") + ": OK" }, Ui.Modals);
+
+                        // A Databar batch leaves the on-screen Databar showing the value box, not the last row.
+                        Find<CheckBox>(main, "chk_barcodevalue").Checked = true;
+                        Find<RadioButton>(main, "Enable_2dfont").Checked = true;
+                        Find<ComboBox>(main, "cmb_2dbarcodefont").SelectedItem = "Databar Code 128 Font";
+                        Application.DoEvents();
+                        Array.ForEach(Directory.GetFiles(Path.Combine(folder, "ELTETIX Barcode")), File.Delete);
+                        Call(main, "Export_as_Image_Click");
+                        Wait_For(() => Directory.GetFiles(Path.Combine(folder, "ELTETIX Barcode")).Length == 3);
+                        Assert.Equal(Find<TextBox>(main, "barcode_2d_value").Text, main.DatabarBarcode1.DataToEncode);
                     }
                 });
             }
