@@ -224,8 +224,8 @@ namespace Barcode_Software.Forms
                     {
                         // Drawing stays off while many text boxes are rewritten below, so their
                         // TextChanged handlers do not re-read half-converted values or redraw the
-                        // preview for every field. It is turned back on only after every field
-                        // holds the new unit.
+                        // preview for every field. It is turned back on after every field holds
+                        // the new unit, or in the catch below when the conversion fails.
                         allow_draw_barcode = false;
                         Change_Unit_Label();
 
@@ -483,6 +483,7 @@ namespace Barcode_Software.Forms
                 catch (Exception err)
                 {
                     Form1.mainobj.Message_Box_Log(err.Message);
+                    allow_draw_barcode = true;
                 }
             }
         }
