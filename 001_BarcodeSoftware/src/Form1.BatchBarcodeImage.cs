@@ -210,10 +210,9 @@ namespace Barcode_Software
 						case "Databar PDF417 Font":
 						case "Databar UPCA Font":
 						case "Databar UPCE Font":
-							// bbc_databar is pointed at the form's DatabarBarcode1 on every call,
-							// so series rendering changes the data and captions of the visible
-							// control.
-							this.bbc_databar = this.DatabarBarcode1;
+							// bbc_databar is a fresh control set up like the form's DatabarBarcode1
+							// on every call, so series rendering leaves the visible control as it is.
+							this.bbc_databar = this.Set_Databar_Settings(new IDAutomation.Windows.Forms.Databar_Barcode.Databar());
 							try
 							{
 								if (!this.chck_Box_Hide_Hdr_Cap.Checked && this.chk_barcodeHeader.Checked && this.ListBarcodecaption.Items.Count != 0)

@@ -155,10 +155,9 @@ namespace Barcode_Software
                             case "Databar PDF417 Font":
                             case "Databar UPCA Font":
                             case "Databar UPCE Font":
-                                // Databar is not copied: this is the form's own control. Setting
-                                // the DPI, captions and data here changes the on-screen barcode,
-                                // and those changes stay after the call.
-                                Databar DatabarBarcode2dSave = DatabarBarcode1;
+                                // Databar works on a fresh control set up like the on-screen one,
+                                // so the DPI, captions and data set here leave the preview as it is.
+                                Databar DatabarBarcode2dSave = Set_Databar_Settings(new Databar());
                                 DatabarBarcode2dSave.Resolution = Databar.Resolutions.Custom;
                                 DatabarBarcode2dSave.ResolutionCustomDPI = dpi;
                                 try

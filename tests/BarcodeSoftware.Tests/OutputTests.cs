@@ -475,6 +475,20 @@ namespace BarcodeSoftware.Tests
                         Assert.Equal(new[] { "PDF-1", "PDF-2", "PDF-3" }, Barcodes_In_Pdf(Assert.Single(Directory.GetFiles(empty_margin_folder, "*.pdf", SearchOption.AllDirectories))));
                         Directory.Delete(empty_margin_folder, true);
 
+                        // A Databar batch leaves the on-screen Databar showing the value box, not the last row.
+                        string databar_folder = Path.Combine(folder, "databar");
+                        Directory.CreateDirectory(databar_folder);
+                        Ui.Find<RadioButton>(main, "Enable_2dfont").Checked = true;
+                        Ui.Find<ComboBox>(main, "cmb_2dbarcodefont").SelectedItem = "Databar Code 128 Font";
+                        Application.DoEvents();
+                        export = new Press_Then_Close<PDF_Export>("button1");
+                        Ui.Answer = f => export.Answer(f) || f is ELTETIX_Rich_Snippet_Generator.AlertForm || Answer_Folder_Dialog(f, databar_folder);
+                        Call(main, "Export_As_PDF_Click");
+                        export.Assert_Done();
+                        Assert.Equal(new[] { "PDF-1", "PDF-2", "PDF-3" }, Barcodes_In_Pdf(Assert.Single(Directory.GetFiles(databar_folder, "*.pdf", SearchOption.AllDirectories))));
+                        Assert.Equal(Ui.Find<TextBox>(main, "barcode_2d_value").Text, main.DatabarBarcode1.DataToEncode);
+                        Directory.Delete(databar_folder, true);
+
                         main.Open_Designing_Mode(EventArgs.Empty);
                         export = new Press_Then_Close<PDF_Export>("button1");
                         string design_folder = Path.Combine(folder, "design");
