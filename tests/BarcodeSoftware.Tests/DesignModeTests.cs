@@ -810,7 +810,7 @@ public class DesignModeTests
                 Assert.Contains(Elements<Text_Control>(form), t => t.Text == "Saved text");
                 Assert.All(Elements<DrawBarCode>(form), b => Assert.Equal("CODE_128:SAVE42", Decode(b.Ibarcode)));
 
-                // The same design in a list of another assembly's type is not opened.
+                // A copy of the design in a list of another assembly's type, for the open below.
                 string foreign = Path.Combine(folder, "foreign" + (string)Program_Field("LOG_FILE_EXT"));
                 using (FileStream stream = File.OpenRead(file))
                 using (FileStream copy = File.Create(foreign))
@@ -822,6 +822,7 @@ public class DesignModeTests
                 File.Delete(file);
                 Directory.CreateDirectory(file);
                 Assert.False(form.Save_design_log());
+                // That copy is not opened.
                 Click(form, "newToolStripMenuItem_Click");
                 Ui.Modals.Clear();
                 Ui.Answer = f => File_Dialog(f, foreign);
